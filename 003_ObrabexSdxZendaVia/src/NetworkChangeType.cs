@@ -1,0 +1,13 @@
+namespace Obrabex.Sdx.ZendaVia
+{
+	public enum NetworkChangeType
+	{
+		/// <summary>
+		/// Unknown is the default value of the enum.
+		/// </summary>
+		Unknown,
+		Status,
+		Added,
+		Removed
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Obrabex.Sdx.Controls.Wizard
+{
+    /// <summary>
+    /// Describes which sets of buttons should be enabled/disabled in this state
+    /// </summary>
+    [Flags]
+    public enum WizardButtons
+    {
+        /// <summary>
+        /// Flags: combine values with bitwise OR, for example Back | Next is 3; None enables no
+        /// button.
+        /// </summary>
+        None = 0,
+        Back = 1,
+        Next = 2,
+        Finish = 4
+    }
+}

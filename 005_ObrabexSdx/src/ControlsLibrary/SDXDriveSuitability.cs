@@ -1,0 +1,11 @@
+namespace Obrabex.Sdx.ControlsLibrary
+{
+   
+    /// <summary>
+    /// Result of checking a drive; only OK and OKButRemovable describe a usable drive.
+    /// </summary>
+    public enum SDXDriveSuitability
+    {
+        OK, OKButRemovable, NotReady, NonFixedDrive, FAT32Limit, InsufficientFreeSpace, WriteError
+    }
+}

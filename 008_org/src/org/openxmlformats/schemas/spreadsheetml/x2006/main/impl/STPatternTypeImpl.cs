@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using IKVM.Runtime;
+namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
+{
+	/// <summary>
+	/// Holds a fill pattern type as one of a fixed set of strings checked by the enumeration holder
+	/// base.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType" })]
+	[global::IKVM.Attributes.SourceFile(null)]
+	[Serializable]
+	public class STPatternTypeImpl : global::org.apache.xmlbeans.impl.values.JavaStringEnumerationHolderEx, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlString, STPatternType
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void InitializeClass()
+		{
+		}
+		
+		// The false flag goes to the enumeration holder base unchanged.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public STPatternTypeImpl(global::org.apache.xmlbeans.SchemaType st)
+			: base(st, false)
+		{
+		}
+		
+		[HideFromJava]
+		static STPatternTypeImpl()
+		{
+			// Primes the enumeration holder base before the first instance.
+			global::org.apache.xmlbeans.impl.values.JavaStringEnumerationHolderEx.ggl();
+		}
+		
+		[HideFromJava]
+		protected STPatternTypeImpl(SerializationInfo a, StreamingContext b)
+			: base(a, b)
+		{
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.Serialization;
+using IKVM.Attributes;
+using IKVM.Runtime;
+namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
+{
+	/// <summary>
+	/// Holds a range reference as free text on the plain string holder, with no fixed list of
+	/// values.
+	/// </summary>
+	[global::IKVM.Attributes.Implements(new string[] { "org.openxmlformats.schemas.spreadsheetml.x2006.main.STRef" })]
+	[global::IKVM.Attributes.SourceFile(null)]
+	[Serializable]
+	public class STRefImpl : global::org.apache.xmlbeans.impl.values.JavaStringHolderEx, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlString, STRef
+	{
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[global::System.Runtime.CompilerServices.SpecialName]
+		public static void InitializeClass()
+		{
+		}
+		
+		// The false flag goes to the string holder base unchanged.
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public STRefImpl(global::org.apache.xmlbeans.SchemaType st)
+			: base(st, false)
+		{
+		}
+		
+		[HideFromJava]
+		static STRefImpl()
+		{
+			// Primes the string holder base before any instance is built.
+			global::org.apache.xmlbeans.impl.values.JavaStringHolderEx.gey();
+		}
+		
+		[HideFromJava]
+		protected STRefImpl(SerializationInfo a, StreamingContext b)
+			: base(a, b)
+		{
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace Obrabex.SystemTray.Properties
+{
+    #pragma warning disable 419
+    
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool LoginOnStartup {
+            get
+            {
+                return ((bool)(this["LoginOnStartup"]));
+            }
+            set
+            {
+                this["LoginOnStartup"] = value;
+            }
+        }
+    }
+}
