@@ -1,0 +1,9 @@
+#!/usr/bin/env bash
+# bash build.sh        builds every project of Obrabex.sln (Release)
+# bash build.sh test   builds, then runs every test project (WinForms tests need a display: xvfb-run -a)
+set -e
+cd "$(dirname "$0")"
+dotnet build Obrabex.sln -c Release
+if [ "$1" = test ]; then
+  dotnet test Obrabex.sln -c Release --no-build
+fi
