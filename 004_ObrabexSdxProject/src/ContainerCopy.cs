@@ -88,7 +88,7 @@ namespace Obrabex.Sdx.Project {
 							destination.ToFile().LengthUncompressed ?? 0 );
 					}
 
-					destination.AddStream( null, file.SourceLocation, algorithmId, 0 );
+					destination.ToFile().AddStream( null, file.SourceLocation, algorithmId, 0 );
 				}
 
 			} else {

@@ -3,6 +3,7 @@ using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using System.IO;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Container;
+using Obrabex.Common.Crypto;
 
 namespace Obrabex.Sdx.Project
 {
@@ -17,6 +18,10 @@ namespace Obrabex.Sdx.Project
         ProjectType ProjectType { get; }
         bool CanWrite { get; }
         bool CanExtract { get; }
+        string ProjectLabel { get; set; }
+        long Size { get; }
+        long FileCount { get; }
+        long FolderCount { get; }
         Stream GetContainerStream();
         void DeleteNode(INode node);
         void CopyFile(IDirectoryNode destNode, IFileNode file, IConflictResolver conflictResolver);
@@ -25,7 +30,7 @@ namespace Obrabex.Sdx.Project
         INode MoveFolder(IDirectoryNode sourceNode, IDirectoryNode destNode, IConflictResolver conflictResolver);
         INode FindNode(uint nodeId);
         void AddNode(IDirectoryNode root, INode node, IConflictResolver conflictResolver);
-        IFileNode AddFile(IDirectoryNode node, String sourceFile, IConflictResolver conflictResolver);
+        IFileNode AddFile(IDirectoryNode node, String sourceFile, IConflictResolver conflictResolver = null);
         IDirectoryNode NewFolder(IDirectoryNode parent, string folderName, IConflictResolver conflictResolver);
         /// <summary>
         /// Note the argument order: inclusive comes before folders here, but after it in the

@@ -220,6 +220,7 @@ namespace Obrabex.Sdx.Project {
 		public string XmlContents {
 			get {
 				AlgorithmId id = new AlgorithmId( default( HashAlgorithmId ), CompressionAlgorithmId.None, default( EncryptionAlgorithmId ) );
+				AlgorithmId header = Container.HeaderProtectionAlgorithm, contents = Container.DefaultContentsAlgorithm;
 
 				Container.HeaderProtectionAlgorithm = id;
 				Container.DefaultContentsAlgorithm = id;
@@ -227,6 +228,8 @@ namespace Obrabex.Sdx.Project {
 				using( MemoryStream fileInfoStream = new MemoryStream() ) {
 					Container.Write( null, fileInfoStream, ContainerWriteOptions.HashOnly );
 					fileInfoStream.Flush();
+					Container.HeaderProtectionAlgorithm = header;
+					Container.DefaultContentsAlgorithm = contents;
 
 					return Convert.ToBase64String( fileInfoStream.ToArray() );
 				}
@@ -420,7 +423,7 @@ namespace Obrabex.Sdx.Project {
 			}
 		}
 
-		public bool DeleteOnLoad { get; set; }
+		public bool DeleteOnLoad { get { return _deleteOnLoad; } set { _deleteOnLoad = value; } }
 
 		[System.Xml.Serialization.XmlIgnore]
 		public SDXProjectSummary Summary {

@@ -90,7 +90,7 @@ namespace Obrabex.Sdx.Project
         /// Adds one disk file under node, or under Root when node is null, and returns null when
         /// the add is skipped, cancelled or fails with an IOException.
         /// </summary>
-        public IFileNode AddFile(IDirectoryNode node, string sourceFile, IConflictResolver conflicts)
+        public IFileNode AddFile(IDirectoryNode node, string sourceFile, IConflictResolver conflicts = null)
         {
             try
             {

@@ -25,7 +25,7 @@ namespace Obrabex.Sdx.Project {
 					path = path.Substring( rootLen, path.Length - rootLen );
 				}
 
-				foreach( string splitPath in path.Split( new[] { '\\' }, StringSplitOptions.RemoveEmptyEntries ) ) {
+				foreach( string splitPath in path.Split( new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries ) ) {
 					currentPath = Path.Combine( currentPath, splitPath );
 					if( _nodeMap.ContainsKey( currentPath ) ) {
 						currentNode = _nodeMap[currentPath];

@@ -26,7 +26,7 @@ namespace Obrabex.Sdx.Project.Container
         private long _totalBytes;
 
         /// <summary>
-        /// total number of files extracted - used for the status bar
+        /// total number of files to extract - used for the status bar
         /// </summary>
         private int _fileCount;
 
@@ -87,7 +87,7 @@ namespace Obrabex.Sdx.Project.Container
         }
 
         /// <summary>
-        /// Updates the total bytes done and file count (should only be called once)
+        /// Updates the total bytes done (should only be called once)
         /// </summary>
         /// <param name="fileNode"></param>
         internal void FileEnd(IFileNode fileNode)
@@ -96,13 +96,12 @@ namespace Obrabex.Sdx.Project.Container
         }
 
         /// <summary>
-        /// Adds the given size to the total bytes done and updates the file count.
+        /// Adds the given size to the total bytes done.
         /// </summary>
         /// <param name="size"></param>
         internal void FileEnd(Obrabex.Sdx.Container.IFileNode fileNode, long size)
         {
             _totalBytesDone += size;
-            _fileCount++;
         }
 
         /// <summary>

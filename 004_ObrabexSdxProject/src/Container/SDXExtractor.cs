@@ -8,7 +8,7 @@ namespace Obrabex.Sdx.Project.Container
     /// <summary>
     /// Class that encapsulates the logic for managing and exaction files from an SDX file.
     /// </summary>
-    public class SDXExtractor
+    public class SDXExtractor : ISDXExtractor
     {
         /// <summary>
         /// Map of designated executable file extensions

@@ -1,0 +1,10 @@
+namespace Obrabex.Sdx.Project
+{
+    public enum CancelEventResult
+    {
+        Abort,
+        Skip,
+        Retry,
+        SkipAll
+    }
+}

@@ -1,0 +1,13 @@
+namespace Obrabex.Sdx.Project
+{
+    public enum ExtractOperation
+    {
+        Init,
+        Start,
+        ExtractStart = Start,
+        InProgress,
+        ExtractProgress = InProgress,
+        End,
+        ExtractComplete = End
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obrabex.Sdx.FSLib.FSVolume
+{
+    public enum EVolType
+    {
+        ReadOnly
+    }
+}

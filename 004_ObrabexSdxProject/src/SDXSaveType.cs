@@ -1,0 +1,8 @@
+namespace Obrabex.Sdx.Project
+{
+    public enum SDXSaveType
+    {
+        Binary,
+        BinaryCompressed
+    }
+}
