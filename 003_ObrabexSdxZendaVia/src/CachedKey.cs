@@ -30,6 +30,13 @@ namespace Obrabex.Sdx.ZendaVia
             // Keeps the result of Copy().Protect() rather than the argument itself, so Dispose
             // acts on that result and not on the caller's Secret.
             _key = key.Copy().Protect();
+            IsPersistent = persist;
+        }
+
+        public CachedKey(KeyIdentifier keyId, Secret key, KeyRestrictions restrictions, bool persist)
+            : this(keyId, key, persist)
+        {
+            Restrictions = restrictions;
         }
 
         [XmlIgnore]

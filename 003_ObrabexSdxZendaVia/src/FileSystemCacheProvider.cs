@@ -17,8 +17,8 @@ namespace Obrabex.Sdx.ZendaVia
         private Secret _userEntropy;
 
         /// <summary>
-        /// Built lazily from every type in this assembly that carries SdxCacheFileAttribute. Add
-        /// throws if two types claim the same file name.
+        /// Built lazily from every cache object type in this assembly that carries
+        /// SdxCacheFileAttribute; the legacy types UsersCache keeps elsewhere reuse their names.
         /// </summary>
         private static Dictionary<string, Type> GetFilenameToTypeMap()
         {
@@ -29,7 +29,7 @@ namespace Obrabex.Sdx.ZendaVia
                 foreach (Type type in Assembly.GetExecutingAssembly().GetTypes())
                 {
                     SdxCacheFileAttribute a = GetCacheFileAttribute(type);
-                    if (a != null)
+                    if (a != null && typeof(ICacheObject).IsAssignableFrom(type))
                         _filenameTypeMap.Add(a.Name, type);
                 }
             }

@@ -40,6 +40,17 @@ namespace Obrabex.Sdx.ZendaVia
             });
         }
 
+        public void Add(KeyIdentifier keyIdentifier, Secret key, Restriction[] restrictions)
+        {
+            Add(keyIdentifier, key, restrictions, null, null);
+        }
+
+        public bool TryGetValue(KeyIdentifier id, out CachedKey key)
+        {
+            key = GetKey(id);
+            return key != null;
+        }
+
         /// <summary>
         /// Retrieves the key from the cache.
         /// </summary>
@@ -99,7 +110,12 @@ namespace Obrabex.Sdx.ZendaVia
             }
         }
 
-        private bool Contains(KeyIdentifier kid)
+        public void SetRestrictions(KeyIdentifier kid, KeyRestrictions keyRestrictions)
+        {
+            SetRestrictions(kid, keyRestrictions, null);
+        }
+
+        internal bool Contains(KeyIdentifier kid)
         {
             return this.GetKey(kid) != null;
         }

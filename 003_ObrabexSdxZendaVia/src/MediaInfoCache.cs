@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using System.Collections;
 using Obrabex.Sdx.ClientServer.CommonData.Search;
+using Obrabex.Common.Crypto;
 
 namespace Obrabex.Sdx.ZendaVia
 {
@@ -12,6 +13,9 @@ namespace Obrabex.Sdx.ZendaVia
     internal class MediaInfoCache : PersistentDirectoryCacheCollection<MediaInfo>
     {
         public MediaInfoCache(IFolderStorage storage) : base(storage) { }
+
+        public MediaInfoCache(string folder, Secret entropy)
+            : this(new FileSystemFolderStorage(folder, new UsersCache.CacheStorage()) { Protection = SecretProtection.HashingAndEncryption, Entropy = entropy }) { }
 
         protected override string GetItemFileName(MediaInfo item)
         {

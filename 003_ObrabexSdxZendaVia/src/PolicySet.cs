@@ -66,6 +66,15 @@ namespace Obrabex.Sdx.ZendaVia
         }
 
         /// <summary>
+        /// Decodes the policy of type T (PolicyType is the class name); null when the set has none.
+        /// </summary>
+        public T FindAndDecode<T>() where T : Policy
+        {
+            EncodedPolicy ep = GetEncodedPolicy(typeof(T).Name);
+            return ep == null ? null : ep.Decode<T>();
+        }
+
+        /// <summary>
         /// Serialized form of the dictionary; the getter copies, so changing the returned array
         /// does not change the set.
         /// </summary>

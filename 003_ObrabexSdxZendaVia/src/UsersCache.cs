@@ -142,6 +142,38 @@ namespace Obrabex.Sdx.ZendaVia
 		}
 
 		/// <summary>
+		/// Keeps one object a file through CacheStream, for the sent items folder. A file that
+		/// cannot be read gives null.
+		/// </summary>
+		internal class CacheStorage : ICacheStorage
+		{
+			public object Read(Type type, string filename, SecretProtection protection, Secret entropy)
+			{
+				try
+				{
+					using (var stream = new CacheStream(filename, SecretStreamMode.Read, protection, entropy))
+						return GetSerializerForType(type).Deserialize(stream);
+				}
+				catch (Exception e)
+				{
+					Trace.WriteLine("[UsersCache::CacheStorage] Failed to read " + filename + ": " + e.Message);
+					return null;
+				}
+			}
+
+			public void Write(string filename, object item, SecretProtection protection, Secret entropy)
+			{
+				using (var stream = new CacheStream(filename, SecretStreamMode.Write, protection, entropy))
+					GetSerializerForType(item.GetType()).Serialize(stream, item);
+			}
+
+			public void Delete(string filename)
+			{
+				File.Delete(filename);
+			}
+		}
+
+		/// <summary>
 		/// XML namespaces used by the users cache
 		/// </summary>
 		public static class Namespaces
@@ -285,11 +317,11 @@ namespace Obrabex.Sdx.ZendaVia
 		/// </summary>
 		/// <param name="username">The username to load the session for</param>
 		/// <param name="password">The password to protect the session file with</param>
-		/// <returns>A populated UserSession item or null if no cached session data exists or can be read.</returns>
-		public static UserSession LoadCachedSession(string username, Secret password)
+		/// <returns>A populated CachedSession item or null if no cached session data exists or can be read.</returns>
+		public static CachedSession LoadCachedSession(string username, Secret password)
 		{
 			string cachedUserSession = GetSessionFileName(username);
-			UserSession session = null;
+			CachedSession session = null;
 
 			// A missing file and a file that cannot be read or decrypted, for example after a
 			// password change, both give null.
@@ -300,7 +332,7 @@ namespace Obrabex.Sdx.ZendaVia
 					using (Secret key = GetSessionKey(username, password))
 					using (var stream = new CacheStream(cachedUserSession, SecretStreamMode.Read, SecretProtection.HashingAndEncryption, key))
 					{
-						session = (UserSession)GetSerializerForType(typeof(UserSession)).Deserialize(stream);
+						session = (CachedSession)GetSerializerForType(typeof(CachedSession)).Deserialize(stream);
 					}
 
 					return session;
@@ -317,7 +349,7 @@ namespace Obrabex.Sdx.ZendaVia
 		/// <param name="session">The session [item to locally store from a complete log on</param>
 		/// <param name="username">Username to use for encryption password</param>
 		/// <param name="password">Password to use for encryption</param>
-		public static void SaveCachedSession(UserSession session, string username, Secret password)
+		public static void SaveCachedSession(CachedSession session, string username, Secret password)
 		{
 			string path = GetUsersFolder(username);
 			// The user folder may not exist yet on the first log-on.
@@ -327,7 +359,7 @@ namespace Obrabex.Sdx.ZendaVia
 			using (Secret key = GetSessionKey(username, password))
 			using (var stream = new CacheStream(GetSessionFileName(username), SecretStreamMode.Write, SecretProtection.HashingAndEncryption, key))
 			{
-				GetSerializerForType(typeof(UserSession)).Serialize(stream, session);
+				GetSerializerForType(typeof(CachedSession)).Serialize(stream, session);
 			}
 		}
 
@@ -404,7 +436,7 @@ namespace Obrabex.Sdx.ZendaVia
 		/// <summary>
 		/// Gets the sent items cache object
 		/// </summary>
-		public MediaInfoCache Sent { get { return _sentItems; } }
+		internal MediaInfoCache Sent { get { return _sentItems; } }
 
 		#region Generic private helper methods
 		private static string GetFileNameFromType(Type t)
@@ -785,9 +817,9 @@ namespace Obrabex.Sdx.ZendaVia
 			return Guid.Empty;
 		}
 
-		public IList<SdxContact> GetContacts()
+		public SdxContact[] GetContacts()
 		{
-			return Items;
+			return new List<SdxContact>(Items).ToArray();
 		}
 
 		public void AddContact(SdxContact contact)

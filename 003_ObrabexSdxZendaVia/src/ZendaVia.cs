@@ -1107,13 +1107,16 @@ namespace Obrabex.Sdx.ZendaVia
     public enum AccessPackageReason
     {
         UserNotSignedIn,
-        UnknownRestriction
+        UnknownRestriction,
+        IntegrityUpgradeRequired
     }
 
     public enum AddressType
     {
         Primary, 
-        Secondary
+        Secondary,
+        Default = Primary,
+        Work = Secondary
     }
 
     /// <summary>
@@ -1132,7 +1135,19 @@ namespace Obrabex.Sdx.ZendaVia
         /// <summary>
         /// Restored using cached data.
         /// </summary>
-        Offline
+        Offline,
+        /// <summary>
+        /// No session to ask.
+        /// </summary>
+        Undefined,
+        /// <summary>
+        /// Working from a package file alone.
+        /// </summary>
+        File,
+        /// <summary>
+        /// Connected to an enterprise server.
+        /// </summary>
+        Enterprise
     }
     #endregion
 

@@ -1,0 +1,12 @@
+namespace Obrabex.Sdx.ClientServer.CommonData
+{
+    /// <summary>
+    /// Why the server refused a call.
+    /// </summary>
+    public enum CPFaultCode
+    {
+        None,
+        InvalidParameter,
+        AccessDenied
+    }
+}

@@ -1,0 +1,4 @@
+namespace Obrabex.Sdx.ClientServer.CommonData.Search
+{
+    public delegate void PropertyChanged();
+}

@@ -1,0 +1,14 @@
+using Obrabex.Sdx.ClientServer.CommonData;
+
+namespace Obrabex.Sdx.Common
+{
+    /// <summary>
+    /// The user's saved logins for upload servers.
+    /// </summary>
+    public interface ISdxNetworkCredentialCache : ISdxNetworkCredentials
+    {
+        void AddCredentials(SdxNetworkCredential credential);
+
+        void RemoveCredentials(SdxNetworkCredential credential);
+    }
+}

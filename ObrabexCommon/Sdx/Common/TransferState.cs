@@ -1,0 +1,10 @@
+namespace Obrabex.Sdx.Common
+{
+    /// <summary>
+    /// Where an upload or download stands.
+    /// </summary>
+    public enum TransferState
+    {
+        None
+    }
+}

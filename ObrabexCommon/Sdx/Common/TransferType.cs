@@ -1,0 +1,7 @@
+namespace Obrabex.Sdx.Common
+{
+    public enum TransferType
+    {
+        Upload
+    }
+}
