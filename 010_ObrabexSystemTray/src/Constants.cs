@@ -18,4 +18,17 @@ namespace Obrabex.SystemTray
         Retry,
         SignOut,
     }
+
+    /// <summary>
+    /// Names the tray shares with the system: its single-instance mutex and its taskbar identity.
+    /// </summary>
+    internal static class Constants
+    {
+        /// <summary>
+        /// The session id is appended, giving one tray per user session.
+        /// </summary>
+        public const string SwitchTrayInstanceMutexPrefix = "Obrabex.Switch.SystemTray.";
+
+        public const string TaskBarApplicationId = "Obrabex.Switch.SystemTray";
+    }
 }

@@ -30,7 +30,7 @@ namespace Obrabex.SystemTray
 
         public IKeyManager KeyManager
         {
-            get { return new KeyManager(); }
+            get { return new Ipc.KeyManager(); }
         }
 
         public UserAccountInfo UserAccountInfo

@@ -107,7 +107,21 @@ namespace Obrabex.SystemTray
             // The zero timeout returns at once. Mutex ownership is re-entrant, so this is true on
             // the thread that already owns it and false while another process in the session holds
             // it. It is called from Main and again from StartApplication.
-            return _instanceMutex.WaitOne(TimeSpan.Zero, true);
+            bool first = _instanceMutex.WaitOne(TimeSpan.Zero, true);
+            // Mono's named mutexes are private to each process. There the IPC channel, which only
+            // one process can open, tells whether a tray already runs.
+            if (first && Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                try
+                {
+                    Ipc.TrayIpcModules.Init();
+                }
+                catch (TargetInvocationException)
+                {
+                    first = false;
+                }
+            }
+            return first;
         }
 
         /// <summary>

@@ -61,8 +61,8 @@ namespace Obrabex.SystemTray
                 _cacheProvider.UserEntropy = UserEntropyCryptor.Decrypt(username, password, Session.EncryptedEntropy);
 
             // Subscribed before Synchronise so an entropy change from the first synchronisation is
-            // not missed.
-            Session.EncryptedEntropyChanged += (o, a) => _cacheProvider.UserEntropy = UserEntropyCryptor.Decrypt(username, password, Session.EncryptedEntropy);
+            // not missed. The factory holds the current password, also after a password change.
+            Session.EncryptedEntropyChanged += (o, a) => _cacheProvider.UserEntropy = _connectionFactory.DecryptUserEntropy(Session.EncryptedEntropy);
             Session.Synchronise();
         }
 

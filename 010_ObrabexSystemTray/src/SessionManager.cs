@@ -88,10 +88,10 @@ namespace Obrabex.SystemTray
             // Subscribed once, for the life of the process, whether or not anyone is signed in.
             NetworkInterfaceMonitor.InterfaceStatusChanged += new EventHandler<NetworkInterfaceEventArgs>(OnNetworkInterfaceChanged);
             SystemEvents.PowerModeChanged += new PowerModeChangedEventHandler(OnSystemPowerModeChanged);
-            SystemEvents.SessionEnding += delegate(object o, SessionEndingEventArgs a) { _scheduler.PauseAll(); };
+            SystemEvents.SessionEnding += delegate(object o, SessionEndingEventArgs a) { if (_scheduler != null) _scheduler.PauseAll(); };
 
             // The timer stops when this returns true. The result is true for Online and also for
-            // Undefined, which is what a missing session yields, so signing out ends the retries.
+            // Unknown, which is what a missing session yields, so signing out ends the retries.
             _connectionRetryTimer = new RetryTimer(delegate() { return CheckCurrentSessionConnectionState() != ConnectionType.Offline; });
         }
         private static void OnSystemPowerModeChanged(object sender, PowerModeChangedEventArgs e)
@@ -125,6 +125,7 @@ namespace Obrabex.SystemTray
 
                     // handle connection type
                     _sessionInfo.Session.ConnectionTypeChanged += new EventHandler(OnSessionConnectionTypeChanged);
+                    _sessionInfo.Session.PendingRequestCountChanged += new EventHandler(OnSessionPendingRequestCountChanged);
                     // The scheduler keeps its tasks in the session's cache folder "tasks", so it
                     // is tied to this session and is stopped before the session is disposed.
                     _scheduler = new PackageTaskScheduler(_sessionInfo.CacheProvider.GetFolderStorage("tasks"));
@@ -383,7 +384,7 @@ namespace Obrabex.SystemTray
                         // 1) a network interface goes down and we are online
                         // 2) a new network interface was added and we are offline
                         // 3) a network interface was removed and we are online
-                        if (e.Type == NetworkChangeType.Status)
+                        if (e.Type == Obrabex.Sdx.ZendaVia.NetworkChangeType.Status)
                         {
                             // Only transitions that could change the outcome trigger a check:
                             // losing an interface while online, or gaining one while offline.
@@ -393,11 +394,11 @@ namespace Obrabex.SystemTray
                                 Current.Session.CheckConnectionState();
                             }
                         }
-                        else if (e.Type == NetworkChangeType.Added && Current.Session.ConnectionType == ConnectionType.Offline)
+                        else if (e.Type == Obrabex.Sdx.ZendaVia.NetworkChangeType.Added && Current.Session.ConnectionType == ConnectionType.Offline)
                         {
                             Current.Session.CheckConnectionState();
                         }
-                        else if (e.Type == NetworkChangeType.Removed && Current.Session.ConnectionType == ConnectionType.Online)
+                        else if (e.Type == Obrabex.Sdx.ZendaVia.NetworkChangeType.Removed && Current.Session.ConnectionType == ConnectionType.Online)
                         {
                             Current.Session.CheckConnectionState();
                         }
@@ -469,7 +470,7 @@ namespace Obrabex.SystemTray
             {
                 Diag.Trace.WriteLine("[SessionManager::CheckCurrentSessionConnectionState] Check connection failed");
                 Diag.Trace.WriteLine(e.ToString());
-                // Bad credentials end the session. The Undefined result that follows stops the
+                // Bad credentials end the session. The Unknown result that follows stops the
                 // retry timer. Any other exception is passed on to the caller.
                 if (e is InvalidCredentialException)
                 {
@@ -482,7 +483,7 @@ namespace Obrabex.SystemTray
             }
 
             if (!HasSession)
-                return ConnectionType.Undefined;
+                return ConnectionType.Unknown;
             else
                 return Current.Session.ConnectionType;
         }

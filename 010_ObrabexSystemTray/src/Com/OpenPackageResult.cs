@@ -23,5 +23,11 @@ namespace Obrabex.SystemTray.Com
         /// returned for a generic failure.
         /// </summary>
         Failed,
+
+        /// <summary>
+        /// The same values under the names the extractor uses.
+        /// </summary>
+        Success = Ok,
+        Failure = Failed,
     }
 }

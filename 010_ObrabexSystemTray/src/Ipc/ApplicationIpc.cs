@@ -12,13 +12,13 @@ namespace Obrabex.SystemTray.Ipc
     {
         public int RegisterApplication(RegisteredApp app)
         {
-            SdxTrayApplicationContext.RegisteredApps.Add(app);
+            RegisteredApps.Add(app);
             return 0;
         }
 
         public void RemoveApplication(Guid applicationId)
         {
-            SdxTrayApplicationContext.RegisteredApps.Remove(applicationId);
+            RegisteredApps.Remove(applicationId);
         }
 
         public void ShutDownIpc()

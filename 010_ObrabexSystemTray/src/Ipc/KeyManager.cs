@@ -19,7 +19,7 @@ namespace Obrabex.SystemTray.Ipc
         public SecretSerializerProtected CreateTemporaryKey(KeyIdentifier keyId, SectorEncryptionAlgorithm algorithm)
         {
             var crypto = new SectorEncryptionProvider();
-            Keys.Add(keyId, crypto.GenerateKey(algorithm), (Restriction[]) null);
+            Keys.Add(keyId, crypto.GenerateKey(algorithm), (Restriction[]) null, null, null);
             
             return new SecretSerializerProtected(Keys.GetKey(keyId).Key.Copy(),
                 SecretProtection.LocalMachine);
@@ -27,7 +27,7 @@ namespace Obrabex.SystemTray.Ipc
 
 		public void SetKeyRestrictions(KeyIdentifier keyId, KeyRestrictions restrictions)
 		{
-            Keys.SetRestrictions(keyId, restrictions);
+            Keys.SetRestrictions(keyId, restrictions, null);
         }
 
         public void PersistKey(KeyIdentifier keyId, KeyRestrictions restrictions)

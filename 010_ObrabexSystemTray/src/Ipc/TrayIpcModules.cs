@@ -111,7 +111,8 @@ namespace Obrabex.SystemTray.Ipc
             properties["exclusiveAddressUse"] = false; // allow more than one listener on a port.
 
             _serverChannel = new IpcServerChannel(properties, serverSinkProvider);
-            ChannelServices.RegisterChannel(_serverChannel, true);
+            // Only Windows named pipes can be secured; Mono's unix socket channel refuses ensureSecurity.
+            ChannelServices.RegisterChannel(_serverChannel, Environment.OSVersion.Platform == PlatformID.Win32NT);
         }
 
         #endregion
