@@ -40,11 +40,6 @@ namespace Obrabex.Sdx.ZendaVia
             });
         }
 
-        public void Add(KeyIdentifier keyIdentifier, Secret key, Restriction[] restrictions)
-        {
-            Add(keyIdentifier, key, restrictions, null, null);
-        }
-
         public bool TryGetValue(KeyIdentifier id, out CachedKey key)
         {
             key = GetKey(id);
@@ -108,11 +103,6 @@ namespace Obrabex.Sdx.ZendaVia
                 // here explicitly.
                 OnChanged();
             }
-        }
-
-        public void SetRestrictions(KeyIdentifier kid, KeyRestrictions keyRestrictions)
-        {
-            SetRestrictions(kid, keyRestrictions, null);
         }
 
         internal bool Contains(KeyIdentifier kid)

@@ -1137,10 +1137,6 @@ namespace Obrabex.Sdx.ZendaVia
         /// </summary>
         Offline,
         /// <summary>
-        /// No session to ask.
-        /// </summary>
-        Undefined,
-        /// <summary>
         /// Working from a package file alone.
         /// </summary>
         File,
