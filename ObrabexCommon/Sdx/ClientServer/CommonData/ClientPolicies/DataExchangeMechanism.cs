@@ -1,7 +1,5 @@
 using System;
-using System.IO;
 using System.Xml.Serialization;
-using Obrabex.Sdx.Container;
 
 namespace Obrabex.Sdx.ClientServer.CommonData.ClientPolicies
 {
@@ -11,15 +9,6 @@ namespace Obrabex.Sdx.ClientServer.CommonData.ClientPolicies
     [Serializable]
     public class DataExchangeMechanism
     {
-        /// <summary>
-        /// Files of these kinds are compressed already and are stored as they are.
-        /// </summary>
-        private static readonly string[] CompressedExtensions =
-        {
-            ".zip", ".7z", ".rar", ".gz", ".tgz", ".bz2", ".cab", ".jpg", ".jpeg", ".png", ".gif",
-            ".mp3", ".mp4", ".avi", ".mov", ".wmv", ".docx", ".xlsx", ".pptx", ".switch"
-        };
-
         public string Id { get; set; }
 
         public string Name { get; set; }
@@ -44,16 +33,5 @@ namespace Obrabex.Sdx.ClientServer.CommonData.ClientPolicies
         /// </summary>
         [XmlIgnore]
         public object Tag { get; set; }
-
-        /// <summary>
-        /// Empty files and files compressed already are stored; others are deflated.
-        /// </summary>
-        public CompressionAlgorithmId GetCompressionAlgorithm(string path, long size)
-        {
-            string extension = Path.GetExtension(path ?? String.Empty).ToLowerInvariant();
-            return size == 0 || Array.IndexOf(CompressedExtensions, extension) >= 0
-                ? CompressionAlgorithmId.None
-                : CompressionAlgorithmId.Deflation;
-        }
     }
 }
