@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Xml.Serialization;
+using Obrabex.Sdx.Container;
 
 namespace Obrabex.Sdx.ClientServer.CommonData.ClientPolicies
 {
@@ -33,5 +35,21 @@ namespace Obrabex.Sdx.ClientServer.CommonData.ClientPolicies
         /// </summary>
         [XmlIgnore]
         public object Tag { get; set; }
+
+        /// <summary>
+        /// How a file is stored in a package: files in formats that are compressed already, and
+        /// empty ones, are stored as they are; others are deflated.
+        /// </summary>
+        public CompressionAlgorithmId GetCompressionAlgorithm(string path, long size)
+        {
+            string extension = (Path.GetExtension(path) ?? string.Empty).ToLowerInvariant();
+            return size == 0 || Array.IndexOf(s_compressedFormats, extension) >= 0 ? CompressionAlgorithmId.None : CompressionAlgorithmId.Deflation;
+        }
+
+        private static readonly string[] s_compressedFormats =
+        {
+            ".zip", ".7z", ".rar", ".gz", ".cab", ".jpg", ".jpeg", ".png", ".gif", ".mp3", ".mp4", ".avi", ".mov",
+            ".docx", ".xlsx", ".pptx", ".switch"
+        };
     }
 }
