@@ -1,5 +1,4 @@
 using System;
-using Obrabex.Sdx.ClientServer.CommonData.SupportingEnumerations;
 
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 

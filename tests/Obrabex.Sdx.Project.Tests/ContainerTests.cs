@@ -158,7 +158,7 @@ namespace Obrabex.Sdx.Project.Tests
             using (Stream a = reader.Files.RootNode.FindChild("a.txt").ToFile().FindStream(null).Open(reader.Files.GetContainerStream(), true))
                 Assert.Equal("alpha", new StreamReader(a).ReadToEnd());
             reader.Close();
-            Assert.Throws<ContainerCorruptedException>(() => ProjectFactory.OpenContainer(path, new Keys(new FixedKey(Key("wrong")))));
+            Assert.Throws<ContainerCorruptedException>(() => ProjectFactory.OpenContainer(path, new Keys(new FixedKey(new SectorEncryptionProvider().GenerateKey(SectorEncryptionAlgorithm.Rijndael)))));
         }
 
         private class Keys : IContainerKeys
