@@ -49,6 +49,7 @@ namespace Obrabex.Sdx.Controls
         Exit = 0,
         Continue = 1,
         Retry = 2,
+        Ignore = 3,
     }
 
     public enum GradientThemes
@@ -61,6 +62,17 @@ namespace Obrabex.Sdx.Controls
         LoginForm = 5,
         RightBorder = 6,
         BottomBorder = 7,
+        ButtonGradient = 8,
+        Blue = 9,
+        Dark = 10,
+        VS2010Lite = 11,
+        ControlColor = 12,
+        White = 13,
+        Gray = 14,
+        Navigation = 15,
+        Gold = 16,
+        Light = 17,
+        Footer = FooterGradient,
     }
 
     /// <summary>

@@ -54,6 +54,7 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
         Cancel  =   0x0008, //  TDCBF_CANCEL_BUTTON
         Retry   =   0x0010, //  TDCBF_RETRY_BUTTON
         Close   =   0x0020, //  TDCBF_CLOSE_BUTTON
+        YesNo   =   Yes | No,
     }
 
     #endregion
@@ -103,6 +104,20 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
         
         // Shield icon is already on the task dialog
         Shield = 0xFFFC,
+
+        // Other names callers use for the icons above
+        ShieldIcon = Shield,
+        Exclamation = Warning,
+        Stop = Error,
+        Critical = Error,
+        BigError = Error,
+        Help = Question,
+        Confirm = Question,
+
+        // Further application icons
+        UploadError = 8,
+        TaskMessage = 9,
+        Custom = 10,
     }
 
     #endregion  //  enum TaskDialogIcon
