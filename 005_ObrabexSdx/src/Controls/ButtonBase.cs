@@ -8,25 +8,6 @@ namespace Obrabex.Sdx.Controls
 {
 
     /// <summary>
-    /// Defines the various themes for the button.
-    /// </summary>
-    public enum ButtonThemes
-    {
-        /// <summary>
-        /// Winflex8 themed button with circles on each end.
-        /// </summary>
-        TransparentButton,
-        /// <summary>
-        /// Blue themed button with purple text
-        /// </summary>
-        TransparentButton2,
-        /// <summary>
-        /// Blue button with white text
-        /// </summary>
-        Blue
-    }
-
-    /// <summary>
     /// A custom button class providing themed buttons used througout the switch UI
     /// </summary>
     public abstract class ButtonBase : Control, IButtonControl

@@ -35,6 +35,8 @@ namespace Obrabex.Sdx.Controls
         TransparentButton = 0,
         TransparentButton2 = 1,
         Blue = 2,
+        Standard = TransparentButton,
+        Light = TransparentButton2,
     }
 
     public enum ColumnHitTest
@@ -100,6 +102,7 @@ namespace Obrabex.Sdx.Controls
         String = 1,
         Image = 2,
         Icon = 3,
+        Text = String,
     }
 
     public enum RevealDirection

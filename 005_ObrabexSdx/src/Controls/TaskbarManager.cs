@@ -74,7 +74,7 @@ public class TaskbarManager
     {
         OperatingSystem OS = Environment.OSVersion;
         // True for 6.1 and any later 6.x, and for any major version above 6; 6.0 is false.
-        return (OS.Version.Major > 6 || (OS.Version.Major == 6 && OS.Version.Minor >= 1));
+        return OS.Platform == PlatformID.Win32NT && (OS.Version.Major > 6 || (OS.Version.Major == 6 && OS.Version.Minor >= 1));
     }
 
     private static void ThrowIfNotWindows7()

@@ -8,5 +8,6 @@ namespace Obrabex.Sdx.Controls
         Top,
         Middle,
         Bottom,
+        Center = Middle,
     }
 }

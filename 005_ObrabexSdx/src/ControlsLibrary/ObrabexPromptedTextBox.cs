@@ -6,18 +6,17 @@ using System.Windows.Forms;
 
 namespace Obrabex.Sdx.ControlsLibrary
 {
+    /// <summary>
+    /// Raised with the text box itself so one handler can serve several boxes.
+    /// </summary>
+    public delegate void TextChangedDelegate(ObrabexPromptedTextBox textBox);
+
 	/// <summary>
 	/// user control that supports prompt text
 	/// </summary>
 	[DefaultEvent("TextHasChanged")]
 	public class ObrabexPromptedTextBox : UserControl
 	{
-		/// <summary>
-		/// Event handler delegate.
-		/// </summary>
-		/// <param name="sender">The sender.</param>
-		public delegate void TextChangedDelegate(object sender);
-
 		/// <summary>
 		/// EditBox's Content Has Been Changed
 		/// </summary>

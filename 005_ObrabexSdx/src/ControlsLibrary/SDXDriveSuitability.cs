@@ -6,6 +6,7 @@ namespace Obrabex.Sdx.ControlsLibrary
     /// </summary>
     public enum SDXDriveSuitability
     {
-        OK, OKButRemovable, NotReady, NonFixedDrive, FAT32Limit, InsufficientFreeSpace, WriteError
+        OK, OKButRemovable, NotReady, NonFixedDrive, FAT32Limit, InsufficientFreeSpace, WriteError,
+        InsufficientSpace = InsufficientFreeSpace, Fat32Drive = FAT32Limit, DriveNotReady = NotReady, DriveAccessDenied = WriteError
     }
 }

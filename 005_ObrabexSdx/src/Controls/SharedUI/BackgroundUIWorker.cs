@@ -369,6 +369,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
                         _showing = true;
                     }
                 }
+                OnFormShown(EventArgs.Empty);
             }
         }
 

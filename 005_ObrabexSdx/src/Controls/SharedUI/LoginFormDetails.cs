@@ -350,7 +350,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.MainTableLayout = new System.Windows.Forms.TableLayoutPanel();
             this.buttonSignin = new ResourceButton();
-            this.informationPanel1 = new Obrabex.Sdx.Controls.SharedUI.InformationPanel();
+            this.informationPanel1 = new Obrabex.Sdx.Controls.InformationPanel();
             this.tableLayoutPanelLoginComponents.SuspendLayout();
             this.SettingsTableLayout.SuspendLayout();
             this.MainTableLayout.SuspendLayout();
