@@ -8,6 +8,5 @@ namespace Obrabex.Sdx.Controls
         Top,
         Middle,
         Bottom,
-        Center = Middle,
     }
 }
