@@ -16,7 +16,7 @@ namespace Obrabex.Sdx.ControlsLibrary
 	{
 		private IFileAccess _project;
 
-		private IContainer components = null;
+		private System.ComponentModel.IContainer components = null;
 		private DialogHeader.DialogHeader dialogHeader;
 		private Controls.GradientPanel obrabexGradientPanel1;
 		private Button buttonOK;

@@ -214,7 +214,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
 
 
 		// Designer fields
-		private IContainer components;
+		private System.ComponentModel.IContainer components;
 		private Button buttonErase;
 		private Button buttonCancel;
 		private GradientPanel obrabexGradientPanel;
