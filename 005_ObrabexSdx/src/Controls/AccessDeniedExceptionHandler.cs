@@ -8,6 +8,7 @@ using Obrabex.Sdx.Controls;
 
 using Obrabex.Sdx.Controls.Properties;
 using Obrabex.Sdx.Project;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 
 namespace Obrabex.Sdx.Controls
 {

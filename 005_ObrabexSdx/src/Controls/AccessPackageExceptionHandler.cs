@@ -7,6 +7,7 @@ using Obrabex.Sdx.ControlsLibrary.TaskDialog;
 using Obrabex.Sdx.Controls.Properties;
 using Obrabex.Sdx.ZendaVia;
 using Obrabex.Sdx.Project;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 
 namespace Obrabex.Sdx.Controls
 {

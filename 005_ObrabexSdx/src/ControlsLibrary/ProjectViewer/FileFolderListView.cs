@@ -131,7 +131,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 		/// <param name="showOrigin">True if the origin column should be used.</param>
 		/// <param name="type">The type of project</param>
 		/// <returns></returns>
-		public ListViewItem AddNode(INode node, ProjectType type, bool showOrigin)
+		public ListViewItem AddNode(INode node, ProjectType type, bool showOrigin = false)
 		{
 			// Anything for which ToFile returns null is treated as a directory.
 			ListViewItem li = node.ToFile() != null ? AddFileNode(node.ToFile(), type) : AddDirectoryNode(node.ToDirectory(), showOrigin);

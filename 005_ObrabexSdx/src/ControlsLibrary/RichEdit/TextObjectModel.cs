@@ -157,5 +157,13 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
         int Outline { get; set; }
         float Position { get; set; }
         int Protected { get; set; }
+        int Shadow { get; set; }
+        float Size { get; set; }
+        int SmallCaps { get; set; }
+        float Spacing { get; set; }
+        int StrikeThrough { get; set; }
+        int Subscript { get; set; }
+        int Superscript { get; set; }
+        int Underline { get; set; }
     }
 }

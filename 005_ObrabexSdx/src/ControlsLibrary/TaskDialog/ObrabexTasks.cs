@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
@@ -8,6 +10,35 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
     /// </summary>
     public static class ObrabexTasks
     {
+        /// <summary>
+        /// The command links for the actions the server suggests, such as "RequestAccess", with the
+        /// ids of <see cref="SdxTaskButtons"/>; suggestions it does not know are left out.
+        /// </summary>
+        public static TaskDialogButton[] GetButtonsFromSuggestions(string[] suggestedActions)
+        {
+            var buttons = new List<TaskDialogButton>();
+            foreach (string action in suggestedActions ?? new string[0])
+            {
+                SdxTaskButtons button;
+                if (Enum.TryParse(action, true, out button))
+                {
+                    switch (button)
+                    {
+                        case SdxTaskButtons.Retry:
+                            buttons.Add(new TaskDialogButton((int)button, "Try again"));
+                            break;
+                        case SdxTaskButtons.SignIn:
+                            buttons.Add(new TaskDialogButton((int)button, "Sign in"));
+                            break;
+                        case SdxTaskButtons.RequestAccess:
+                            buttons.Add(new TaskDialogButton((int)button, "Request access to this package"));
+                            break;
+                    }
+                }
+            }
+            return buttons.ToArray();
+        }
+
         public static int ShowTaskMessage(TaskDialogIcon icon, string title, string content, string expandedInfo)
         {
             return ShowTaskMessage(icon, title, content, expandedInfo, TaskDialogCommonButtons.None);

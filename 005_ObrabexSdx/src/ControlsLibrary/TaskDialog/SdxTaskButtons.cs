@@ -1,10 +1,12 @@
 namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
 {
     /// <summary>
-    /// Ids of the product's own command links in access dialogs.
+    /// Ids of the product's own command links in access dialogs, named as the server suggests
+    /// them.
     /// </summary>
     public enum SdxTaskButtons
     {
+        Retry = 1,
         SignIn = 2,
         RequestAccess = 3,
     }
