@@ -40,6 +40,12 @@ namespace Obrabex.Sdx.ZendaVia
             });
         }
 
+        public bool TryGetValue(KeyIdentifier id, out CachedKey key)
+        {
+            key = GetKey(id);
+            return key != null;
+        }
+
         /// <summary>
         /// Retrieves the key from the cache.
         /// </summary>
@@ -99,7 +105,7 @@ namespace Obrabex.Sdx.ZendaVia
             }
         }
 
-        private bool Contains(KeyIdentifier kid)
+        internal bool Contains(KeyIdentifier kid)
         {
             return this.GetKey(kid) != null;
         }
