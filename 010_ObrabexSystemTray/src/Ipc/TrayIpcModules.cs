@@ -16,7 +16,7 @@ namespace Obrabex.SystemTray.Ipc
     {
         private static readonly object _lock = new object();
         private static bool _initDone;
-        private static IpcServerChannel _serverChannel;
+        private static IpcChannel _serverChannel;
 
         #region Public methods
 
@@ -110,7 +110,9 @@ namespace Obrabex.SystemTray.Ipc
             properties["secure"] = true;
             properties["exclusiveAddressUse"] = false; // allow more than one listener on a port.
 
-            _serverChannel = new IpcServerChannel(properties, serverSinkProvider);
+            // Both ways: the login callbacks of registered programs go out on it (Mono's own client
+            // channel would clash with the server's name).
+            _serverChannel = new IpcChannel(properties, null, serverSinkProvider);
             // Only Windows named pipes can be secured; Mono's unix socket channel refuses ensureSecurity.
             ChannelServices.RegisterChannel(_serverChannel, Environment.OSVersion.Platform == PlatformID.Win32NT);
         }
