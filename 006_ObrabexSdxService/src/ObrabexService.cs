@@ -1,6 +1,5 @@
 using Obrabex.Sdx.Burn;
 using System.ServiceProcess;
-using Obrabex.Sdx.Common.Interfaces;
 
 namespace Obrabex.Sdx.Service
 {

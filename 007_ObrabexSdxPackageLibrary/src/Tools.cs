@@ -245,7 +245,7 @@ namespace Obrabex.Sdx.PackageLibrary
                     errMsg.ShowDialog();
                     if (errMsg.TaskDialogResult == 101)
                     {
-                        services.Session.ForceLogin(true);
+                        services.Session.ForceLogin(true, IntPtr.Zero);
                     }
                 }
             }

@@ -2,11 +2,9 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 
 using Obrabex.Sdx.Common;
-using Obrabex.Sdx.Common.IO;
 
 using SDXProject;
 using SDXProject.Types;
-using ManagedCommandLib = Obrabex.Sdx.Common.ManagedCommandLib;
 
 namespace Obrabex.Sdx.Creator
 {

@@ -4,7 +4,6 @@ using System.Net;
 using Obrabex.Common.Crypto;
 using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
-using Obrabex.Sdx.Common.Policies;
 using Obrabex.Sdx.ZendaVia;
 using Obrabex.Sdx.Container;
 using System.Net.NetworkInformation;
