@@ -80,11 +80,11 @@ namespace Obrabex.Sdx.DemLibrary.Tasks
                 OrganizationId = p.Info.Id.OrganizationId,
                 ServerName = AuthServerProfile.Current.AuthenticationServer
             };
-            // The session's user entropy is turned into a char secret that UpdateMediaContents
+            // The session's user entropy is unwrapped into a Secret that UpdateMediaContents
             // uses along with the container parameters.
-            byte[] entropy = trayServices.Session.GetUserEntropy();
+            SecretSerializer entropy = trayServices.Session.GetUserEntropy();
             SecretSerializer serialEntropy = (SecretSerializer)entropy;
-            char[] ent = serialEntropy.Secret;
+            Secret ent = serialEntropy.Secret;
             p.UpdateMediaContents(p.Container, ent);
         }
 
