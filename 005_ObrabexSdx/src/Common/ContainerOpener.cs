@@ -1,0 +1,90 @@
+using System;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
+using Obrabex.Sdx.Container;
+using Obrabex.Sdx.Project;
+using Obrabex.Sdx.Project.Container;
+using Obrabex.Sdx.ZendaVia;
+
+namespace Obrabex.Sdx.Common
+{
+    /// <summary>
+    /// Opens a package for reading: gets its key from the server through the tray, asking the user
+    /// to sign in first when AttemptAnonymousAccess says nobody is, then reads the package with it.
+    /// The events are raised on the thread that calls OpenContainer.
+    /// </summary>
+    public class ContainerOpener : IContainerKeys
+    {
+        private readonly IClientServices _services;
+
+        public ContainerOpener(IClientServices services)
+        {
+            if (services == null)
+            {
+                throw new ArgumentNullException("services");
+            }
+            _services = services;
+        }
+
+        public event EventHandler<ContainerStateChangeEventArgs> StateChanged;
+
+        public event EventHandler<OfflineAccessEventArgs> RequestPassword;
+
+        public event EventHandler<ProcessPolicyNotesEventArgs> ProcessPolicyNotes;
+
+        public event EventHandler<UserSignInEventArgs> UserSignIn;
+
+        public bool AttemptAnonymousAccess { get; set; }
+
+        public IContainerReader Reader { get; private set; }
+
+        public MediaAccessInfo MediaAccessInfo { get; private set; }
+
+        public IKeyRetrieval KeyRetrieval { get; private set; }
+
+        /// <summary>
+        /// The key is fetched before the package is read, for the request OpenContainer was given.
+        /// </summary>
+        void IContainerKeys.SetMountRequest(MountRequest request, bool mounted)
+        {
+        }
+
+        /// <summary>
+        /// acceptedPolicyIds: the policy notes the user has already accepted, or null.
+        /// </summary>
+        public void OpenContainer(string path, MountRequest request, string[] acceptedPolicyIds)
+        {
+            OnStateChanged(ContainerOpenState.Communicating);
+            if (AttemptAnonymousAccess)
+            {
+                var signIn = new UserSignInEventArgs();
+                if (UserSignIn != null)
+                {
+                    UserSignIn(this, signIn);
+                }
+                if (!signIn.Completed)
+                {
+                    throw new AccessPackageException("Sign in to open this package", AccessPackageReason.UserNotSignedIn);
+                }
+            }
+
+            MediaAccessInfo = _services.AccessPackage(new MediaAccessRequest { MediaId = request.Id, AcceptedPolicyIds = acceptedPolicyIds });
+            KeyRetrieval = new ServerKey(MediaAccessInfo.Key);
+
+            OnStateChanged(ContainerOpenState.Extracting);
+            Reader = ProjectFactory.OpenContainer(path, this);
+            if (Reader == null)
+            {
+                throw new ContainerOpenException(ContainerOpenFailureReason.InvalidContainerFormat, path + " is not a Switch package");
+            }
+            OnStateChanged(ContainerOpenState.Opening);
+        }
+
+        private void OnStateChanged(ContainerOpenState state)
+        {
+            if (StateChanged != null)
+            {
+                StateChanged(this, new ContainerStateChangeEventArgs(state));
+            }
+        }
+    }
+}
