@@ -3,6 +3,7 @@
 # bash build.sh test   builds, then runs every test project (WinForms tests need a display: xvfb-run -a)
 set -e
 cd "$(dirname "$0")"
+export MONO_IOMAP=all   # the code builds paths with backslashes
 dotnet build Obrabex.sln -c Release
 if [ "$1" = test ]; then
   dotnet test Obrabex.sln -c Release --no-build
