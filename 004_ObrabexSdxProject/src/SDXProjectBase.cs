@@ -131,6 +131,13 @@ namespace Obrabex.Sdx.Project
                             case FileConflictResult.Cancel:
                                 _addCancelled = true;
                                 break;
+                            // Rename adds the file beside the one there as "name (2).ext", or the
+                            // next number free.
+                            case FileConflictResult.Rename:
+                                string stem = Path.GetFileNameWithoutExtension(name), extension = Path.GetExtension(name);
+                                for (int i = 2; node.FindChild(name) != null; i++)
+                                    name = string.Format("{0} ({1}){2}", stem, i, extension);
+                                break;
                             // Delete and any unhandled result keep the node already in the package
                             // and add nothing.
                             case FileConflictResult.Delete:
