@@ -3,9 +3,6 @@ using DevComponents.DotNetBar;
 
 using Obrabex.Sdx.Common;
 
-using SDXProject;
-using SDXProject.Types;
-
 namespace Obrabex.Sdx.Creator
 {
     /// <summary>

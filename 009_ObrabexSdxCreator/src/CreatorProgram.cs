@@ -52,7 +52,7 @@ namespace Obrabex.Sdx.Creator
                 // it still isn't up.
                 if (!SystemTrayMonitor.TrayRunning)
                 {
-                    CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\trayexec.exe", null);
+                    CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\SDXTray.exe", null);
                     System.Threading.Thread.Sleep(1500);
                 }
 

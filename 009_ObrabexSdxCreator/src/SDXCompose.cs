@@ -9,12 +9,6 @@ using System.Configuration;
 
 namespace Obrabex.Sdx.Creator
 {
-    public enum ComposeFormMode
-    {
-        Compose,
-        Reply
-    }
-
     public class SDXCompose : Form
     {
         private readonly Uri _uri;
@@ -93,7 +87,7 @@ namespace Obrabex.Sdx.Creator
                 Size = Settings.Default.ComposeFormSize;
             }
 
-            ThreadPool.QueueUserWorkItem(x => webAccessControl.Navigate(_uri));
+            webAccessControl.Navigate(_uri);
         }
 
         protected override CreateParams CreateParams

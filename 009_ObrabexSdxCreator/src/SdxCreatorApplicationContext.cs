@@ -158,11 +158,10 @@ namespace Obrabex.Sdx.Creator
 
         private void OpenContainerWorkerComplete(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Execution continues after ExitThread; with no error or result, the final branch
-            // calls ExitThread again.
             if (e.Cancelled)
             {
                 ExitThread();
+                return;
             }
 
             Controls.SharedUI.OpenContainerProgressWorker worker = sender as Controls.SharedUI.OpenContainerProgressWorker;

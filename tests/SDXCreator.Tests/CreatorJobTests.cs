@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Moq;
+using Obrabex.Common.Crypto;
+using Obrabex.Sdx.ClientServer.CSLib;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
+using Obrabex.Sdx.Container;
+using Obrabex.Sdx.Controls;
+using Obrabex.Sdx.ControlsLibrary.ProjectViewer;
+using Obrabex.Sdx.ControlsLibrary.TaskDialog;
+using Obrabex.Sdx.Project;
+using Obrabex.Sdx.Tests;
+using Xunit;
+
+namespace Obrabex.Sdx.Creator.Tests
+{
+    /// <summary>
+    /// The creator's jobs as its command line starts them, through its application context, with
+    /// the tray signed in as alice.
+    /// </summary>
+    public class CreatorJobTests : IDisposable
+    {
+        private readonly CreatorTray _tray = new CreatorTray();
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "creatortests-" + Guid.NewGuid().ToString("N"));
+
+        public CreatorJobTests()
+        {
+            Directory.CreateDirectory(_folder);
+            // The program's UI thread, where the open-package worker posts its completion.
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        }
+
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+            _tray.Dispose();
+            Directory.Delete(_folder, true);
+        }
+
+        private static SdxCreatorApplicationContext Start(params string[] args)
+        {
+            var cmd = new CommandLineParser();
+            cmd.Parse(args);
+            return new SdxCreatorApplicationContext(cmd);
+        }
+
+        private string WriteFile(string path, string text)
+        {
+            path = Path.Combine(_folder, path);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, text);
+            return path;
+        }
+
+        private static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                T found = child as T ?? Find<T>(child);
+                if (found != null)
+                    return found;
+            }
+            return null;
+        }
+
+        private static string AllText(Control parent)
+        {
+            return parent.Text + " " + string.Join(" ", parent.Controls.Cast<Control>().Select(AllText));
+        }
+
+        private static IEnumerable<string> Names(IDirectoryNode directory)
+        {
+            return directory.Entries.Select(n => n.Name).OrderBy(n => n);
+        }
+
+        private static void WaitFor(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        [Fact]
+        public void BareStartShowsTheCreatorOnAnEmptyProject()
+        {
+            SdxCreatorApplicationContext context = Start();
+
+            var creator = Assert.IsType<SDXCreator>(context.MainForm);
+            Assert.True(creator.Visible);
+            Assert.Empty(Find<SDXProjectViewer>(creator).Project.RootNode.Entries);
+        }
+
+        [Fact]
+        public void FileListGivesAProjectHoldingTheFilesAndFolderWithTheClashingNameRenamed()
+        {
+            string first = WriteFile(@"a/report.txt", "first");
+            string second = WriteFile(@"b/report.txt", "second");
+            WriteFile(@"docs/notes.txt", "notes");
+
+            SdxCreatorApplicationContext context = Start("/filelist", first, second, Path.Combine(_folder, "docs"));
+
+            IFileAccess files = Find<SDXProjectViewer>(context.MainForm).Project;
+            Assert.Equal(new[] { "docs", "report (2).txt", "report.txt" }, Names(files.RootNode));
+            Assert.Equal(new[] { "notes.txt" }, Names(files.RootNode.FindChild("docs").ToDirectory()));
+        }
+
+        [Fact]
+        public void ComposeOpensTheComposeFormOnTheServersReplyAddress()
+        {
+            string reply = "file://" + WriteFile("reply.html", "<html>reply</html>");
+            _tray.Connection.Setup(c => c.GetWebReplyUrl()).Returns(reply);
+            // The form's title comes from the language file, which the program's start hooks up.
+            EventHandler<ResolveResourceEventArgs> language = (o, a) => a.Resource = "Switch - {0}";
+            ResourceResolver.Resolve += language;
+            try
+            {
+                SdxCreatorApplicationContext context = Start("/compose");
+
+                var compose = Assert.IsType<SDXCompose>(context.MainForm);
+                Assert.True(compose.Visible);
+                Assert.Equal("Switch - Compose", compose.Text);
+                // Mono's WebBrowser has no engine here, so the page itself never loads; the form
+                // holds the address its browser is sent to.
+                Assert.Equal(new Uri(reply), typeof(SDXCompose).GetField("_uri", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(compose));
+            }
+            finally
+            {
+                ResourceResolver.Resolve -= language;
+            }
+        }
+
+        /// <summary>
+        /// A package sealed with a key the server hands out, as the DEM wizard's file container
+        /// leaves it.
+        /// </summary>
+        private string WritePackage(Secret key)
+        {
+            SDXProject project = ProjectFactory.GetNewProject(null);
+            project.AddFile(null, WriteFile(@"in/report.txt", "quarterly figures"));
+            ContainerCopy copy = project.CopyContainer(false, true);
+            copy.Container.SDXParameters = new SDXParameters { MediaId = Guid.NewGuid(), ServerName = "server" };
+            copy.Container.MediaLabel = "Figures";
+            string path = Path.Combine(_folder, "figures.switch");
+            using (var keyRetrieval = new ServerKey(key))
+            using (FileStream file = File.Create(path))
+            {
+                copy.Container.KeyRetrieval = keyRetrieval;
+                copy.Container.Write(null, file, ContainerWriteOptions.None);
+            }
+            return path;
+        }
+
+        [Fact]
+        public void OpeningAPackageShowsItsContentsAndExtractsTheSelectedFile()
+        {
+            Secret key = new SectorEncryptionProvider().GenerateKey(SectorEncryptionAlgorithm.Rijndael);
+            string package = WritePackage(key);
+            _tray.Connection.Setup(c => c.AccessPackage(It.IsAny<MediaAccessRequest>()))
+                .Returns(new MediaAccessInfo { Key = key, Description = "Figures for Q3", CreatorInfo = new CreatorInfo { DisplayName = "Bob" } });
+            string output = Path.Combine(_folder, "out");
+            Directory.CreateDirectory(output);
+            // The folder shown after extracting goes to this stand-in for xdg-open.
+            WriteFile("xdg-open", "#!/bin/sh\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(_folder, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", _folder + ":" + path);
+            try
+            {
+                SdxCreatorApplicationContext context = Start(package);
+                WaitFor(() => context.MainForm != null);
+
+                var viewer = Assert.IsType<SDXViewer>(context.MainForm);
+                Assert.Equal("Figures - Switch Package", viewer.Text);
+                var contents = Find<SDXContainerViewer>(viewer);
+                contents.ExportDirectory = output;
+                ListView list = Find<ListView>(contents);
+                Assert.Equal(new[] { "report.txt" }, list.Items.Cast<ListViewItem>().Select(i => i.Text));
+
+                list.Focus();
+                list.Items[0].Selected = true;
+                // The user takes the folder offered (the export folder) in the folder chooser.
+                var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                timer.Tick += (o, a) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != viewer);
+                    if (dialog != null)
+                    {
+                        timer.Dispose();
+                        Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick();
+                    }
+                };
+                timer.Start();
+                Find<ToolStrip>(viewer).Items["buttonExtract"].PerformClick();
+                WaitFor(() => File.Exists(Path.Combine(output, "report.txt")));
+                Assert.Equal("quarterly figures", File.ReadAllText(Path.Combine(output, "report.txt")));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+        }
+
+        [Fact]
+        public void OpeningAPackageWithAnotherAccountShowsAccessDenied()
+        {
+            string package = WritePackage(new SectorEncryptionProvider().GenerateKey(SectorEncryptionAlgorithm.Rijndael));
+            _tray.Connection.Setup(c => c.AccessPackage(It.IsAny<MediaAccessRequest>()))
+                .Throws(new AccessDeniedException("You are not a recipient of this package", null));
+            string shown = null;
+            Dialogs.WhenShown<EmulateTaskDialog>(dialog =>
+            {
+                shown = AllText(dialog);
+                dialog.Close();
+            });
+
+            SdxCreatorApplicationContext context = Start(package);
+            WaitFor(() => shown != null);
+
+            Assert.Contains("You are not a recipient of this package", shown);
+            Assert.Null(context.MainForm);
+        }
+    }
+}
