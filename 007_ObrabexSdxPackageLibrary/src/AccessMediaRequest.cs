@@ -22,7 +22,7 @@ namespace Obrabex.Sdx.PackageLibrary
         private Button button1;
         private Button buttonAccept;
         private Button buttonDeny;
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private GroupBox groupBoxMessage;
         /// <summary>
         /// The public constructor chains here so that every control exists before its text is set.

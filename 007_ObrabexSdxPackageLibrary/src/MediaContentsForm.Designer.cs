@@ -10,7 +10,7 @@ namespace Obrabex.Sdx.PackageLibrary
         private Obrabex.Sdx.ControlsLibrary.ProjectViewer.SDXProjectViewer sdxProjectViewer;
 
         private Obrabex.Sdx.ControlsLibrary.DialogHeader.DialogHeader dialogHeader;
-        private Controls.GradientPanel obrabexGradientPanel;
+        private Obrabex.Sdx.Controls.GradientPanel obrabexGradientPanel;
         private System.Windows.Forms.Button butClose;
         private System.Windows.Forms.Label labelFilesFolders;
         private System.Windows.Forms.Label labelTotalSize;
@@ -39,7 +39,7 @@ namespace Obrabex.Sdx.PackageLibrary
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MediaContentsForm));
             this.butClose = new System.Windows.Forms.Button();
             this.sdxProjectViewer = new Obrabex.Sdx.ControlsLibrary.ProjectViewer.SDXProjectViewer();
-            this.obrabexGradientPanel = new Controls.GradientPanel();
+            this.obrabexGradientPanel = new Obrabex.Sdx.Controls.GradientPanel();
             this.labelFilesFolders = new System.Windows.Forms.Label();
             this.labelTotalSize = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();

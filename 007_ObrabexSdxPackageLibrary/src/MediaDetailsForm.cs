@@ -51,7 +51,7 @@ namespace Obrabex.Sdx.PackageLibrary
         private MediaStatus _status;
         private readonly WindowMessaging _windowMessaging;
 
-        private IContainer components;
+        private System.ComponentModel.IContainer components;
         private ColumnHeader columnHeader2;
         private ColumnHeader columnHeader3;
         private ImageList listImages;
@@ -754,12 +754,12 @@ namespace Obrabex.Sdx.PackageLibrary
         }
 
         /// <summary>
-        /// Rows appear only for a File connection; otherwise a single spanning notice row is added.
+        /// Rows appear unless the connection is offline; otherwise a single spanning notice row is added.
         /// Array.Sort reorders the caller's array in place.
         /// </summary>
         private void UpdateRecipientAccess(MediaReceipt[] recipients)
         {
-            if (Tools.ConnectionType == ConnectionType.File)
+            if (Tools.ConnectionType != ConnectionType.Offline)
             {
                 if (recipients == null)
                     return;
@@ -1237,7 +1237,7 @@ namespace Obrabex.Sdx.PackageLibrary
             BackgroundWorker bw = new BackgroundWorker();
             bw.DoWork += (o, a) =>
             {
-                RefreshEventsTab();
+                Invoke((MethodInvoker)RefreshEventsTab);
             };
 
             bw.RunWorkerCompleted += (o, a) =>
@@ -1249,7 +1249,7 @@ namespace Obrabex.Sdx.PackageLibrary
 
         private void RefreshEventsTab()
         {
-            if (Tools.ConnectionType == ConnectionType.File)
+            if (Tools.ConnectionType != ConnectionType.Offline)
             {
                 AuditEvents.Reset();
             }
@@ -1261,7 +1261,7 @@ namespace Obrabex.Sdx.PackageLibrary
 
             MediaInfo mi = s.ServiceConnection.FindMedia(_mediaInfo.Id, MediaInfoComponents.Receipt);
 
-            UpdateRecipientAccess(mi.Receipts);
+            Invoke((MethodInvoker)(() => UpdateRecipientAccess(mi.Receipts)));
         }
 
         private void buttonRefreshRecipients_Click(object sender, EventArgs e)

@@ -80,7 +80,7 @@ namespace Obrabex.Sdx.PackageLibrary
             }
             catch (Exception)
             {
-                _initialFolder = "filter: " + MenuFolderType.All;
+                _initialFolder = "filter:" + MenuFolderType.All;
             }
         }
 

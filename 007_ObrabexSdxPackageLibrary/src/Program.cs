@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Obrabex.Sdx.ClientServer.CSLib;
+using cp = Obrabex.Sdx.ClientServer.CSLib.cp;
 using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Controls;
 using Obrabex.Common.Crypto;
@@ -50,7 +51,7 @@ namespace Obrabex.Sdx.PackageLibrary
             try
             {
                 ITrayServices tray = TrayServiceFactory.CreateService();
-                cp.v1.MediaInfo mi = tray.ServiceConnection.FindMedia(mid, (cp.v1.MediaInfoComponents)Status.FullLinkIdentifier);
+                cp.v1.MediaInfo mi = tray.ServiceConnection.FindMedia(mid, cp.v1.MediaInfoComponents.Id | cp.v1.MediaInfoComponents.Properties | cp.v1.MediaInfoComponents.Status | cp.v1.MediaInfoComponents.RegistrationUtc | cp.v1.MediaInfoComponents.Contents | cp.v1.MediaInfoComponents.PendingAccessRequests);
                 if (mi == null)
                 {
                     throw new PackageLibraryStartupException("The package was not found.");

@@ -16,7 +16,7 @@ namespace Obrabex.Sdx.PackageLibrary
     {
         private object _lock = new object();
         private int _spinLock = 0;
-        private PackageTaskInfo[] _tasks = null;
+        private PackageTaskInfo[] _tasks = new PackageTaskInfo[0];
 
         private int _count = 0;
         public int Count

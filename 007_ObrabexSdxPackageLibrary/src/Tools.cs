@@ -59,7 +59,7 @@ namespace Obrabex.Sdx.PackageLibrary
             }
             catch (Exception exc)
             {
-                TaskDialog.ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Error, "Unable to start creator", "There was a problem starting the Obrabex Switch package creator.", exc.Message, TaskDialogCommonButtons.Close);
+                ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Error, "Unable to start creator", "There was a problem starting the Obrabex Switch package creator.", exc.Message, TaskDialogCommonButtons.Close);
             }
         }
 

@@ -2,7 +2,7 @@ namespace Obrabex.Sdx.PackageLibrary
 {
     internal enum PackageDetailsMode
     {
-        Online,
+        Server,
         Local,
     }
 
@@ -23,7 +23,7 @@ namespace Obrabex.Sdx.PackageLibrary
 
     internal enum AccessResponse
     {
-        ignore,
+        none,
         accept,
         reject,
     }

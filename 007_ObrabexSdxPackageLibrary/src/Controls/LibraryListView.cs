@@ -162,7 +162,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
             }
         }
 
-        protected override void OnColumnClick(ColumnClickEventArgs args)
+        protected override void OnColumnClick(Obrabex.Sdx.Controls.ColumnClickEventArgs args)
         {
             if (ViewType == ViewType.SentPackages || ViewType == ViewType.Search)
             {

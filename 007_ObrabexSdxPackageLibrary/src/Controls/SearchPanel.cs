@@ -234,7 +234,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
             {
                 searchType.Items.Add(searchTypeString);
             }
-            // Index 1 is the one GetQuery maps to Operator.AND, so AND is the default.
+            // Index 1, "Match any search field" (Operator.OR in GetQuery), is the default.
             searchType.SelectedIndex = 1;
 
             SearchButtonEnabled();
@@ -286,7 +286,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
             query.Expression = new Expression();
             // This operator joins the per-field groups. Inside each group the clauses are always
             // AND-ed.
-            query.Expression.Operator = searchType.SelectedIndex == 1 ?
+            query.Expression.Operator = searchType.SelectedIndex == (int)SearchTypeField.All ?
                 Operator.AND : Operator.OR;
 
             // Split out the separate areas of the query.
@@ -633,7 +633,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
 
         private void InitializeComponent()
         {
-            this.components = new Container();
+            this.components = new System.ComponentModel.Container();
             this.searchImages = new ImageList(this.components);
             this.buttonSave = new Button();
             this.descriptionSearch = new TextBox();
