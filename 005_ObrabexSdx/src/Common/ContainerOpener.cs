@@ -1,4 +1,5 @@
 using System;
+using Obrabex.Common.Crypto;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Project;
@@ -12,7 +13,7 @@ namespace Obrabex.Sdx.Common
     /// to sign in first when AttemptAnonymousAccess says nobody is, then reads the package with it.
     /// The events are raised on the thread that calls OpenContainer.
     /// </summary>
-    public class ContainerOpener : IContainerKeys
+    public class ContainerOpener : IContainerKeys, IKeyRetrieval
     {
         private readonly IClientServices _services;
 
@@ -39,13 +40,29 @@ namespace Obrabex.Sdx.Common
 
         public MediaAccessInfo MediaAccessInfo { get; private set; }
 
-        public IKeyRetrieval KeyRetrieval { get; private set; }
+        /// <summary>
+        /// The package is read with the key the server gave, as the packager registered it.
+        /// </summary>
+        public IKeyRetrieval KeyRetrieval
+        {
+            get { return this; }
+        }
 
         /// <summary>
         /// The key is fetched before the package is read, for the request OpenContainer was given.
         /// </summary>
         void IContainerKeys.SetMountRequest(MountRequest request, bool mounted)
         {
+        }
+
+        Secret IKeyRetrieval.GetDataKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, IStreamInfo streamInfo)
+        {
+            return MediaAccessInfo.Key.Copy();
+        }
+
+        Secret IKeyRetrieval.GetHeaderKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, TransactionHeader transactionHeader)
+        {
+            return MediaAccessInfo.Key.Copy();
         }
 
         /// <summary>
@@ -68,7 +85,6 @@ namespace Obrabex.Sdx.Common
             }
 
             MediaAccessInfo = _services.AccessPackage(new MediaAccessRequest { MediaId = request.Id, AcceptedPolicyIds = acceptedPolicyIds });
-            KeyRetrieval = new ServerKey(MediaAccessInfo.Key);
 
             OnStateChanged(ContainerOpenState.Extracting);
             Reader = ProjectFactory.OpenContainer(path, this);
