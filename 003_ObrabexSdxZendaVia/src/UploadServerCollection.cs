@@ -74,9 +74,12 @@ namespace Obrabex.Sdx.ZendaVia
 
         public void ReadXml(XmlReader reader)
         {
-            // Reads to the end of input, taking every EncodedServers element; each one adds to the
-            // list.
-            while (reader.Read())
+            // Reads its own element only, taking every EncodedServers element in it; each one adds
+            // to the list. The reader is left after the end tag, as a nesting serializer expects.
+            bool empty = reader.IsEmptyElement;
+            int depth = reader.Depth;
+            reader.Read();
+            while (!empty && reader.Depth > depth)
             {
                 if (reader.NodeType == XmlNodeType.Element
                 && reader.Name == "EncodedServers")
@@ -85,6 +88,14 @@ namespace Obrabex.Sdx.ZendaVia
                     string encodedServer = reader.ReadElementContentAsString();
                     this.EncodedServer = encodedServer;
                 }
+                else
+                {
+                    reader.Read();
+                }
+            }
+            if (!empty)
+            {
+                reader.ReadEndElement();
             }
         }
 

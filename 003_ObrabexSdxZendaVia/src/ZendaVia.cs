@@ -322,6 +322,9 @@ namespace Obrabex.Sdx.ZendaVia
         {
             get
             {
+                // The settings upload reads this on a pool thread, so only one thread creates it.
+                lock (this)
+                {
                 if (_addressbook == null)
                 {
                     // Loaded lazily from the cache or created empty, so callers never see null.
@@ -331,6 +334,7 @@ namespace Obrabex.Sdx.ZendaVia
                     _addressbook.Changed += (o, a) => OnSettingsChanged();
                 }
                 return _addressbook;
+                }
             }
         }
 
@@ -338,12 +342,15 @@ namespace Obrabex.Sdx.ZendaVia
         {
             get
             {
+                lock (this)
+                {
                 if (_uploadServers == null)
                 {
                     _uploadServers = (CacheProvider != null ? CacheProvider.LoadCachedItem(typeof(UploadServerCollection)) as UploadServerCollection : null) ?? new UploadServerCollection();
                     _uploadServers.Changed += (o, a) => OnSettingsChanged();
                 }
                 return _uploadServers;
+                }
             }
         }
         public UploadServerCredentials UploadServerCredentials
