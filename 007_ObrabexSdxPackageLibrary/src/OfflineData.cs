@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
 using Obrabex.Common.Crypto;
@@ -28,7 +29,7 @@ namespace Obrabex.Sdx.PackageLibrary
             using (SHA256 sha = SHA256.Create())
             {
                 aes.Key = sha.ComputeHash(plain.DataToArray());
-                aes.IV = new ArraySegment<byte>(data, 0, 16).ToArray();
+                aes.IV = data.Take(16).ToArray();
                 using (var input = new MemoryStream(data, 16, data.Length - 16))
                 using (var crypto = new CryptoStream(input, aes.CreateDecryptor(), CryptoStreamMode.Read))
                 using (var reader = new BinaryReader(crypto, Encoding.UTF8))
