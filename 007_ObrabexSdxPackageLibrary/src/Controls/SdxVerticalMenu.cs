@@ -71,7 +71,12 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
         {
             SdxMenuNode selected = SelectedNode;
             Select(null);
-            Rows.Clear();
+            // One row at a time from the end: a row is out of the list before it is disposed,
+            // which Clear would not do for the in-place editors of the rows after it.
+            while (Rows.Count > 0)
+            {
+                Rows.RemoveAt(Rows.Count - 1);
+            }
             AddRows(Items, 0);
             Select(selected);
         }
