@@ -31,8 +31,9 @@ namespace Obrabex.Sdx.ControlsLibrary
         public void Register(string message)
         {
             // Windows returns the same id for the same string in every process, and 0 if
-            // registration fails.
-            this.Window = RegisterWindowMessage(message);
+            // registration fails. Elsewhere there are no window messages between processes, and
+            // -1 matches none.
+            this.Window = Environment.OSVersion.Platform == PlatformID.Win32NT ? RegisterWindowMessage(message) : -1;
         }
 
         /// <summary>
