@@ -38,7 +38,10 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         public void Dispose()
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Close();
                 form.Dispose();
+            }
         }
 
         [Fact]
@@ -154,8 +157,10 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             _form = new MediaDetailsForm(info);
             Assert.True(_form.CreatedNew);
             _form.PackageChanged += (o, e) => Tools.UpdatePackage(e.Id, e.Status, e.MediaProperties, e.ProcessedRequests);
+            bool synchronised = false;
+            Field<System.ComponentModel.BackgroundWorker>("SyncWorker").RunWorkerCompleted += (o, e) => synchronised = true;
             _form.Show();
-            Tray.Pump(() => Field<System.ComponentModel.BackgroundWorker>("SyncWorker").IsBusy == false);
+            Tray.Pump(() => synchronised);
         }
 
         private MediaInfo Find(Guid package)
