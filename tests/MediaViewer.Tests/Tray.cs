@@ -87,7 +87,10 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             {
                 case "get_Session":
                 case "get_ServiceConnection":
+                case "get_AddressBook":
                     return Services;
+                case "GetContacts":
+                    return Session.AddressBook.ToArray();
                 case "get_ClassificationPolicy":
                     return Session.Policies.FindAndDecode<ClassificationPolicy>();
                 case "get_DEMPolicy":
