@@ -239,6 +239,9 @@ public class RichEditList : RichEditWithOle
 
     public List< RichEditListItem > GetItemList()
     {
+        // Without the Text Object Model (Mono's RichTextBox) the items are read from the plain text.
+        if( TextDocument == null )
+            return ParseItem.ParseList( Text ).ConvertAll( p => new RichEditListItem { Display = p.DisplayText, Value = p.Value, Start = p.StartIndex + p.FullIndexOffset, Length = p.FullTrimmed.Length } );
         List< RichEditListItem > res = new List< RichEditListItem >();
         BreakToParts( ( range, more ) =>
         {
@@ -301,6 +304,7 @@ public class RichEditList : RichEditWithOle
     /// </summary>
     public int GetCharIndexFromPosition( Point point )
     {
+        if( TextDocument == null ) return -1;
         point = PointToScreen( point );
         ITextRange tr = TextDocument.RangeFromPoint( point.X, point.Y );
 
@@ -346,6 +350,7 @@ public class RichEditList : RichEditWithOle
         short styleNumber = 0;
         var charrange = new W.CHARRANGE();
         ITextDocument td = TextDocument;
+        if( td == null ) return null;
 
         var range = td.Range( selectionIndex, selectionIndex + 1 );
         // A Font.Protected value of zero means the character is not part of a token.
@@ -392,7 +397,7 @@ public class RichEditList : RichEditWithOle
             try
             {
                 if( readonlyState ) ReadOnly = false;
-                TextDocument.New();
+                if( TextDocument != null ) TextDocument.New();
                 base.Text = value;
             }
             catch( Exception ee )
