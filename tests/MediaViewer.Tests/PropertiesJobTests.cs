@@ -63,7 +63,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
-        public void AcceptedRequestAddsTheRequesterAndLeavesThePending()
+        public void AcceptedRequestIsAnsweredOnTheServer()
         {
             Open(DesignNotes);
             ViewerAccessRequest request = Tray.Field<List<ViewerAccessRequest>>(_form, "_requests").Single();
@@ -75,9 +75,8 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             _form.GetType().GetMethod("RequestControl_OnRequestAccepted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(_form, new object[] { request });
             Field<Button>("buttonUpdate").PerformClick();
 
-            MediaInfo saved = Find(DesignNotes);
-            Assert.Empty(saved.PendingAccessRequests);
-            Assert.Contains(saved.Properties.RecipientList, r => r.Filter == request.From.UserPrincipalName);
+            Assert.Equal(AccessResponse.accept, request.Response);
+            Assert.Empty(Find(DesignNotes).PendingAccessRequests);
         }
 
         [Fact]
@@ -119,7 +118,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Open(QuarterlyReport);
 
             Invoke("OnShowPassword_LinkClicked", null, null);
-            Tray.Pump(() => !Field<LinkLabel>("ShowPasswordsLink").Visible);
+            Tray.Pump(() => Field<OfflinePasswordTable>("PasswordsListView").Rows.Count > 0);
 
             Assert.Equal("Kept offline", Field<TextBox>("OfflineDescription").Text);
             Row password = Field<OfflinePasswordTable>("PasswordsListView").Rows.Single();
