@@ -14,10 +14,17 @@ namespace Obrabex.Sdx.Common
     public static class CommonToolBox
     {
         /// <summary>
-        /// Starts a program or opens a document with its associated program.
+        /// Starts a program or opens a document with its associated program. Off Windows, a folder
+        /// shown with explorer.exe (its last argument, after a comma) opens with xdg-open.
         /// </summary>
         public static void StartProcess(string file, string arguments)
         {
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT && string.Equals(file, "explorer.exe", StringComparison.OrdinalIgnoreCase))
+            {
+                string path = (arguments ?? string.Empty).Substring((arguments ?? string.Empty).LastIndexOf(',') + 1);
+                file = "xdg-open";
+                arguments = "\"" + (File.Exists(path) ? Path.GetDirectoryName(path) : path) + "\"";
+            }
             Process.Start(new ProcessStartInfo(file, arguments ?? string.Empty) { UseShellExecute = true });
         }
 
