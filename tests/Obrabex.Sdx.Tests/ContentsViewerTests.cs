@@ -79,11 +79,7 @@ namespace Obrabex.Sdx.Tests
 
                     list.Focus();
                     list.Items.Cast<ListViewItem>().Single(i => i.Text == "report.txt").Selected = true;
-                    Dialogs.WhenShown<Form>(dialog =>
-                    {
-                        if (dialog != form)
-                            Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick();
-                    });
+                    Dialogs.WhenShown<Form>(dialog => Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick(), dialog => dialog != form);
                     viewer.ExtractSelected();
                     for (int i = 0; i < 100 && !File.Exists(opened); i++)
                     {

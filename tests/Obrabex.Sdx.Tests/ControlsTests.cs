@@ -47,7 +47,7 @@ namespace Obrabex.Sdx.Tests
                 foreach (string name in new[] { "charlie", "alpha", "bravo" })
                 {
                     var row = new Row { Height = 24, Tag = name };
-                    var link = new LinkCell { Text = "open " + name };
+                    var link = new LinkCell { Text = "open " + name, LinkArea = new LinkArea(0, 4) };
                     link.LinkClick += (o, a) => links.Add(name);
                     row.Cells.Add(0, new ImageCell(SystemIcons.Information.ToBitmap()));
                     row.Cells.Add(1, new TextCell(name));
@@ -59,6 +59,7 @@ namespace Obrabex.Sdx.Tests
                 list.RowSelectionChanged += (o, a) => selectionChanges++;
                 form.Show();
                 list.ItemComparer = new ByText();
+                list.Refresh();
                 Application.DoEvents();
 
                 Assert.Equal(new[] { "alpha", "bravo", "charlie" }, list.Rows.Select(r => (string)r.Tag));
@@ -68,7 +69,7 @@ namespace Obrabex.Sdx.Tests
                 Assert.Equal(1, selectionChanges);
 
                 BaseCell linkCell = second.Cells[2];
-                list.ClickAt(new Point(linkCell.Bounds.Left + 5, linkCell.Bounds.Top + linkCell.Bounds.Height / 2));
+                list.ClickAt(new Point(linkCell.ContentRectangle.Left + 5, linkCell.Bounds.Top + linkCell.Bounds.Height / 2));
                 Assert.Equal(new[] { "bravo" }, links);
             }
         }
@@ -157,7 +158,7 @@ namespace Obrabex.Sdx.Tests
 
             Assert.Null(SDXTempLocation.GetTempLocation(null, long.MaxValue / 2));
             Assert.NotEmpty(reasons);
-            Assert.Contains(Controls.Properties.Resources.InsufficientSpaceError, reasons);
+            Assert.Contains("there is not enough free space on the drive", reasons);
         }
 
         [Fact]

@@ -10,12 +10,12 @@ namespace Obrabex.Sdx.Tests
     /// </summary>
     internal static class Dialogs
     {
-        public static void WhenShown<T>(Action<T> act) where T : Form
+        public static void WhenShown<T>(Action<T> act, Func<T, bool> match = null) where T : Form
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (o, a) =>
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (match == null || match(f)));
                 if (form != null)
                 {
                     timer.Dispose();

@@ -30,8 +30,8 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         {
             components = new System.ComponentModel.Container();
             TreeImages = new ImageList(components) { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(16, 16) };
-            FolderTree = new ContainerTreeView { Dock = DockStyle.Fill, ImageList = TreeImages, HideSelection = false };
-            FileList = new FileFolderListView { Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, AllowDrop = true };
+            FolderTree = new ContainerTreeView { Name = "FolderTree", Dock = DockStyle.Fill, ImageList = TreeImages, HideSelection = false };
+            FileList = new FileFolderListView { Name = "FileList", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, AllowDrop = true };
             splitViewContainer = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 180 };
             splitViewContainer.Panel1.Controls.Add(FolderTree);
             splitViewContainer.Panel2.Controls.Add(FileList);
