@@ -324,7 +324,6 @@ namespace Obrabex.Sdx.ZendaVia
             {
                 // The settings upload reads this on a pool thread, so only one thread creates it.
                 lock (this)
-                {
                 if (_addressbook == null)
                 {
                     // Loaded lazily from the cache or created empty, so callers never see null.
@@ -334,7 +333,6 @@ namespace Obrabex.Sdx.ZendaVia
                     _addressbook.Changed += (o, a) => OnSettingsChanged();
                 }
                 return _addressbook;
-                }
             }
         }
 
@@ -343,14 +341,12 @@ namespace Obrabex.Sdx.ZendaVia
             get
             {
                 lock (this)
-                {
                 if (_uploadServers == null)
                 {
                     _uploadServers = (CacheProvider != null ? CacheProvider.LoadCachedItem(typeof(UploadServerCollection)) as UploadServerCollection : null) ?? new UploadServerCollection();
                     _uploadServers.Changed += (o, a) => OnSettingsChanged();
                 }
                 return _uploadServers;
-                }
             }
         }
         public UploadServerCredentials UploadServerCredentials

@@ -87,6 +87,27 @@ namespace Obrabex.Sdx.ZendaVia.Tests
         }
 
         [Fact]
+        public void RegisterPackageForItsRecipients()
+        {
+            ISession alice = new TraySession(_cache, "alice@example.com", "alice-pass").Session;
+            var id = new MediaId { MediaGuid = Guid.NewGuid() };
+            alice.Keys.Add(new KeyIdentifier(id.MediaGuid), Obrabex.Common.Crypto.Secret.FromByteArray(new byte[] { 7, 7, 7 }, Obrabex.Common.Crypto.SecretProtection.None), null, null, null);
+
+            alice.RegisterPackage(new MediaInfo
+            {
+                Id = id,
+                DEMType = DEMType.ServerUpload,
+                Properties = new MediaProperties { Description = new string('d', 300), RecipientList = new[] { new RecipientInfo("bob@example.com") } },
+                Contents = new MediaContents { MediaLabel = "Minutes" }
+            });
+
+            MediaInfo found = alice.SearchPackages(new Query(new Expression(new StringMatchClause("MediaLabel", "minutes"))), MediaInfoComponents.Properties).Data.Single();
+            Assert.Equal(200, found.Properties.Description.Length);
+            ISession bob = new TraySession(_cache, "bob@example.com", "bob-pass").Session;
+            Assert.Equal(new byte[] { 7, 7, 7 }, bob.AccessPackage(new MediaAccessRequest { MediaId = id }, false).Key.Copy().Unprotect().DataToArray());
+        }
+
+        [Fact]
         public void OfflineWhenServerFolderUnreachableSearchesCache()
         {
             ISession online = new TraySession(_cache, "alice@example.com", "alice-pass").Session;
