@@ -528,7 +528,7 @@ namespace schemasMicrosoftComVml.impl
 		/// <summary>
 		/// Gets the "switch" attribute
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public virtual global::schemasMicrosoftComVml.impl.blz getSwitch()
+		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public virtual global::schemasMicrosoftComVml.blz getSwitch()
 		{
 			// Reads the switch value through getEnumValue and casts it to blz. When the attribute
 			// is absent it returns null rather than a default.
@@ -541,7 +541,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					return null;
 				}
-				return (global::schemasMicrosoftComVml.impl.blz)target.getEnumValue();
+				return (global::schemasMicrosoftComVml.blz)target.getEnumValue();
 			}
 		}
 		
@@ -577,7 +577,7 @@ namespace schemasMicrosoftComVml.impl
 		/// <summary>
 		/// Sets the "switch" attribute
 		/// </summary>
-		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public virtual void setSwitch(global::schemasMicrosoftComVml.impl.blz sttfbe)
+		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]public virtual void setSwitch(global::schemasMicrosoftComVml.blz sttfbe)
 		{
 			// Adds the switch attribute only when it is missing, then stores the enum value
 			// through setEnumValue.

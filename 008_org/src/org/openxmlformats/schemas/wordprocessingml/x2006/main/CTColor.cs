@@ -29,7 +29,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		void xsetVal(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STHexColor sthc);
 
-		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor getThemeColor();
+		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor.Enum getThemeColor();
 
 		// This accessor returns object, and the attribute keeps the Java-side name and signature
 		// with STThemeColor as the return type. Callers cast the result to STThemeColor.
@@ -40,7 +40,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		bool isSetThemeColor();
 
 		// Takes the typed STThemeColor directly, unlike xsetThemeColor, which takes object.
-		void setThemeColor(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor sttce);
+		void setThemeColor(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor.Enum sttce);
 
 		// Declared with an object parameter, and the attribute records STThemeColor as the Java
 		// parameter type. Pass an STThemeColor instance.

@@ -1025,7 +1025,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap.Enum getCap()
+		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap getCap()
 		{
 			lock (monitor())
 			{
@@ -1039,7 +1039,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				}
 				// getEnumValue returns the shared enum instance for the stored token, so the cast
 				// only narrows it to the cap enum type.
-				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap.Enum)target.getEnumValue();
+				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap)target.getEnumValue();
 			}
 		}
 		
@@ -1069,7 +1069,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setCap(global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap.Enum stlce)
+		public virtual void setCap(global::org.openxmlformats.schemas.drawingml.x2006.main.STLineCap stlce)
 		{
 			lock (monitor())
 			{
@@ -1120,7 +1120,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine.Enum getCmpd()
+		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine getCmpd()
 		{
 			lock (monitor())
 			{
@@ -1133,7 +1133,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					// substituted here.
 					return null;
 				}
-				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine.Enum)target.getEnumValue();
+				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine)target.getEnumValue();
 			}
 		}
 		
@@ -1163,7 +1163,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setCmpd(global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine.Enum stcle)
+		public virtual void setCmpd(global::org.openxmlformats.schemas.drawingml.x2006.main.STCompoundLine stcle)
 		{
 			lock (monitor())
 			{
@@ -1212,7 +1212,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment.Enum getAlgn()
+		public virtual global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment getAlgn()
 		{
 			lock (monitor())
 			{
@@ -1225,7 +1225,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					// substituted here.
 					return null;
 				}
-				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment.Enum)target.getEnumValue();
+				return (global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment)target.getEnumValue();
 			}
 		}
 		
@@ -1255,7 +1255,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setAlgn(global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment.Enum stpae)
+		public virtual void setAlgn(global::org.openxmlformats.schemas.drawingml.x2006.main.STPenAlignment stpae)
 		{
 			lock (monitor())
 			{

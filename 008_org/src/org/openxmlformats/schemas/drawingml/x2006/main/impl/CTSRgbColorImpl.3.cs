@@ -5,6 +5,7 @@ using ikvm.@internal;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using java.lang;
+using Object = System.Object;
 using java.util;
 using javax.xml.@namespace;
 using org.apache.xmlbeans;

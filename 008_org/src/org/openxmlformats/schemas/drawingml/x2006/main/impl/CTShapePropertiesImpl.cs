@@ -1088,7 +1088,7 @@ get_store().remove_element(extLstQName, 0);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-public virtual awf getBwMode(){
+public virtual STBlackWhiteMode.Enum getBwMode(){
 lock (monitor()) {
 check_orphaned();
 org.apache.xmlbeans.SimpleValue target;
@@ -1100,7 +1100,7 @@ return null;
 }
 // The stored attribute is converted to its enumeration value and cast to the return type. A value
 // outside the enumeration is never range-checked here.
-return (awf)(object)target.getEnumValue();
+return (STBlackWhiteMode.Enum)(object)target.getEnumValue();
 }
 }
 
@@ -1130,7 +1130,7 @@ return get_store().find_attribute_user(bwModeQName) != null;
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
-public virtual void setBwMode(awf stbwme){
+public virtual void setBwMode(STBlackWhiteMode.Enum stbwme){
 lock (monitor()) {
 check_orphaned();
 org.apache.xmlbeans.SimpleValue target;

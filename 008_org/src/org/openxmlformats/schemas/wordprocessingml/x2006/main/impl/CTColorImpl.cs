@@ -100,7 +100,7 @@ public class CTColorImpl : global::org.apache.xmlbeans.impl.values.XmlComplexCon
     }
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public virtual bgx getThemeColor()
+    public virtual STThemeColor.Enum getThemeColor()
     {
         lock (this.monitor())
         {
@@ -111,11 +111,11 @@ public class CTColorImpl : global::org.apache.xmlbeans.impl.values.XmlComplexCon
             // isSetThemeColor when absence matters.
             if (target == null)
             {
-                return default(bgx);
+                return default(STThemeColor.Enum);
             }
             // The stored enumeration value is cast straight to the return type; a value of any
             // other enumeration type would fail this cast.
-            return (bgx)target.getEnumValue();
+            return (STThemeColor.Enum)target.getEnumValue();
         }
     }
     
@@ -147,7 +147,7 @@ public class CTColorImpl : global::org.apache.xmlbeans.impl.values.XmlComplexCon
     }
     
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-    public virtual void setThemeColor(bgx sttce)
+    public virtual void setThemeColor(STThemeColor.Enum sttce)
     {
         lock (this.monitor())
         {

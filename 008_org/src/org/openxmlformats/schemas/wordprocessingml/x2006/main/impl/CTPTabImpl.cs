@@ -33,7 +33,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Gets the "alignment" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment.Enum getAlignment()
+		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignmentEnum getAlignment()
 		{
 			// Each accessor holds the store's monitor for its whole find-then-read or
 			// find-then-add sequence, so that two threads cannot both add the same attribute.
@@ -50,7 +50,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					// callers must handle null for all three getters.
 					return null;
 				}
-				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment.Enum)target.getEnumValue();
+				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignmentEnum)target.getEnumValue();
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Sets the "alignment" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setAlignment(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment.Enum stptae)
+		public virtual void setAlignment(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignmentEnum stptae)
 		{
 			lock (monitor())
 			{
@@ -125,7 +125,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Gets the "relativeTo" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo.Enum getRelativeTo()
+		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeToEnum getRelativeTo()
 		{
 			lock (monitor())
 			{
@@ -136,7 +136,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					return null;
 				}
-				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo.Enum)target.getEnumValue();
+				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeToEnum)target.getEnumValue();
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Sets the "relativeTo" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setRelativeTo(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo.Enum stptrte)
+		public virtual void setRelativeTo(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeToEnum stptrte)
 		{
 			lock (monitor())
 			{
@@ -209,7 +209,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Gets the "leader" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader.Enum getLeader()
+		public virtual org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeaderEnum getLeader()
 		{
 			lock (monitor())
 			{
@@ -220,7 +220,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					return null;
 				}
-				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader.Enum)target.getEnumValue();
+				return (org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeaderEnum)target.getEnumValue();
 			}
 		}
 
@@ -246,7 +246,7 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		///Sets the "leader" attribute
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setLeader(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader.Enum stptle)
+		public virtual void setLeader(org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeaderEnum stptle)
 		{
 			lock (monitor())
 			{

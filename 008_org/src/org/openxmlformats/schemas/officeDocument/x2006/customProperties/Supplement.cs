@@ -1,0 +1,8 @@
+// Types that the files of this namespace name and that no file of 008 declares, with only the
+// members that are called on them.
+namespace org.openxmlformats.schemas.officeDocument.x2006.customProperties
+{
+	public interface CTProperty : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface PropertiesDocument : global::org.apache.xmlbeans.XmlObject { }
+}

@@ -1,0 +1,234 @@
+// Types that the files of this namespace name and that no file of 008 declares, with only the
+// members that are called on them.
+namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
+{
+	public interface CTBody : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTBorder : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTBr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTColumns : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTComment : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTComments : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTDocGrid : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTDocProtect : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTDocument1 : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTDrawing : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTEdnProps : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTEmpty : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTEndnotes : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTFldChar : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTFtnEdn : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTFtnEdnRef : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTFtnProps : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTHdrFtr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTHdrFtrRef : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTHeight : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTHpsMeasure : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTHyperlink : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTInd : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTJc : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTLineNumber : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTOnOff : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTP : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPBdr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPPr : CTPPrBase { }
+
+	public interface CTPageBorders : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPageMar : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPageNumber : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPageSz : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPaperSource : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTParaRPr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPerm : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPermStart : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTPicture : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTProofErr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTR : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTRel : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTRunTrackChange : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSdtContentBlock : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSdtPr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSectPr : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSectPrChange : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSectType : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSettings : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSignedHpsMeasure : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSimpleField : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSpacing : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTString : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTStyles : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTSym : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTabStop : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTabs : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTbl : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTblPrBase : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTblWidth : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTc : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTextDirection : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTTrackChange : CTMarkup
+	{
+		object xgetDate();
+
+		void xsetDate(object a);
+	}
+
+	public interface CTTxbxContent : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTUnderline : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTVerticalAlignRun : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CTVerticalJc : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface CommentsDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface DocumentDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface EndnotesDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface FootnotesDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface FtrDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface HdrDocument : global::org.apache.xmlbeans.XmlObject { }
+
+	public interface STAlgClass : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STAlgType : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STBorder : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STCryptProv : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STFldCharType : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STHdrFtr : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STHexColorAuto : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STHexColorRGB : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STLineSpacingRule : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STShortHexNumber : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STTabJc : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STTabTlc : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public interface STTblWidth : global::org.apache.xmlbeans.XmlAnySimpleType { }
+
+	public interface STThemeColor : global::org.apache.xmlbeans.XmlAnySimpleType
+	{
+		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
+		{
+			private Enum(string s, int i) : base(s, i) { }
+		}
+	}
+
+	public sealed class bhm : global::org.apache.xmlbeans.StringEnumAbstractBase
+	{
+		private bhm(string s, int i) : base(s, i) { }
+	}
+}
