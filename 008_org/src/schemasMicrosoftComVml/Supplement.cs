@@ -2,8 +2,6 @@
 // members that are called on them.
 namespace schemasMicrosoftComVml
 {
-	public interface CTClientData : global::org.apache.xmlbeans.XmlObject { }
-
 	public interface CTF : global::org.apache.xmlbeans.XmlObject { }
 
 	public interface CTFill : global::org.apache.xmlbeans.XmlObject { }
@@ -23,8 +21,6 @@ namespace schemasMicrosoftComVml
 	public interface CTStroke : global::org.apache.xmlbeans.XmlObject { }
 
 	public interface CTTextbox : global::org.apache.xmlbeans.XmlObject { }
-
-	public interface CTTxbxContent : global::org.apache.xmlbeans.XmlObject { }
 
 	public interface STColorType : global::org.apache.xmlbeans.XmlAnySimpleType { }
 

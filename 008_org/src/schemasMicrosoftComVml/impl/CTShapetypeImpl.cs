@@ -16,94 +16,94 @@ namespace schemasMicrosoftComVml.impl
 		// Element names used as keys into the child store. Each list member looks up its children
 		// only by its own name, so a wrong name here makes that list read as empty.
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pathQName;
+		private static global::javax.xml.@namespace.QName pathQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "path");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName formulasQName;
+		private static global::javax.xml.@namespace.QName formulasQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "formulas");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName handlesQName;
+		private static global::javax.xml.@namespace.QName handlesQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "handles");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName fillQName;
+		private static global::javax.xml.@namespace.QName fillQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "fill");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oni;
+		private static global::javax.xml.@namespace.QName oni = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "stroke");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onj;
+		private static global::javax.xml.@namespace.QName onj = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shadow");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onk;
+		private static global::javax.xml.@namespace.QName onk = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textbox");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onl;
+		private static global::javax.xml.@namespace.QName onl = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textpath");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onm;
+		private static global::javax.xml.@namespace.QName onm = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "imagedata");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onn;
+		private static global::javax.xml.@namespace.QName onn = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "skew");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ono;
+		private static global::javax.xml.@namespace.QName ono = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "extrusion");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onp;
+		private static global::javax.xml.@namespace.QName onp = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "callout");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onq;
+		private static global::javax.xml.@namespace.QName onq = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "lock");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onr;
+		private static global::javax.xml.@namespace.QName onr = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "clippath");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ons;
+		private static global::javax.xml.@namespace.QName ons = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "signatureline");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ont;
+		private static global::javax.xml.@namespace.QName ont = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "wrap");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onu;
+		private static global::javax.xml.@namespace.QName onu = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "anchorlock");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onv;
+		private static global::javax.xml.@namespace.QName onv = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "bordertop");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onw;
+		private static global::javax.xml.@namespace.QName onw = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderbottom");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onx;
+		private static global::javax.xml.@namespace.QName onx = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderleft");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ony;
+		private static global::javax.xml.@namespace.QName ony = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderright");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName onz;
+		private static global::javax.xml.@namespace.QName onz = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "clientData");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooa;
+		private static global::javax.xml.@namespace.QName ooa = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:powerpoint", "textdata");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oob;
+		private static global::javax.xml.@namespace.QName oob = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "complex");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooc;
+		private static global::javax.xml.@namespace.QName ooc = new global::javax.xml.@namespace.QName("", "id");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ood;
+		private static global::javax.xml.@namespace.QName ood = new global::javax.xml.@namespace.QName("", "style");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooe;
+		private static global::javax.xml.@namespace.QName ooe = new global::javax.xml.@namespace.QName("", "href");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oof;
+		private static global::javax.xml.@namespace.QName oof = new global::javax.xml.@namespace.QName("", "target");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oog;
+		private static global::javax.xml.@namespace.QName oog = new global::javax.xml.@namespace.QName("", "class");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooh;
+		private static global::javax.xml.@namespace.QName ooh = new global::javax.xml.@namespace.QName("", "title");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName ooi;
@@ -142,64 +142,64 @@ namespace schemasMicrosoftComVml.impl
 		private static global::javax.xml.@namespace.QName oou;
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oov;
+		private static global::javax.xml.@namespace.QName oov = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "hr");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oow;
+		private static global::javax.xml.@namespace.QName oow = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "hrstd");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oox;
+		private static global::javax.xml.@namespace.QName oox = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "hrnoshade");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooy;
+		private static global::javax.xml.@namespace.QName ooy = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "hrpct");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ooz;
+		private static global::javax.xml.@namespace.QName ooz = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "hralign");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opa;
+		private static global::javax.xml.@namespace.QName opa = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "allowincell");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opb;
+		private static global::javax.xml.@namespace.QName opb = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "allowoverlap");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opd;
+		private static global::javax.xml.@namespace.QName opd = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "userdrawn");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ope;
+		private static global::javax.xml.@namespace.QName ope = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "bordertopcolor");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opf;
+		private static global::javax.xml.@namespace.QName opf = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "borderleftcolor");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opg;
+		private static global::javax.xml.@namespace.QName opg = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "borderbottomcolor");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oph;
+		private static global::javax.xml.@namespace.QName oph = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "borderrightcolor");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opi;
+		private static global::javax.xml.@namespace.QName opi = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "dgmlayout");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opj;
+		private static global::javax.xml.@namespace.QName opj = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "dgmnodekind");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opl;
+		private static global::javax.xml.@namespace.QName opl = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "dgmlayoutmru");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opm;
+		private static global::javax.xml.@namespace.QName opm = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "insetmode");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opn;
+		private static global::javax.xml.@namespace.QName opn = new global::javax.xml.@namespace.QName("", "chromakey");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opo;
+		private static global::javax.xml.@namespace.QName opo = new global::javax.xml.@namespace.QName("", "filled");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opp;
+		private static global::javax.xml.@namespace.QName opp = new global::javax.xml.@namespace.QName("", "fillcolor");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opq;
+		private static global::javax.xml.@namespace.QName opq = new global::javax.xml.@namespace.QName("", "opacity");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::javax.xml.@namespace.QName opr;
@@ -220,40 +220,40 @@ namespace schemasMicrosoftComVml.impl
 		private static global::javax.xml.@namespace.QName opx;
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opy;
+		private static global::javax.xml.@namespace.QName opy = new global::javax.xml.@namespace.QName("", "bwMode");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName opz;
+		private static global::javax.xml.@namespace.QName opz = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "bwpure");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqa;
+		private static global::javax.xml.@namespace.QName oqa = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "bwnormal");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqb;
+		private static global::javax.xml.@namespace.QName oqb = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "forcedash");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqc;
+		private static global::javax.xml.@namespace.QName oqc = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "oleicon");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqd;
+		private static global::javax.xml.@namespace.QName oqd = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "ole");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqe;
+		private static global::javax.xml.@namespace.QName oqe = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "preferrelative");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqf;
+		private static global::javax.xml.@namespace.QName oqf = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "cliptowrap");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqg;
+		private static global::javax.xml.@namespace.QName oqg = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "clip");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqh;
+		private static global::javax.xml.@namespace.QName oqh = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:office", "adj");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqi;
+		private static global::javax.xml.@namespace.QName oqi = new global::javax.xml.@namespace.QName("", "path2");
 		
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName oqj;
+		private static global::javax.xml.@namespace.QName oqj = new global::javax.xml.@namespace.QName("", "master");
 		
 		// The schema type passed to the base class decides how the store validates and creates
 		// children. This class only adds typed access by element name.

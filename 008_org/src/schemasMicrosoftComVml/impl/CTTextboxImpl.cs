@@ -10,6 +10,7 @@ using global::javax.xml.datatype;
 using global::javax.xml.@namespace;
 using global::org.apache.xmlbeans;
 using global::org.apache.xmlbeans.impl.values;
+using CTTxbxContent = org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTxbxContent;
 using global::org.openxmlformats.schemas.wordprocessingml.x2006.main;
 using global::schemasMicrosoftComOfficeOffice;
 using global::schemasMicrosoftComVml;

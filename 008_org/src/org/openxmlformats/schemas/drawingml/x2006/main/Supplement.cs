@@ -62,7 +62,10 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		}
 	}
 
-	public interface STBlipCompressionEnum : global::org.apache.xmlbeans.XmlAnySimpleType { }
+	public sealed class STBlipCompressionEnum : global::org.apache.xmlbeans.StringEnumAbstractBase
+	{
+		private STBlipCompressionEnum(string s, int i) : base(s, i) { }
+	}
 
 	public interface STSchemeColorVal : global::org.apache.xmlbeans.XmlAnySimpleType
 	{

@@ -14,16 +14,16 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl{
 public partial class CTSRgbColorImpl : XmlComplexContentImpl, XmlObject, XmlTokenSource, CTSRgbColor{
 [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 
-private static QName TINT;
+private static QName TINT = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "tint");
 [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 
-private static QName SHADE;
+private static QName SHADE = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "shade");
 [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 
-private static QName COMP;
+private static QName COMP = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "comp");
 [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 
-private static QName INV;
+private static QName INV = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "inv");
 [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 
 private static QName GRAY;

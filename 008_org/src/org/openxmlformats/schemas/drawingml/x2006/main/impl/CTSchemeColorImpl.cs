@@ -9,13 +9,13 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
 	[ImplementsAttribute(new string[] { "org.openxmlformats.schemas.drawingml.x2006.main.CTSchemeColor" })]
 	public partial class CTSchemeColorImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, CTSchemeColor {
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName TINT;
+		private static javax.xml.@namespace.QName TINT = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "tint");
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName SHADE;
+		private static javax.xml.@namespace.QName SHADE = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "shade");
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName COMP;
+		private static javax.xml.@namespace.QName COMP = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "comp");
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName INV;
+		private static javax.xml.@namespace.QName INV = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "inv");
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static javax.xml.@namespace.QName GRAY;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]

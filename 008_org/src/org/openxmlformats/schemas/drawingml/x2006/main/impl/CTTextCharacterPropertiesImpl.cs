@@ -18,67 +18,67 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
     public partial class CTTextCharacterPropertiesImpl : XmlComplexContentImpl, XmlTokenSource, XmlObject, CTTextCharacterProperties
     {
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kat;
+        private static QName kat = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "ln");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kau;
+        private static QName kau = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "noFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kav;
+        private static QName kav = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "solidFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kaw;
+        private static QName kaw = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "gradFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kax;
+        private static QName kax = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "blipFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kay;
+        private static QName kay = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "pattFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kaz;
+        private static QName kaz = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "grpFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kba;
+        private static QName kba = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "effectLst");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbb;
+        private static QName kbb = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "effectDag");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbc;
+        private static QName kbc = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "highlight");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbd;
+        private static QName kbd = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "uLnTx");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbe;
+        private static QName kbe = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "uLn");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbf;
+        private static QName kbf = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "uFillTx");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbg;
+        private static QName kbg = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "uFill");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbh;
+        private static QName kbh = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "latin");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbi;
+        private static QName kbi = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "ea");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbj;
+        private static QName kbj = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "cs");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbk;
+        private static QName kbk = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "sym");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbl;
+        private static QName kbl = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "hlinkClick");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbm;
+        private static QName kbm = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "hlinkMouseOver");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbn;
+        private static QName kbn = new QName("http://schemas.openxmlformats.org/drawingml/2006/main", "extLst");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
         private static QName kbo;
@@ -99,43 +99,43 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         private static QName kbt;
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbu;
+        private static QName kbu = new QName("", "u");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbv;
+        private static QName kbv = new QName("", "strike");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbw;
+        private static QName kbw = new QName("", "kern");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbx;
+        private static QName kbx = new QName("", "cap");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kby;
+        private static QName kby = new QName("", "spc");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kbz;
+        private static QName kbz = new QName("", "normalizeH");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kca;
+        private static QName kca = new QName("", "baseline");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kcb;
+        private static QName kcb = new QName("", "noProof");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kcc;
+        private static QName kcc = new QName("", "dirty");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kce;
+        private static QName kce = new QName("", "err");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kcf;
+        private static QName kcf = new QName("", "smtClean");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kcg;
+        private static QName kcg = new QName("", "smtId");
         
         [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static QName kch;
+        private static QName kch = new QName("", "bmk");
         
         [SpecialName()]
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,108 +22,108 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		// store, so each list (paragraphs, tables and so on) is counted and indexed separately
 		// from the others.
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName customXmlQName;
+		private static javax.xml.@namespace.QName customXmlQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName sdtQName;
+		private static javax.xml.@namespace.QName sdtQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName pQName;
+		private static javax.xml.@namespace.QName pQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "p");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName tblQName;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName proofErrQName;
+		private static javax.xml.@namespace.QName tblQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tbl");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mja;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjb;
+		private static javax.xml.@namespace.QName proofErrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjc;
+		private static javax.xml.@namespace.QName mja = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjd;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mje;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjf;
+		private static javax.xml.@namespace.QName mjb = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjg;
+		private static javax.xml.@namespace.QName mjc = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjh;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mji;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjj;
+		private static javax.xml.@namespace.QName mjd = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjk;
+		private static javax.xml.@namespace.QName mje = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjl;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjm;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjn;
+		private static javax.xml.@namespace.QName mjf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjo;
+		private static javax.xml.@namespace.QName mjg = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjp;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjq;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjr;
+		private static javax.xml.@namespace.QName mjh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjs;
+		private static javax.xml.@namespace.QName mji = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjt;
-		
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mju;
-		
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjv;
+		private static javax.xml.@namespace.QName mjj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjw;
+		private static javax.xml.@namespace.QName mjk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjx;
+		private static javax.xml.@namespace.QName mjl = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
 		
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static javax.xml.@namespace.QName mjy;
+		private static javax.xml.@namespace.QName mjm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjn = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjr = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjs = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjt = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mju = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
+		
+		
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static javax.xml.@namespace.QName mjy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "altChunk");
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static javax.xml.@namespace.QName mjz;

@@ -8,15 +8,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
     [global::System.Serializable]
     public partial class CTCommentImpl : global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTTrackChangeImpl, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTComment {
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName CustomXmlQName;
+        private static javax.xml.@namespace.QName CustomXmlQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName SdtQName;
+        private static javax.xml.@namespace.QName SdtQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName PQName;
+        private static javax.xml.@namespace.QName PQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "p");
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName TblQName;
+        private static javax.xml.@namespace.QName TblQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tbl");
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static javax.xml.@namespace.QName ProofErrQName;
+        private static javax.xml.@namespace.QName ProofErrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
         private static javax.xml.@namespace.QName mlk;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]

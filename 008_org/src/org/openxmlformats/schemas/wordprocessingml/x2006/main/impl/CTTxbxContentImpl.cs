@@ -6,36 +6,36 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 	[global::System.Serializable]
 	public partial class CTTxbxContentImpl : global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTxbxContent
 	{
-		private static global::javax.xml.@namespace.QName customXmlQName;
-		private static global::javax.xml.@namespace.QName sdtQName;
-		private static global::javax.xml.@namespace.QName pQName;
-		private static global::javax.xml.@namespace.QName tblQName;
-		private static global::javax.xml.@namespace.QName proofErrQName;
-		private static global::javax.xml.@namespace.QName ntv;
-		private static global::javax.xml.@namespace.QName ntw;
-		private static global::javax.xml.@namespace.QName ntx;
-		private static global::javax.xml.@namespace.QName nty;
-		private static global::javax.xml.@namespace.QName ntz;
-		private static global::javax.xml.@namespace.QName nua;
-		private static global::javax.xml.@namespace.QName nub;
-		private static global::javax.xml.@namespace.QName nuc;
-		private static global::javax.xml.@namespace.QName nud;
-		private static global::javax.xml.@namespace.QName nue;
-		private static global::javax.xml.@namespace.QName nuf;
-		private static global::javax.xml.@namespace.QName nug;
-		private static global::javax.xml.@namespace.QName nuh;
-		private static global::javax.xml.@namespace.QName nui;
-		private static global::javax.xml.@namespace.QName nuj;
-		private static global::javax.xml.@namespace.QName nuk;
-		private static global::javax.xml.@namespace.QName nul;
-		private static global::javax.xml.@namespace.QName nun;
-		private static global::javax.xml.@namespace.QName nuo;
-		private static global::javax.xml.@namespace.QName nup;
-		private static global::javax.xml.@namespace.QName nuq;
-		private static global::javax.xml.@namespace.QName nur;
-		private static global::javax.xml.@namespace.QName nus;
-		private static global::javax.xml.@namespace.QName nut;
-		private static global::javax.xml.@namespace.QName nuu;
+		private static global::javax.xml.@namespace.QName customXmlQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXml");
+		private static global::javax.xml.@namespace.QName sdtQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "sdt");
+		private static global::javax.xml.@namespace.QName pQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "p");
+		private static global::javax.xml.@namespace.QName tblQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tbl");
+		private static global::javax.xml.@namespace.QName proofErrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+		private static global::javax.xml.@namespace.QName ntv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permStart");
+		private static global::javax.xml.@namespace.QName ntw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "permEnd");
+		private static global::javax.xml.@namespace.QName ntx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+		private static global::javax.xml.@namespace.QName nty = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+		private static global::javax.xml.@namespace.QName ntz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+		private static global::javax.xml.@namespace.QName nua = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+		private static global::javax.xml.@namespace.QName nub = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+		private static global::javax.xml.@namespace.QName nuc = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeEnd");
+		private static global::javax.xml.@namespace.QName nud = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeStart");
+		private static global::javax.xml.@namespace.QName nue = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "commentRangeEnd");
+		private static global::javax.xml.@namespace.QName nuf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeStart");
+		private static global::javax.xml.@namespace.QName nug = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlInsRangeEnd");
+		private static global::javax.xml.@namespace.QName nuh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeStart");
+		private static global::javax.xml.@namespace.QName nui = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlDelRangeEnd");
+		private static global::javax.xml.@namespace.QName nuj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeStart");
+		private static global::javax.xml.@namespace.QName nuk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveFromRangeEnd");
+		private static global::javax.xml.@namespace.QName nul = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeStart");
+		private static global::javax.xml.@namespace.QName nun = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "customXmlMoveToRangeEnd");
+		private static global::javax.xml.@namespace.QName nuo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "ins");
+		private static global::javax.xml.@namespace.QName nup = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "del");
+		private static global::javax.xml.@namespace.QName nuq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFrom");
+		private static global::javax.xml.@namespace.QName nur = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveTo");
+		private static global::javax.xml.@namespace.QName nus = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMathPara");
+		private static global::javax.xml.@namespace.QName nut = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/math", "oMath");
+		private static global::javax.xml.@namespace.QName nuu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "altChunk");
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
