@@ -97,6 +97,7 @@ namespace ikvm.runtime
     }
 }
 
+// Namespaces that 008 names only in using lines: an internal type makes each of them exist.
 namespace ikvm.lang { internal static class NamespacePlaceholder { } }
 namespace ikvm.extensions { internal static class NamespacePlaceholder { } }
 namespace sun.misc { internal static class NamespacePlaceholder { } }

@@ -113,6 +113,7 @@ namespace java.lang
     public class IncompatibleClassChangeError : LinkageError { }
 }
 
+// Namespaces that 008 names only in using lines: an internal type makes each of them exist.
 namespace java.lang.reflect { internal static class NamespacePlaceholder { } }
 namespace java.lang.@ref { internal static class NamespacePlaceholder { } }
 

@@ -70,7 +70,7 @@ namespace org.apache.xmlbeans.impl.values
         public string xmlText()
         {
             check_orphaned();
-            return node is XDocument d ? d.Root?.ToString(SaveOptions.DisableFormatting) ?? "" : node.ToString();
+            return node is XDocument d ? d.Root?.ToString(SaveOptions.DisableFormatting) ?? "" : node is XElement e ? e.ToString(SaveOptions.DisableFormatting) : node.ToString();
         }
 
         public override string ToString() => xmlText();

@@ -276,6 +276,7 @@ namespace org.apache.xmlbeans.impl.xb.xmlschema
     }
 }
 
+// Namespaces that 008 names only in using lines: an internal type makes each of them exist.
 namespace org.apache.xmlbeans.impl { internal static class NamespacePlaceholder { } }
 namespace org.apache.xmlbeans.impl.common { internal static class NamespacePlaceholder { } }
 namespace org.apache.xmlbeans.impl.schema { internal static class NamespacePlaceholder { } }

@@ -240,7 +240,7 @@ namespace main
         public abstract void unsetDyaOrig();
         // This is the schema type that identifies CTObject to the XmlBeans type loader.
         // __Fields.type is copied from it.
-        public readonly static org.apache.xmlbeans.SchemaType type;
+        public readonly static org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeForClass((java.lang.Class)typeof(CTObject));
     }
 
     /// <summary>
@@ -411,7 +411,7 @@ namespace main
             }
         }
         // This is the schema type that identifies CTPictureBase to the type loader.
-        public readonly static org.apache.xmlbeans.SchemaType type;
+        public readonly static org.apache.xmlbeans.SchemaType type = org.apache.xmlbeans.XmlBeans.typeForClass((java.lang.Class)typeof(CTPictureBase));
     }
 }
 }

@@ -8,47 +8,47 @@ namespace schemasMicrosoftComOfficeExcel {
 	public interface STObjectType : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlString {
 		// NOTE is declared ahead of type and the other values, but each one is a separate static
 		// field. Nothing here depends on the order they are declared in.
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum NOTE;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum NOTE = STObjectType.Enum.forInt(STObjectType.Enum.INT_NOTE);
 
 		// Every Factory method passes this schema type to the loader, so all parsed and created
 		// values are typed as STObjectType.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STObjectType));
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum BUTTON;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum BUTTON = STObjectType.Enum.forInt(STObjectType.Enum.INT_BUTTON);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum CHECKBOX;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum CHECKBOX = STObjectType.Enum.forInt(STObjectType.Enum.INT_CHECKBOX);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum DIALOG;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum DIALOG = STObjectType.Enum.forInt(STObjectType.Enum.INT_DIALOG);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum DROP;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum DROP = STObjectType.Enum.forInt(STObjectType.Enum.INT_DROP);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum EDIT;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum EDIT = STObjectType.Enum.forInt(STObjectType.Enum.INT_EDIT);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum G_BOX;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum G_BOX = STObjectType.Enum.forInt(STObjectType.Enum.INT_G_BOX);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LABEL;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LABEL = STObjectType.Enum.forInt(STObjectType.Enum.INT_LABEL);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LINE_A;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LINE_A = STObjectType.Enum.forInt(STObjectType.Enum.INT_LINE_A);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LIST;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum LIST = STObjectType.Enum.forInt(STObjectType.Enum.INT_LIST);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum MOVIE;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum MOVIE = STObjectType.Enum.forInt(STObjectType.Enum.INT_MOVIE);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum PICT;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum PICT = STObjectType.Enum.forInt(STObjectType.Enum.INT_PICT);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RADIO;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RADIO = STObjectType.Enum.forInt(STObjectType.Enum.INT_RADIO);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RECT_A;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RECT_A = STObjectType.Enum.forInt(STObjectType.Enum.INT_RECT_A);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SCROLL;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SCROLL = STObjectType.Enum.forInt(STObjectType.Enum.INT_SCROLL);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SPIN;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SPIN = STObjectType.Enum.forInt(STObjectType.Enum.INT_SPIN);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SHAPE;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum SHAPE = STObjectType.Enum.forInt(STObjectType.Enum.INT_SHAPE);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum GROUP;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum GROUP = STObjectType.Enum.forInt(STObjectType.Enum.INT_GROUP);
 
-		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RECT;
+		public static readonly global::schemasMicrosoftComOfficeExcel.STObjectType.Enum RECT = STObjectType.Enum.forInt(STObjectType.Enum.INT_RECT);
 
 		// Integer codes run from 1 to 19 in schema order. Each must equal the code given to the
 		// matching Enum in its static constructor.

@@ -23,7 +23,7 @@ namespace schemasMicrosoftComOfficeOffice
 	{
 		// Schema type that every factory method passes to the loader, so parsed and created
 		// objects are bound to this element's definition.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTLock));
 
 		// Sets the ext attribute. It uses the STExt value set from the VML namespace, not the
 		// office true/false set used by the other attributes.

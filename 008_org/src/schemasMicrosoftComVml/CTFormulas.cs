@@ -7,7 +7,7 @@ namespace schemasMicrosoftComVml
 	/// </summary>
 	public interface CTFormulas : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
 	{
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFormulas));
 
 		CTF addNewF();
 

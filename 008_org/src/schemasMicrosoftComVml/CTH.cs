@@ -13,7 +13,7 @@ namespace schemasMicrosoftComVml
 	{
 		// Schema type used by every Factory method below to tell the context type loader which
 		// type to build or validate against. __Fields exposes the same value.
-		static readonly global::org.apache.xmlbeans.SchemaType type;
+		static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTH));
 		
 		// Writes the position attribute as a raw string. No format is checked at this level.
 		void  setPosition(string str);

@@ -10,7 +10,7 @@ namespace schemasMicrosoftComVml
 	public interface CTHandles : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject
 	{
 		// Schema type used by Factory to create, parse and validate the container.
-		static readonly global::org.apache.xmlbeans.SchemaType type;
+		static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTHandles));
 		
 		// Appends a new empty h element at the end of the list and returns it. The new element has
 		// no attributes set.

@@ -1522,7 +1522,7 @@ namespace schemasMicrosoftComVml
 			/// all yield this shape type. The field is static readonly, so it can only be assigned
 			/// during type initialization.
 			/// </summary>
-			public static readonly global::org.apache.xmlbeans.SchemaType type;
+			public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTShape));
 		}
 	}
 }

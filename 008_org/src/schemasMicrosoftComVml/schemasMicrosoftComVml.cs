@@ -287,7 +287,7 @@ namespace schemasMicrosoftComVml
 			}
 		}
 
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextPath));
 
 		void setOn(STTrueFalse.Enum sttfe);
 

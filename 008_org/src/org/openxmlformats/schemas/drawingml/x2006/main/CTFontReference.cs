@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         
         // This is the schema type handle that every Factory method passes to the type loader.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFontReference));
         
         [global::IKVM.Attributes.HideFromJavaAttribute()]
         public static class __Fields

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     [global::IKVM.Attributes.SourceFile(null)]
     public interface CTLineProperties : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
     {
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTLineProperties));
 
         bool isSetSolidFill();
 

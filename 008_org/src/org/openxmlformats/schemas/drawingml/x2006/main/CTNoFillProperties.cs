@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// This is the schema type descriptor for this element. Every Factory method passes it to
 		// the type loader, so parsed or created objects are bound to this schema type rather than
 		// to a generic XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNoFillProperties));
 
 		[global::IKVM.Attributes.InnerClass((string)null, global::IKVM.Attributes.Modifiers.Static)]
 		[global::IKVM.Attributes.SourceFile(null)]

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type handed to the loader by every Factory method. The casts in Factory hold only
 		// if the loader returns an object implementing this interface for this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNonVisualConnectorProperties));
 
 		// The Java-side signature names CTConnectorLocking, but the C# member is typed object.
 		// Callers must cast the result themselves, and a wrong cast fails only at run time.

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type passed by every Factory method. The casts there rely on the loader returning
 		// an object implementing this interface.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNonVisualDrawingProps));
 
 		// Takes a plain long. xsetId is the counterpart that takes the schema-typed
 		// STDrawingElementId.

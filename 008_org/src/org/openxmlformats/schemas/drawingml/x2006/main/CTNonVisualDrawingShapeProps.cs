@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type every factory call passes to the context type loader; parsed or created
 		// objects are checked against it, so documents whose root does not match it are rejected.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNonVisualDrawingShapeProps));
 
 		// The shape locking child is typed as object on this side; the signature attribute keeps
 		// the bound Java type, so callers must cast the result to the locking type themselves.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type passed by every factory call; loaded and parsed objects are checked against
 		// it, and a root of the single-shape type is rejected here.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNonVisualGroupDrawingShapeProps));
 
 		// Group locking is exposed as object; the signature attribute records the bound locking
 		// type, so callers cast the result to it.

@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	public interface CTPoint2D : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
 	{
 		// JAVADOC: An instance of XmlBeans implementation of org.apache.xmlbeans.SchemaType for this element.  This is an implementation detail and should not be used directly.
-		public static readonly new global::org.apache.xmlbeans.SchemaType type;
+		public static readonly new global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPoint2D));
 		// JAVADOC: Sets the value of (@link Object) property x
 		void setX(long l);
 

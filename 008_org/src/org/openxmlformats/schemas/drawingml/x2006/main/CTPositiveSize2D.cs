@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
 	public interface CTPositiveSize2D : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
 		
 		/// <summary>The static schema type.</summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPositiveSize2D));
 		
 		// Writes the width as a plain long; use xsetCx when the value is already held as an
 		// STPositiveCoordinate, so its schema type is kept.

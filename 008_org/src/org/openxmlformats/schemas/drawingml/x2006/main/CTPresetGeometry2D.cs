@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
 	public interface CTPresetGeometry2D : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
 		
 		/// <summary>The static schema type.</summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPresetGeometry2D));
 		
 		// Sets the preset shape kind from the enumeration. Use xsetPrst when the value is already
 		// held in its schema type.

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         // Schema type shared by every Factory method below; each one passes it to the context type
         // loader, so the returned object is always bound to this shape-properties type rather than
         // to whatever the input's root element names.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTShapeProperties));
         
         [global::IKVM.Attributes.InnerClassAttribute(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static)]
         [global::IKVM.Attributes.SourceFileAttribute(((string)(null)))]

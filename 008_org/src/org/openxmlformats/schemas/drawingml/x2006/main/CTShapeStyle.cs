@@ -195,7 +195,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 
         // Schema type handed to every loader call above; all Factory methods depend on it being
         // set before first use.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTShapeStyle));
         // The addNew methods create and attach a new child element and return it; the set methods
         // take an existing element for that slot.
         public org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrixReference addNewLnRef();

@@ -192,7 +192,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         }
 
         // Schema type used by every Factory call; it must be set before any of them runs.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSolidColorFillProperties));
         public void setSrgbClr(org.openxmlformats.schemas.drawingml.x2006.main.CTSRgbColor ctsrc);
 
         // The declared return type is object even though the Java signature names CTScRgbColor.

@@ -7,7 +7,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
 		// This is the schema type that every factory method passes to the context type loader. It
 		// tells the loader which element shape to build or check, so a document parsed through the
 		// factory comes back typed as a text body rather than as a generic XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextBody));
 		
 		// This returns all paragraphs in document order. Changing the returned array does not
 		// change the document; use setPArray to write paragraphs back.

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type descriptor used by every Factory method to tell the loader which element to
 		// build or validate against.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextField));
 		
 		// Check isSetRPr first; the getter is for an existing child.
 		global::org.openxmlformats.schemas.drawingml.x2006.main.CTTextCharacterProperties getRPr();

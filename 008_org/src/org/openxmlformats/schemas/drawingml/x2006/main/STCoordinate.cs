@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         // Descriptor for this schema type. Every factory method below passes it to the loader, so
         // parsed or created objects are typed as this coordinate and not as a plain long. It is
         // read through __Fields by callers that cannot see interface fields.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STCoordinate));
 
         // Static entry point for making instances, because an interface cannot be constructed
         // directly. Each method casts the loader's XmlObject result to this interface, so a

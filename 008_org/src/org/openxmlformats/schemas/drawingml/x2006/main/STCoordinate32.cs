@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
 
         // Descriptor for the 32-bit type. It is kept separate from the 64-bit one, so objects
         // produced here validate against int limits.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STCoordinate32));
 
         // Factory for the 32-bit type. Results are cast to STCoordinate32, so input that resolves
         // to the 64-bit coordinate or any other type throws a cast exception.

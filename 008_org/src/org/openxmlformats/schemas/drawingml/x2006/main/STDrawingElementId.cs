@@ -22,7 +22,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
         // This is the compiled schema type descriptor. Every factory method below passes it so
         // that the loader builds, parses and validates values as this type and not as a plain
         // unsigned int.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STDrawingElementId));
 
         // The nested holder is hidden from Java callers. It gives .NET code a class-level copy of
         // the type descriptor, since a static field declared on an interface is not reachable the

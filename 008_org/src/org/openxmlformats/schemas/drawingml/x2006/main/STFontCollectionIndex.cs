@@ -325,12 +325,12 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		}
 		// These are the three allowed values as shared instances. Reference comparison against
 		// them works because readResolve maps deserialized copies back.
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum MINOR;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum MINOR = STFontCollectionIndex.Enum.forInt(STFontCollectionIndex.Enum.INT_MINOR);
 		// Every Factory method passes this schema type to the loader. It decides how text is
 		// validated and what the results are cast to.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum MAJOR;
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum NONE;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STFontCollectionIndex));
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum MAJOR = STFontCollectionIndex.Enum.forInt(STFontCollectionIndex.Enum.INT_MAJOR);
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STFontCollectionIndex.Enum NONE = STFontCollectionIndex.Enum.forInt(STFontCollectionIndex.Enum.INT_NONE);
 		public const int INT_MAJOR = 1;
 		public const int INT_MINOR = 2;
 		public const int INT_NONE = 3;

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
     {
         // This is the compiled descriptor for this hex binary type. The factory passes it so that
         // parsing and validation apply this type's facets and not only the base hexBinary rules.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STHexBinary3));
 
         // This holder is hidden from Java and mirrors the interface descriptor, so .NET code can
         // reach it as a class field.

@@ -231,6 +231,6 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		
 		// Schema type handle that every factory method relies on; if it is null, each call above
 		// fails.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STLineWidth));
 	}
 }

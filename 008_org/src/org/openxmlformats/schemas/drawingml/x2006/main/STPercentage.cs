@@ -226,6 +226,6 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		}
 		
 		// Schema type handle used by every factory call; if it is null, those calls fail.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STPercentage));
 	}
 }

@@ -350,31 +350,31 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		}
 		
 		// The schema type that every Factory call passes to the loader.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STPresetLineDashVal));
 		
 		// The eleven fields below hold the same instances as the Enum table, so comparing a value
 		// with one of them by reference works.
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SOLID;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SOLID = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_SOLID);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DASH;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DASH = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_LG_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DASH_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum DASH_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_DASH_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_LG_DASH_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH_DOT_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum LG_DASH_DOT_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_LG_DASH_DOT_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_SYS_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_SYS_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_SYS_DASH_DOT);
 		
-		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH_DOT_DOT;
+		public static readonly global::org.openxmlformats.schemas.drawingml.x2006.main.STPresetLineDashVal.Enum SYS_DASH_DOT_DOT = STPresetLineDashVal.Enum.forInt(STPresetLineDashVal.Enum.INT_SYS_DASH_DOT_DOT);
 		
 		// These public numbers must match the internal constants in Enum and the numbers given to
 		// the table, since forInt turns them back into instances. For example INT_LG_DASH_DOT is 6

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         
         // Schema type handle every factory method passes to the type loader; all parsing and
         // validation for this type hangs on it, so it must be set before any factory call runs.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STStyleMatrixColumnIndex));
         
         /// <summary>
         /// A factory class with static methods for creating instances

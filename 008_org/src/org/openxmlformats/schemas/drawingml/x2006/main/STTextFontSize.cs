@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main {
         
         // Schema type handle every factory method passes to the type loader; all parsing and
         // validation for this type hangs on it.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STTextFontSize));
         
         /// <summary>
         /// A factory class with static methods for creating instances

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Every factory method below passes this schema type to the loader; the cast on each
 		// result holds only because the loader builds an instance of exactly this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STTextLanguageID));
 
 		// Static entry points for building or reading STTextLanguageID values; each overload
 		// forwards to the context type loader with the type field and the given options.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Every factory method below passes this schema type to the loader, and each cast relies
 		// on the loader building exactly this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STTextTypeface));
 
 		// Static entry points for building or reading STTextTypeface values, each forwarding to
 		// the context type loader with the type field and the options.

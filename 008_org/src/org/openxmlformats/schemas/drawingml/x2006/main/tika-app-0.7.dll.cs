@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// This is the schema type that describes this element. Every Factory method passes it to
 		// the type loader, so an instance is created or parsed as this type and not as a general
 		// XML object.
-		new static readonly org.apache.xmlbeans.SchemaType type;
+		new static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextBodyProperties));
         
         // The anchor type is passed as its nested Enum value, and xsetAnchor takes the
         // schema-typed wrapper instead.

@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	public interface CTTextParagraphProperties : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject
 	{
 		// Schema type used by every Factory method to create or parse instances of this element.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextParagraphProperties));
 		// Sets the alignment attribute from an enum value; xsetAlgn sets it from a schema-typed
 		// value instead.
 		void setAlgn(global::org.openxmlformats.schemas.drawingml.x2006.main.STTextAlignType.Enum sttate);

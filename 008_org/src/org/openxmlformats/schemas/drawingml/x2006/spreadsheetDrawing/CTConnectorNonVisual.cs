@@ -32,7 +32,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 		
 		// Schema type handle for this binding. Every Factory method passes it to the type loader,
 		// so the loader builds or checks against this type and not a generic XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTConnectorNonVisual));
 		
 		// Static entry point for creating and parsing instances. Each method asks the thread's
 		// context type loader to do the work with this binding's schema type and casts the result.

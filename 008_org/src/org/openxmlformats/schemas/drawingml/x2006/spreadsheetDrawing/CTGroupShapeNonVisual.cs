@@ -31,7 +31,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 		
 		// Schema type handle that every Factory method hands to the type loader to choose and
 		// check this binding.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTGroupShapeNonVisual));
 		
 		// Static creation and parsing helpers. Each one delegates to the thread's context type
 		// loader with this schema type and casts the result. Passing null options selects library

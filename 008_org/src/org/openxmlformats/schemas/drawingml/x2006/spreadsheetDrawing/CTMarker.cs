@@ -236,7 +236,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 
 			// Schema type handle shared by all Factory methods; each one passes it so the loader
 			// builds or validates against CTMarker.
-			public static readonly global::org.apache.xmlbeans.SchemaType type;
+			public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMarker));
 
 			[global::System.Runtime.CompilerServices.SpecialName]
 			private static global::ikvm.@internal.CallerID callerId;

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 		// Schema type shared by every factory call below. Each load and parse goes through the
 		// context type loader with this type, so a document whose root does not match it is
 		// rejected or coerced by XMLBeans, not by this code.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPictureNonVisual));
 
 		[HideFromJava]
 		public static class __Fields

@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 	{
 		// Every load, parse and validating stream in Factory is tied to this schema type, so input
 		// whose root is not of this type does not yield a CTShapeNonVisual.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTShapeNonVisual));
 
 		[HideFromJava]
 		public static class __Fields

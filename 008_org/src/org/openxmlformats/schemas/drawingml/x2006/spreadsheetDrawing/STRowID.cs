@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 	{
 		// Schema type handle used by every factory method; all created and parsed values are
 		// checked and cast against it.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STRowID));
 
 		// Static entry points that build or parse STRowID values through the context type loader.
 		[SourceFile(null)]

@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.customProperties{
 public interface CTProperties : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
 	// Schema type every Factory method passes to the loader; the returned object is cast to this
 	// interface, so the loader must be able to resolve this type.
-	public static readonly global::org.apache.xmlbeans.SchemaType type;
+	public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTProperties));
 
 	// Appends a new empty property at the end and returns it for the caller to fill in.
 	CTProperty addNewProperty();

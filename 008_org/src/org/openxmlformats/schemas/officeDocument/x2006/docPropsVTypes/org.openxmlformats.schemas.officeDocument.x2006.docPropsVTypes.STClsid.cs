@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes {
         /// Schema type that every factory method below passes to the loader; all parsing and
         /// validation are driven by it.
         /// </summary>
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STClsid));
         
         /// <summary>
         /// Static entry points that build or parse values of the class-identifier type through the

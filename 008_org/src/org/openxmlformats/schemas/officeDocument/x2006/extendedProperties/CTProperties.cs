@@ -202,7 +202,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.extendedProperties{
 		
 		// This is the schema type shared by every factory method below. Each of them passes it to
 		// the loader, so the result is typed as CTProperties rather than as a generic XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTProperties));
 		
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.SourceFile(null)]

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that Factory passes to the context type loader; parse and newInstance both
 		// depend on it, and a mismatch makes the returned object fail the cast to CTComment.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTComment));
 
 		// Plain string form of the comment text; xgetText returns the same value as a schema-typed
 		// XmlString.

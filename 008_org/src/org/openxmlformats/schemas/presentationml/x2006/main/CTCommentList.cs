@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that Factory passes to the context type loader for every parse and
 		// newInstance call on this list.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCommentList));
 
 		// Returns all comments as an array; editing the array itself does not change the list, so
 		// write back with setCmArray.

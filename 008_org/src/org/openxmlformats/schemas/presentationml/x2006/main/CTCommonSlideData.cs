@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 		// Schema type that every Factory call passes to the context type loader, so a parse or
 		// newInstance result is always typed as this element and the cast to CTCommonSlideData
 		// holds.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCommonSlideData));
 
 		// Static holder of creation and parsing helpers; every method forwards to the context type
 		// loader with this element's schema type.

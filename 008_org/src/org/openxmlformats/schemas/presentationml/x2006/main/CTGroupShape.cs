@@ -164,7 +164,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 
 		// The schema type that every Factory method uses to create or parse CTGroupShape
 		// instances.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTGroupShape));
 
 		// Static entry points that create or parse CTGroupShape through the context type loader.
 		// Each overload without options passes null for the options.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
         "org.apache.xmlbeans.XmlObject"})]
     public interface CTSlideMasterIdListEntry : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
     {
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSlideMasterIdListEntry));
 
         string getId2();
 

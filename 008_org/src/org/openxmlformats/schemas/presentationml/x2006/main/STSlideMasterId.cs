@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
     {
         // Schema type descriptor shared by every factory method below; each parse and newInstance
         // call passes it so the loader builds this simple type rather than a generic XML object.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STSlideMasterId));
 
         [global::IKVM.Attributes.SourceFile("org/openxmlformats/schemas/presentationml/x2006/main/STSlideMasterId.java")]
         [global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]

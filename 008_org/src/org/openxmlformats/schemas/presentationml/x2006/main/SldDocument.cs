@@ -24,7 +24,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 
 		// Schema type that anchors every Factory call. Input whose root differs is rejected with
 		// XmlException, which keeps the casts in Factory sound.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(SldDocument));
 
 		// Holds static constructors only. Its private constructor blocks instantiation.
 		[global::IKVM.Attributes.InnerClassAttribute(null, (global::IKVM.Attributes.Modifiers)0x19)]

@@ -25,7 +25,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 
 		// Schema type every Factory call passes to the loader. Parsing rejects input whose root
 		// does not match it, and the cast on each return relies on that.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(SldMasterDocument));
 
 		// Static entry points only. The private constructor keeps it from being instantiated.
 		[global::IKVM.Attributes.InnerClassAttribute(null, (global::IKVM.Attributes.Modifiers)0x19)]

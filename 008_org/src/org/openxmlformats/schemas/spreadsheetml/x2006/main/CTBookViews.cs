@@ -38,7 +38,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// different view.
 		void removeWorkbookView(int i);
 		
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBookViews));
 		
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
 		[global::IKVM.Attributes.SourceFile(null)]

@@ -37,7 +37,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// The schema type that every Factory call below passes to the loader. If it does not match
 		// the content being parsed, parsing and casting fail.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBooleanProperty));
 		
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
 		[global::IKVM.Attributes.SourceFile(null)]

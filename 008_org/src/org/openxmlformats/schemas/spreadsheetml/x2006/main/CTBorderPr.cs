@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
 	public interface CTBorderPr : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
 		// This is the schema type handed to the context type loader by every Factory method. It
 		// must stay this type, or the casts in Factory fail at run time.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBorderPr));
 		
 		// Returns the border line style as an enum constant, or null when the style attribute is
 		// absent.

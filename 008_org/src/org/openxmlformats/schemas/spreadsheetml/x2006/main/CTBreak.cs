@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
 	public interface CTBreak : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
 		// This is the schema type passed by every Factory method. The casts in Factory depend on
 		// it matching CTBreak.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBreak));
 		
 		// The id is an unsigned 32-bit XML value, 0 to 4294967295, so it is returned as a long.
 		// For example, 4294967295 fits in a long but not in an int.

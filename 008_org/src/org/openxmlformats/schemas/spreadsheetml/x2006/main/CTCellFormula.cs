@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
   public interface CTCellFormula : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlString, global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STXstring, global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFormula {
     // Schema type handed to every Factory method below, so that new or parsed objects are created
     // and checked as this element type rather than a generic XmlObject.
-    public new static readonly global::org.apache.xmlbeans.SchemaType type;
+    public new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCellFormula));
     
     [global::System.Runtime.CompilerServices.SpecialName()]
     private static global::ikvm.@internal.CallerID callerId;

@@ -23,7 +23,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type passed to every factory method in this interface. The result of each loader
 		// call is cast to this interface, so a wrong type causes a cast failure at runtime.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCellStyleXfs));
 		
 		// Static creation and parsing helpers. All of them resolve types through the current
 		// thread's context type loader.

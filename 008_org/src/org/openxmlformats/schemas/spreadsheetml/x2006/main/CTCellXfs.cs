@@ -24,7 +24,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// Schema type handed to every factory method below. Each of them casts whatever the loader
 		// returns to this interface, so a mismatch between this type and the interface shows up as
 		// a cast failure at runtime, not at compile time.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCellXfs));
 
 		// Static entry points for creating and parsing instances. Every method goes through the
 		// context type loader of the calling thread, so which schema types can be resolved depends

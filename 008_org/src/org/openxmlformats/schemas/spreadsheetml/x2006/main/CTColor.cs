@@ -321,7 +321,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 
 		// Schema type passed by every Factory method to build, parse or validate CTColor.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTColor));
 
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handed to every Factory call below; the loader uses it to decide which
 		// element the created or parsed object must match.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTComment));
 
 		// Plain-string form of the cell reference; xgetRef returns the same value as the
 		// schema-typed STRef.

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type passed to every Factory call below so that the loader builds or checks a
 		// comment list.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCommentList));
 
 		// Number of comment children. Valid indexes for the indexed members run from 0 to this
 		// count minus one, and an empty list gives 0.

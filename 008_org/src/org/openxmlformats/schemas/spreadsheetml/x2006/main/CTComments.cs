@@ -168,7 +168,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         }
 
         // Schema type the loader checks parsed content against for this element.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTComments));
 
         // Appends a new empty comment list. Where one already exists, prefer getCommentList so a
         // second list is not added.

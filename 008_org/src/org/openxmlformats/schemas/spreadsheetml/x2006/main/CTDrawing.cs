@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type descriptor for this element. Every Factory method passes it, through
 		// __Fields, so the loader builds or checks objects against this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTDrawing));
 		
 		// Stores the id as plain text. The typed counterpart, xsetId, takes the value as a
 		// schema-typed relationship id instead.

@@ -18,7 +18,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type handed to every factory call below, so each new or parsed object is typed as
         // CTFills rather than as a generic XmlObject.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFills));
 
         // Static factory nested in the interface, because an interface cannot hold constructors;
         // every method goes through the context type loader.

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type descriptor for this element. Every Factory method passes it, through
 		// __Fields, so the loader builds or checks objects against this type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFontName));
 		
 		// Returns the value as a plain string. The typed counterpart, xgetVal, returns it as an
 		// STXstring.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handed to every Factory call below. Parsing checks the root element against
 		// it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFonts));
 
 		// Returns the fonts in document order. Changing this array does not change the underlying
 		// XML.

@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
 		// and parsed objects are bound to this schema type. It is static on the interface because
 		// every implementation shares one type, and __Fields copies it for callers that cannot
 		// reach interface statics directly.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTHyperlinks));
 		// Returns the hyperlink children as an array, in document order. With no hyperlinks it
 		// returns an empty array, in line with sizeOfHyperlinkArray returning zero.
 		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTHyperlink[] getHyperlinkArray();

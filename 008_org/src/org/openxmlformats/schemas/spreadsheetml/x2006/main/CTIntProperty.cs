@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
 		// and parsed objects are bound to this schema type. It is static on the interface because
 		// every implementation shares one type, and __Fields copies it for callers that cannot
 		// reach interface statics directly.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTIntProperty));
 		// Returns the value as a plain int. getVal and setVal work with a .NET int, while xgetVal
 		// and xsetVal work with the schema-typed XmlInt wrapper.
 		int getVal();

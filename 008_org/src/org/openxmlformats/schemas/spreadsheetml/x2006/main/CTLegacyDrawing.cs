@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type every factory below passes to the type loader; parsed or created objects are
         // typed by it, so it must match this interface or the casts in the factories fail.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTLegacyDrawing));
 
         // Sets the relationship id as plain text; the typed form below carries the same value as a
         // schema relationship-id type.

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type used by every factory below; parsed and new objects are typed by it, so it
         // must stay aligned with this interface.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMap));
 
         string getRootElement();
 

@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handed to the type loader by every Factory method; each parse and
 		// newInstance call binds its result to this type.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMergeCell));
 
 		// Sets the range reference as plain text; xsetRef sets the same value through its
 		// schema-typed wrapper.

@@ -21,7 +21,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type used by every Factory overload below; results are cast to CTMergeCells on
 		// the strength of this binding.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMergeCells));
 
 		// Appends a new empty range at the end of the list and returns it, so the caller can fill
 		// in its reference afterwards.

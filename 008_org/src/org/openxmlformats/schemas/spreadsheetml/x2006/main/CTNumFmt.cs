@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
     public interface CTNumFmt : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject {
         // Schema type handed to every Factory call; parsing and validation are checked against it,
         // so it must be assigned before any Factory method runs.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNumFmt));
     
         // Returns the id as a plain long; xgetNumFmtId gives the schema-typed value instead.
         long getNumFmtId();

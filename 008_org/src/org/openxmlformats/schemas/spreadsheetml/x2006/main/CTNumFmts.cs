@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type passed to every Factory call below, so the loader builds or checks this
 		// exact element shape. A parse against it fails on content of another type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTNumFmts));
 
 		// Returns the child elements in document order. Filling the result does not add elements;
 		// use addNewNumFmt or insertNewNumFmt for that.

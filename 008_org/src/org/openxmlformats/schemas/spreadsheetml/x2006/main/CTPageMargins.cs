@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type given to the context type loader by every Factory method here. The casts to
 		// CTPageMargins depend on the loader building exactly this type.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPageMargins));
 		// Setters take plain doubles. Units and ranges are not checked here. Anything beyond what
 		// the XmlDouble type accepts is left to schema validation.
 		void setBottom(double d);

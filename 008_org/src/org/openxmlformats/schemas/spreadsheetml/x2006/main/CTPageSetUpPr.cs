@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type that every Factory call passes to the type loader, so parsed input must
 		// match this element's type and the result can be cast to this interface.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPageSetUpPr));
 
 		[SpecialName]
 		private static ikvm.@internal.CallerID typeCallerId;

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main {
     public interface CTPageSetup : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject {
         // Schema type passed to every Factory call below, so parsing and validation are checked
         // against CTPageSetup.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPageSetup));
     
         // Numeric attributes take a long, but their x-accessors use XmlUnsignedInt, so valid
         // values are non-negative and no larger than the unsigned 32-bit range.

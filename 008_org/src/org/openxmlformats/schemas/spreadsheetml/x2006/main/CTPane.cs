@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type that every Factory method passes to the type loader, so parsed or created
 		// objects are bound as this element type and not a generic XmlObject.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPane));
 		
 		// Writes the horizontal split offset as a plain double; use xsetXSplit to assign an
 		// XmlDouble carrying its own value.

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTPatternFill : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
 	{
 		// Schema type passed to every Factory call so results are typed as CTPatternFill.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPatternFill));
 		
 		// Accepts only STPatternType enum constants; xsetPatternType takes the typed XmlObject
 		// form.

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTRPrElt : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject
 	{
         /// <summary>Static accessor for the org.openxmlformats.schemas.spreadsheetml.x2006.main.CTRPrElt Type object.</summary>
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTRPrElt));
 		
 		// Each addNew method appends a fresh empty child at the end of its list and returns it for
 		// the caller to fill in; it never replaces an existing child, so calling it twice leaves

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTSchema : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject
 	{
         /// <summary>Static accessor for the org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSchema Type object.</summary>
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSchema));
 		
 		// Returns null when no namespace is set; isSetNamespace tells an absent value apart from
 		// an empty one.

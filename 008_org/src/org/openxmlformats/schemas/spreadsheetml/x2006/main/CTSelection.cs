@@ -263,6 +263,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         void unsetSqref();
 
         // The schema type that every Factory call in this interface passes to the loader.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSelection));
     }
 }

@@ -238,6 +238,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         void xsetId(global::org.openxmlformats.schemas.officeDocument.x2006.relationships.STRelationshipId stri);
 
         // The schema type that every Factory call in this interface passes to the loader.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSheet));
     }
 }

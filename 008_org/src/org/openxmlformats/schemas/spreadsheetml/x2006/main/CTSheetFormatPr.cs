@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handed to the context type loader by every Factory method. It is what ties a
 		// parsed or created object to this interface, so the casts in Factory rely on it.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSheetFormatPr));
 		// The default row height has no isSet or unset in this interface, so a caller can change
 		// it but cannot remove it.
 		void setDefaultRowHeight(double d);

@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Schema type used by every Factory overload below, both to check parsed input and to
 		// decide the class of the returned instance.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSheetPr));
 
 		[SpecialName]
 		private static ikvm.@internal.CallerID typeCallerId;

@@ -472,6 +472,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		void unsetSelectUnlockedCells();
 		
 		// This is the schema type passed to every loader call in Factory.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSheetProtection));
 	}
 }

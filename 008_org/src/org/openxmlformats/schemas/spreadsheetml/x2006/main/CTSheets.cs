@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type handed to every Factory call in this interface. Parsed documents are checked
         // against it and created instances are built from it.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSheets));
 
         /// <summary>A factory class with static methods for creating instances
         /// of this type.

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTSingleXmlCell : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject
 	{
 	    // Schema type that the Factory methods below use to create and parse instances.
-	    public static readonly global::org.apache.xmlbeans.SchemaType type;
+	    public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSingleXmlCell));
 	    
 		/// <summary>A factory class with static methods for creating instances
 		/// of this type.</summary>

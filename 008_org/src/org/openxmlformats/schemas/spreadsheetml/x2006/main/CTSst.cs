@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// Schema type that every Factory method passes to the context type loader. The loader uses
 		// it to decide what kind of object to build or parse into, and the result is then cast to
 		// CTSst.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSst));
 
 		// Gives the schema type a second place to be read from, outside the interface and hidden
 		// from Java callers. Its value is the same object as CTSst.type.

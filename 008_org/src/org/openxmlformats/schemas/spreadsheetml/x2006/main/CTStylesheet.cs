@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type used by every Factory method in the same way as CTSst.type. The interface
 		// declares no other static fields.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTStylesheet));
 
 		// Gets the fonts collection, or null when it is absent. Check isSetFonts() first to tell
 		// an absent collection from one that exists.

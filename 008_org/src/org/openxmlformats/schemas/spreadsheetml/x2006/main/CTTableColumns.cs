@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Schema type that every Factory method passes to the context type loader; parsed or
 		// created objects are checked and cast against it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTableColumns));
 		
 		// Returns the column elements in document order; an element with no columns gives an empty
 		// array.

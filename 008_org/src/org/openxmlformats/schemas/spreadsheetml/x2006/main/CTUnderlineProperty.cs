@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Schema type that every Factory method passes to the context type loader; created and
 		// parsed objects are checked and cast against it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTUnderlineProperty));
 		
 		// Returns the underline value as an enum constant; whether the attribute is present should
 		// be checked with isSetVal, since this cannot tell you.

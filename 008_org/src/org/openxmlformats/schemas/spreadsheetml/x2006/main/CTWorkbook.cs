@@ -214,7 +214,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// SchemaType descriptor used by every Factory call above; the Factory methods depend on it
 		// being set before first use.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTWorkbook));
 
 		// Sheets has no isSet or unset pair here, so it is treated as a required child; getSheets
 		// returns null only if a parsed document lacks the element.

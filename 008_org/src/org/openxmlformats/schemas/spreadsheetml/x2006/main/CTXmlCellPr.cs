@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	[SourceFile(null), Implements(new string[]{"org.apache.xmlbeans.XmlObject"})]
 	public interface CTXmlCellPr : XmlTokenSource, XmlObject
 	{
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTXmlCellPr));
 
 		CTXmlPr getXmlPr();
 		void setXmlPr(CTXmlPr ctxp);

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	[Implements(new string[]{"org.apache.xmlbeans.XmlObject"}), SourceFile(null)]
 	public interface CTXmlColumnPr : XmlTokenSource, XmlObject
 	{
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTXmlColumnPr));
 
 		string getXpath();
 		// Returned as long because the schema type is an unsigned 32-bit int.

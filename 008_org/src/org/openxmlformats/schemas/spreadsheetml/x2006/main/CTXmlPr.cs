@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handed to every factory call below, so each instance and parse result is
 		// bound to this element's schema rather than a generic XmlObject.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTXmlPr));
 
 		// Returns the path as a plain string; xgetXpath returns the same value as the typed
 		// STXstring node.

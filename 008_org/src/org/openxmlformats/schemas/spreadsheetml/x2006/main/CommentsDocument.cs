@@ -193,7 +193,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
         // Schema type handed to the loader by every factory call. A null or wrong value here would
         // make every factory method fail.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CommentsDocument));
 
         CTComments getComments();
         // Replaces the root child with the given element. addNewComments appends a new empty one

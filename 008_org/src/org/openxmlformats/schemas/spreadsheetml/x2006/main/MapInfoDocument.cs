@@ -268,7 +268,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Schema type handed to every loader call above; each cast relies on the loader producing
 		// an object of this type.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(MapInfoDocument));
 
 		// Returns the existing map-info element; on a new empty document there is none yet.
 		CTMapInfo getMapInfo();

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type descriptor handed to the loader by every factory method; parsing and
         // validation against the cell reference type rely on it.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STCellRef));
 
     // Mirror of the interface field for callers that cannot read static fields on an interface.
     [global::IKVM.Attributes.SourceFile("org/openxmlformats/schemas/spreadsheetml/x2006/main/STCellRef.java")]

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         // Schema type descriptor that every factory method below passes to the loader; parsing and
         // validation against this type depend on it being set before any factory call.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STCellStyleXfId));
 
     // Exposes the schema type to callers that cannot read static fields declared on an interface;
     // it holds the same descriptor as the interface field.

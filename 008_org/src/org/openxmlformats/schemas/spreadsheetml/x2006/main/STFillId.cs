@@ -260,6 +260,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		/// type is the schema descriptor used by every Factory call; a null here would make all
 		/// creation and parsing fail.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STFillId));
 	}
 }

@@ -252,6 +252,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		/// Schema descriptor shared by all Factory calls; if null, every create and parse call
 		/// fails.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STFontId));
 	}
 }

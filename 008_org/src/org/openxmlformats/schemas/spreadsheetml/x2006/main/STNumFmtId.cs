@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		// Schema type handle that every factory method passes to the context type loader; parsing
 		// and creating instances depend on it being set before the first call.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STNumFmtId));
 
 		// Static helper class; the only way to obtain instances, since the interface itself cannot
 		// be constructed.

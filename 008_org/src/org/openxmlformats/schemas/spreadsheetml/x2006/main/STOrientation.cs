@@ -11,12 +11,12 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
     {
         [System.Runtime.CompilerServices.SpecialName]
         private static ikvm.@internal.CallerID callerID_;
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STOrientation));
         // These hold the shared Enum instances for the three allowed values. Compare them by
         // reference or through intValue() against the INT_ codes.
-        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum DEFAULT;
-        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum PORTRAIT;
-        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum LANDSCAPE;
+        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum DEFAULT = STOrientation.Enum.forInt(STOrientation.Enum.INT_DEFAULT);
+        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum PORTRAIT = STOrientation.Enum.forInt(STOrientation.Enum.INT_PORTRAIT);
+        public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STOrientation.Enum LANDSCAPE = STOrientation.Enum.forInt(STOrientation.Enum.INT_LANDSCAPE);
         // The codes run 1 to 3 in schema order, and there is no zero value. Changing them breaks
         // the mapping that readResolve and forInt rely on.
         public const int INT_DEFAULT = 1;

@@ -17,11 +17,11 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// or OVER_THEN_DOWN.
 		void set(org.apache.xmlbeans.StringEnumAbstractBase seab);
 		
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STPageOrder));
 		
-		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPageOrder.Enum DOWN_THEN_OVER;
+		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPageOrder.Enum DOWN_THEN_OVER = STPageOrder.Enum.forInt(STPageOrder.Enum.INT_DOWN_THEN_OVER);
 		
-		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPageOrder.Enum OVER_THEN_DOWN;
+		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPageOrder.Enum OVER_THEN_DOWN = STPageOrder.Enum.forInt(STPageOrder.Enum.INT_OVER_THEN_DOWN);
 		
 		// Static entry points for creating and parsing values of this type. Every method passes
 		// STPageOrder.type to the context type loader, so the loader builds the result against

@@ -347,15 +347,15 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Static)]
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STPane));
 
-		public static readonly Enum BOTTOM_RIGHT;
+		public static readonly Enum BOTTOM_RIGHT = STPane.Enum.forInt(STPane.Enum.INT_BOTTOM_RIGHT);
 
-		public static readonly Enum TOP_RIGHT;
+		public static readonly Enum TOP_RIGHT = STPane.Enum.forInt(STPane.Enum.INT_TOP_RIGHT);
 
-		public static readonly Enum BOTTOM_LEFT;
+		public static readonly Enum BOTTOM_LEFT = STPane.Enum.forInt(STPane.Enum.INT_BOTTOM_LEFT);
 
-		public static readonly Enum TOP_LEFT;
+		public static readonly Enum TOP_LEFT = STPane.Enum.forInt(STPane.Enum.INT_TOP_LEFT);
 
 		// These codes equal Enum.intValue() for the matching constant, e.g. TOP_RIGHT gives 2.
 		public const int INT_BOTTOM_RIGHT = 1;

@@ -14,45 +14,45 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// string becomes the stored text.
 		void set(global::org.apache.xmlbeans.StringEnumAbstractBase seab);
 
-		public static readonly STPatternType.Enum NONE;
+		public static readonly STPatternType.Enum NONE = STPatternType.Enum.forInt(STPatternType.Enum.INT_NONE);
 
-		public static readonly STPatternType.Enum DARK_GRAY;
+		public static readonly STPatternType.Enum DARK_GRAY = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_GRAY);
 
 		// Schema type used by every Factory method. Parsing and creating values depend on it being
 		// set before Factory is used.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STPatternType));
 
-		public static readonly STPatternType.Enum SOLID;
+		public static readonly STPatternType.Enum SOLID = STPatternType.Enum.forInt(STPatternType.Enum.INT_SOLID);
 
-		public static readonly STPatternType.Enum MEDIUM_GRAY;
+		public static readonly STPatternType.Enum MEDIUM_GRAY = STPatternType.Enum.forInt(STPatternType.Enum.INT_MEDIUM_GRAY);
 
-		public static readonly STPatternType.Enum LIGHT_GRAY;
+		public static readonly STPatternType.Enum LIGHT_GRAY = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_GRAY);
 
-		public static readonly STPatternType.Enum DARK_HORIZONTAL;
+		public static readonly STPatternType.Enum DARK_HORIZONTAL = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_HORIZONTAL);
 
-		public static readonly STPatternType.Enum DARK_VERTICAL;
+		public static readonly STPatternType.Enum DARK_VERTICAL = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_VERTICAL);
 
-		public static readonly STPatternType.Enum DARK_DOWN;
+		public static readonly STPatternType.Enum DARK_DOWN = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_DOWN);
 
-		public static readonly STPatternType.Enum DARK_UP;
+		public static readonly STPatternType.Enum DARK_UP = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_UP);
 
-		public static readonly STPatternType.Enum DARK_GRID;
+		public static readonly STPatternType.Enum DARK_GRID = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_GRID);
 
-		public static readonly STPatternType.Enum DARK_TRELLIS;
+		public static readonly STPatternType.Enum DARK_TRELLIS = STPatternType.Enum.forInt(STPatternType.Enum.INT_DARK_TRELLIS);
 
-		public static readonly STPatternType.Enum LIGHT_HORIZONTAL;
+		public static readonly STPatternType.Enum LIGHT_HORIZONTAL = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_HORIZONTAL);
 
-		public static readonly STPatternType.Enum LIGHT_VERTICAL;
+		public static readonly STPatternType.Enum LIGHT_VERTICAL = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_VERTICAL);
 
-		public static readonly STPatternType.Enum LIGHT_DOWN;
+		public static readonly STPatternType.Enum LIGHT_DOWN = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_DOWN);
 
-		public static readonly STPatternType.Enum LIGHT_UP;
+		public static readonly STPatternType.Enum LIGHT_UP = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_UP);
 
-		public static readonly STPatternType.Enum LIGHT_GRID;
+		public static readonly STPatternType.Enum LIGHT_GRID = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_GRID);
 
-		public static readonly STPatternType.Enum LIGHT_TRELLIS;
+		public static readonly STPatternType.Enum LIGHT_TRELLIS = STPatternType.Enum.forInt(STPatternType.Enum.INT_LIGHT_TRELLIS);
 
-		public static readonly STPatternType.Enum GRAY_125;
+		public static readonly STPatternType.Enum GRAY_125 = STPatternType.Enum.forInt(STPatternType.Enum.INT_GRAY_125);
 
 		// These constants mirror the codes in Enum.table and allow switch statements over
 		// intValue(). Changing one without changing the table breaks that mapping.
@@ -96,7 +96,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// its Enum field follows below.
 		public const int INT_GRAY_0625 = 19;
 
-		public static readonly STPatternType.Enum GRAY_0625;
+		public static readonly STPatternType.Enum GRAY_0625 = STPatternType.Enum.forInt(STPatternType.Enum.INT_GRAY_0625);
 
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;

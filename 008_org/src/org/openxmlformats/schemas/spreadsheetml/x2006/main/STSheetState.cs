@@ -377,9 +377,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Schema type that all Factory methods hand to the loader; it must be set before any of
 		// them is called.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
-		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum VISIBLE;
-		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum HIDDEN;
-		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum VERY_HIDDEN;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STSheetState));
+		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum VISIBLE = STSheetState.Enum.forInt(STSheetState.Enum.INT_VISIBLE);
+		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum HIDDEN = STSheetState.Enum.forInt(STSheetState.Enum.INT_HIDDEN);
+		public static readonly global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetState.Enum VERY_HIDDEN = STSheetState.Enum.forInt(STSheetState.Enum.INT_VERY_HIDDEN);
 	}
 }

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// Every factory method passes this schema type to the loader or calls it directly, so it
 		// must be set before any of them run. If it is null, the loader cannot tell which schema
 		// type to build or validate against.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STSqref));
 		
 		// Kept only for older callers and marked obsolete. New code should call getListValue,
 		// which returns the same kind of list.

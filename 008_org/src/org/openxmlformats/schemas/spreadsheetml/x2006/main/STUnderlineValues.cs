@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         public void @set(global::org.apache.xmlbeans.StringEnumAbstractBase seab);
         // Every Factory method hands this schema type to the type loader, so it has to be set
         // before any of them is called.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STUnderlineValues));
         // Each constant is fetched from the Enum table, not built fresh, so it is the same object
         // that forString and forInt return. Enum.table has to be initialized before these fields
         // are.

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// Every factory method passes this schema type to the loader, so it must be set before any
 		// of them run. Because the type is a restriction, input that is valid hexBinary but breaks
 		// the restriction can still fail validation.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STUnsignedIntHex));
 		
 		/// <summary>
 		/// <para>A factory class with static methods for creating instances

@@ -274,13 +274,13 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 		
 		// The schema type that every factory call passes to the type loader.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STVerticalAlignRun));
         
-        public static readonly Enum BASELINE;
+        public static readonly Enum BASELINE = STVerticalAlignRun.Enum.forInt(STVerticalAlignRun.Enum.INT_BASELINE);
         
-        public static readonly Enum SUBSCRIPT;
+        public static readonly Enum SUBSCRIPT = STVerticalAlignRun.Enum.forInt(STVerticalAlignRun.Enum.INT_SUBSCRIPT);
         
-        public static readonly Enum SUPERSCRIPT;
+        public static readonly Enum SUPERSCRIPT = STVerticalAlignRun.Enum.forInt(STVerticalAlignRun.Enum.INT_SUPERSCRIPT);
         
         // The interface repeats the same numbers as Enum's internal INT_ constants: 1 baseline, 2
         // superscript, 3 subscript.

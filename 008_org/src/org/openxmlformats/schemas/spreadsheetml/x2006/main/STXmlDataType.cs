@@ -260,7 +260,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Factory passes this schema type to every create and parse call, so results are built and
 		// checked against this type.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STXmlDataType));
 
 		// Reading Enum.forInt here first runs Enum's static constructor, so the table is filled
 		// before these fields are set. If the fields are moved ahead of the table or read from

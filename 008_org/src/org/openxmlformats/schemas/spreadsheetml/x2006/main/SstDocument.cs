@@ -259,7 +259,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Schema type that every factory call above passes to the loader and that every cast
 		// depends on.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(SstDocument));
 
 		// Appends a new empty table element and returns it, so entries can be added directly.
 		CTSst addNewSst();

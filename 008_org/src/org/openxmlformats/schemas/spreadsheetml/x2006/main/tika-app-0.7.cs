@@ -79,7 +79,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// Schema type handed to every factory call, so each parse and newInstance produces this
 		// element type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPrintOptions));
 
 		// Static entry points only; no state is kept between calls.
 		[global::IKVM.Attributes.SourceFile(null)]
@@ -353,7 +353,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.spreadsheetDrawing
 
 		void removeAbsoluteAnchor(int i);
 
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTDrawing));
 
 		[global::System.Runtime.CompilerServices.SpecialName]
 		[global::IKVM.Attributes.Signature("Likvm/internal/CallerID;")]

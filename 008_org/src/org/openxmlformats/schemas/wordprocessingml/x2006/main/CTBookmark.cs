@@ -22,7 +22,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// This hides the inherited type field so that the factories below create and parse
 		// bookmarks rather than plain markup. Every factory passes this value to the context type
 		// loader, which uses it to pick the schema the input must match.
-		public new static readonly global::org.apache.xmlbeans.SchemaType type;
+		public new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBookmark));
 		
 		// This returns the name as a plain .NET string. Use xgetName when the schema-typed value
 		// is needed.

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Hides the inherited type field, so the factories below create and parse bookmark ranges
 		// rather than plain markup ranges.
-		public static readonly new SchemaType type;
+		public static readonly new SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTBookmarkRange));
 
 		[global::IKVM.Attributes.HideFromJava]
 		public static new class __Fields

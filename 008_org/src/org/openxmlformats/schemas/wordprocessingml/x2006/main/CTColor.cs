@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type that all Factory methods pass to the type loader; parsed or created objects
 		// are checked and typed against it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTColor));
 
 		// Sets the value from a plain object; xsetVal takes the schema-typed STHexColor instead.
 		void setVal(object obj);

@@ -283,7 +283,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		}
 
 		/// <summary>A value of type org.apache.xmlbeans.SchemaType representing this type.</summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTDecimalNumber));
 
 		/// <summary>Sets the "val" attribute</summary>
 		void setVal(global::java.math.BigInteger bi);

@@ -266,7 +266,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		}
 
 		/// <summary>A value of type org.apache.xmlbeans.SchemaType representing this type.</summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTDocumentBase));
 
 		// The name and signature attribute keeps the Java-side return type for the background
 		// element, while .NET sees object, so callers must cast the result.

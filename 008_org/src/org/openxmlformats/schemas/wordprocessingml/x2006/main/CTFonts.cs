@@ -386,12 +386,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			}
 		}
 
-		// Holds the schema type the factory passes to the loader; it is hidden from Java and stays
-		// null until set elsewhere.
+		// Holds the schema type the factory passes to the loader; it is hidden from Java.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
-			public static global::org.apache.xmlbeans.SchemaType type;
+			public static global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFonts));
 		}
 	}
 }

@@ -285,11 +285,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			}
 		}
 
-		// Schema type used by every factory call; hidden from Java and null until set elsewhere.
+		// Schema type used by every factory call; hidden from Java.
 		[global::IKVM.Attributes.HideFromJavaAttribute]
 		public static class __Fields
 		{
-			public static global::org.apache.xmlbeans.SchemaType type;
+			public static global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTFootnotes));
 		}
 	}
 }

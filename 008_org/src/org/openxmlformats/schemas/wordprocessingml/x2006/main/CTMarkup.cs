@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// The new modifier hides XmlObject's type field, so the factories below resolve to the
 		// CTMarkup schema.
-		public new static readonly global::org.apache.xmlbeans.SchemaType type;
+		public new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMarkup));
 		
 		// This returns the id as a BigInteger, so ids larger than a long are not cut short.
 		java.math.BigInteger getId();

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // Schema type handed to every factory call. The casts in Factory assume the loader returns
         // an object that implements this interface for it.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTMarkupRange));
 
         // Exposes the interface's static type field to callers that cannot read static members of
         // an interface directly. The value is copied once, when this class is first initialized.

@@ -273,7 +273,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type describing paragraph settings. Every factory method passes it to the type
 		// loader so the result is created or checked as this type; it must be set before any
 		// factory call.
-		public new static readonly global::org.apache.xmlbeans.SchemaType type;
+		public new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPPrBase));
 
 		// Appends a new, empty style reference and returns it so the caller can fill it in.
 		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTString addNewPStyle();

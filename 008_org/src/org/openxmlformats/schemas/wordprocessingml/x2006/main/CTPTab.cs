@@ -234,7 +234,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		
 		// Schema type descriptor that every Factory call passes to the loader. If it is null at
 		// that point, parsing and creation cannot match the type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTPTab));
 		
 		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignmentEnum getAlignment();
 		

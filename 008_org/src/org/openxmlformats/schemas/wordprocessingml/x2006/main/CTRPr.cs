@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// This is the schema type that every Factory method passes to the loader. Changing it
 		// would make those methods create or parse a different element type. The cast in each
 		// method would then fail at run time rather than at compile time.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTRPr));
 		
 		// addNewNoProof appends a new, empty toggle element and returns it. The other addNew
 		// methods follow the same pattern. Calling addNew when the property is already set is

@@ -5,7 +5,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     /// </summary>
     public interface CTRow : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
     {
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTRow));
 
         /// <summary>
         /// The cell list (w:tc). sizeOfTcArray gives the count; valid indexes for the indexed get,

@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
     public interface CTSdtContentRun : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject {
         // Schema type handle for this content model. The __Fields class and every Factory method
         // read it, so all of them refer to the same type that this field holds.
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSdtContentRun));
         
         // This returns every run child of the content at once. Runs, smart tags, fields and the
         // other kinds each have their own get, size, set, insert, add and remove members, and each

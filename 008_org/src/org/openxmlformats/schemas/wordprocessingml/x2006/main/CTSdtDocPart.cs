@@ -41,7 +41,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		/// to choose the binding for the result, so the casts in the factory depend on it matching
 		/// this interface.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSdtDocPart));
 
 		/// <summary>
 		/// Creates an empty gallery child, attaches it and returns it for filling in. Calling get,

@@ -38,7 +38,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		/// Schema type handed to the loader in every factory call, which is what makes the result
 		/// casts hold.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSdtEndPr));
 
 		/// <summary>
 		/// Appends a new empty rPr child at the end of the list and returns it.

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type that every Factory method hands to the context type loader. Each returned
 		// object is cast to this interface, so the loader must resolve this type for the casts to
 		// hold.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTSdtRun));
 		
 		// Returns the content child. Check isSetSdtContent first when the element may lack one.
 		CTSdtContentRun getSdtContent();

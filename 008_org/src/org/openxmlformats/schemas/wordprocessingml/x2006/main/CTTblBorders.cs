@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type handed to the loader by every Factory method. Binding fails for input whose
 		// element does not match it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTblBorders));
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.SourceFile(null)]

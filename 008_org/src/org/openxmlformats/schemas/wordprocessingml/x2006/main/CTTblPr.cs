@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type that every Factory call passes to the loader. Parsed or created objects are
 		// bound against this type, so input whose root does not match it is rejected by the parse
 		// calls.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTblPr));
 
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		[global::IKVM.Attributes.SourceFile(null)]

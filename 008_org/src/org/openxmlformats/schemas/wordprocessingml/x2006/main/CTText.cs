@@ -22,7 +22,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		
 		// Schema type for this content type. Every Factory overload depends on it being set before
 		// use.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTText));
 		
 		// Sets xml:space from the enumeration, for example to keep leading and trailing spaces
 		// when text is extracted.

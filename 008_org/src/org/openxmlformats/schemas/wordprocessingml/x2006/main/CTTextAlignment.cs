@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type that every factory method below passes to the type loader; parsed input is
 		// checked against this type, so a document whose root does not match it is not returned as
 		// this interface.
-		new static readonly global::org.apache.xmlbeans.SchemaType type;
+		new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTextAlignment));
 
 		// Returns the alignment as an enumeration constant, which gives the value only and drops
 		// any extra schema information the typed form would keep.

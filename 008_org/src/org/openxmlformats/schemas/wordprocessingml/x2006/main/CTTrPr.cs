@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type that every factory method below passes to the type loader, used to check
 		// parsed input against this type.
-		new static readonly global::org.apache.xmlbeans.SchemaType type;
+		new static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTrPr));
 
 		// Each optional child has get, isSet, set, addNew and unset accessors; check isSetIns
 		// before relying on getIns, since an absent element gives no instance.

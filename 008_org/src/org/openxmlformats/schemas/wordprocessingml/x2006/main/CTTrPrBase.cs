@@ -9,7 +9,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
             "org.apache.xmlbeans.XmlObject"})]
     public interface CTTrPrBase : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject {
         
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTTrPrBase));
         
         int sizeOfTrHeightArray();
         

@@ -317,13 +317,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         #endregion
         
         #region Static fields
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STBrClear));
         // These four are meant to be the same instances that Enum.forInt returns for 1 to 4, so
         // callers can compare them by reference.
-        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum NONE;
-        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum LEFT;
-        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum RIGHT;
-        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum ALL;
+        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum NONE = STBrClear.Enum.forInt(STBrClear.Enum.INT_NONE);
+        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum LEFT = STBrClear.Enum.forInt(STBrClear.Enum.INT_LEFT);
+        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum RIGHT = STBrClear.Enum.forInt(STBrClear.Enum.INT_RIGHT);
+        public static readonly org.openxmlformats.schemas.wordprocessingml.x2006.main.STBrClear.Enum ALL = STBrClear.Enum.forInt(STBrClear.Enum.INT_ALL);
         // Must stay equal to Enum.INT_NONE through Enum.INT_ALL and to the numbers in the Enum
         // table.
         public const int INT_NONE = 1;

@@ -300,13 +300,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			public static readonly Enum TEXT_WRAPPING = STBrType.TEXT_WRAPPING;
 		}
 
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STBrType));
 
-		public static readonly Enum PAGE;
+		public static readonly Enum PAGE = STBrType.Enum.forInt(STBrType.Enum.INT_PAGE);
 
-		public static readonly Enum COLUMN;
+		public static readonly Enum COLUMN = STBrType.Enum.forInt(STBrType.Enum.INT_COLUMN);
 
-		public static readonly Enum TEXT_WRAPPING;
+		public static readonly Enum TEXT_WRAPPING = STBrType.Enum.forInt(STBrType.Enum.INT_TEXT_WRAPPING);
 
 		// Numeric codes for the three kinds. They match the numbers given to the Enum instances, 1
 		// for page, 2 for column and 3 for text wrapping.

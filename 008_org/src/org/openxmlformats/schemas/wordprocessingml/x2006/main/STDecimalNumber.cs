@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	public interface STDecimalNumber : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlDecimal, global::org.apache.xmlbeans.XmlInteger
 	{
 		/// <summary>A reference to the type object.</summary>
-		public static readonly new  global::org.apache.xmlbeans.SchemaType type;
+		public static readonly new  global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STDecimalNumber));
 
 		// Static factory for STDecimalNumber. Every method binds the result to the schema type
 		// held in the interface's static type field, so a value made here always carries that

@@ -4,12 +4,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     [global::IKVM.Attributes.SourceFileAttribute("")]
     public interface STDocProtect : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType, global::org.apache.xmlbeans.XmlString
     {
-        new public static readonly STDocProtect.Enum READ_ONLY;
-        new public static readonly STDocProtect.Enum FORMS;
-        new public static readonly STDocProtect.Enum COMMENTS;
-        new public static readonly STDocProtect.Enum TRACKED_CHANGES;
-        new public static readonly global::org.apache.xmlbeans.SchemaType type;
-        new public static readonly STDocProtect.Enum NONE;
+        new public static readonly STDocProtect.Enum READ_ONLY = STDocProtect.Enum.forInt(STDocProtect.Enum.INT_READ_ONLY);
+        new public static readonly STDocProtect.Enum FORMS = STDocProtect.Enum.forInt(STDocProtect.Enum.INT_FORMS);
+        new public static readonly STDocProtect.Enum COMMENTS = STDocProtect.Enum.forInt(STDocProtect.Enum.INT_COMMENTS);
+        new public static readonly STDocProtect.Enum TRACKED_CHANGES = STDocProtect.Enum.forInt(STDocProtect.Enum.INT_TRACKED_CHANGES);
+        new public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STDocProtect));
+        new public static readonly STDocProtect.Enum NONE = STDocProtect.Enum.forInt(STDocProtect.Enum.INT_NONE);
         /// <summary>
         /// These numbers must stay equal to the ones given in the Enum table and to the copies in
         /// Enum and __Fields, since forInt and switch statements depend on them.

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	public interface STHexColor : global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.apache.xmlbeans.XmlAnySimpleType
 	{
 		/// <summary>A reference to the type object.</summary>
-		public static readonly new  global::org.apache.xmlbeans.SchemaType type;
+		public static readonly new  global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STHexColor));
 
 		// Returns the value as a plain object, because this type derives only from
 		// XmlAnySimpleType and has no narrower value type.

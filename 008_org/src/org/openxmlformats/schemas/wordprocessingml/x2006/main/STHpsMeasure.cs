@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// The schema type that every Factory method passes to the loader. Parsing and creation are
 		// checked against this type, so the interface gives no value to the type's range checks
 		// beyond what the schema defines.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STHpsMeasure));
 
 		// Static entry points for getting STHpsMeasure values. Each method hands the work to the
 		// XMLBeans context type loader together with the type field. It then casts the result to

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // Every factory method below goes through this one schema type. If it is not set when a
         // factory method runs, that method has no type to create, parse or validate against.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STLongHexNumber));
 
         // The attribute records this as a public static final nested class for Java interop. It
         // only holds static methods and is never meant to be instantiated.

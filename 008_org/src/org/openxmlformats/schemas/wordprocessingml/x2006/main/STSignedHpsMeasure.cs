@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // All factory methods below create, parse and validate against this schema type. If it is
         // unset when a factory method runs, that method has no type to work with.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STSignedHpsMeasure));
 
         // The attribute marks this as a public static final nested class for Java interop. It is a
         // static-only factory with no instances.

@@ -307,7 +307,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		// Schema type descriptor that every factory method passes to the loader. It must be set
 		// before any factory call, or the loader receives null.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STSignedTwipsMeasure));
 
 		// Exposes the type descriptor as a field of a nested class for callers that cannot read
 		// interface fields directly.

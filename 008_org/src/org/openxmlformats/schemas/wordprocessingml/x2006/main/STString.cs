@@ -28,7 +28,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		
 		// Schema type handed to every Factory call below. If it is null, creation, parsing and
 		// validation cannot resolve the target type.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STString));
 		
 		// Static entry point for STString instances. Every overload takes its loader from
 		// XmlBeans.getContextTypeLoader, so the result depends on the schema types visible to the

@@ -7,17 +7,17 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		
 		// This is the schema type that every Factory method passes to the loader. It must be set
 		// before any of them is called.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STTextAlignment));
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum TOP;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum TOP = STTextAlignment.Enum.forInt(STTextAlignment.Enum.INT_TOP);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum CENTER;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum CENTER = STTextAlignment.Enum.forInt(STTextAlignment.Enum.INT_CENTER);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum BASELINE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum BASELINE = STTextAlignment.Enum.forInt(STTextAlignment.Enum.INT_BASELINE);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum BOTTOM;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum BOTTOM = STTextAlignment.Enum.forInt(STTextAlignment.Enum.INT_BOTTOM);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum AUTO;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STTextAlignment.Enum AUTO = STTextAlignment.Enum.forInt(STTextAlignment.Enum.INT_AUTO);
 		
 		// The numbers run from 1 to 5 in the order top, center, baseline, bottom, auto, and they
 		// equal the numbers given to the table in Enum. Code can switch on intValue() against

@@ -293,7 +293,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		// Descriptor that every factory call passes to the loader. A null value here would make
 		// all of those calls fail.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STTwipsMeasure));
 
 		// Mirrors the type descriptor as a field of a nested class for callers that cannot reach
 		// interface fields.

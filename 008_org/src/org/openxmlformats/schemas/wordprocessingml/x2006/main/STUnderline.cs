@@ -120,43 +120,43 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			}
 		}
 		
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STUnderline));
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum SINGLE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum SINGLE = STUnderline.Enum.forInt(STUnderline.Enum.INT_SINGLE);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WORDS;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WORDS = STUnderline.Enum.forInt(STUnderline.Enum.INT_WORDS);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOUBLE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOUBLE = STUnderline.Enum.forInt(STUnderline.Enum.INT_DOUBLE);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum THICK;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum THICK = STUnderline.Enum.forInt(STUnderline.Enum.INT_THICK);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOTTED;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOTTED = STUnderline.Enum.forInt(STUnderline.Enum.INT_DOTTED);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOTTED_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOTTED_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_DOTTED_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASHED_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASHED_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASHED_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_LONG;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_LONG = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASH_LONG);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_LONG_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_LONG_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASH_LONG_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOT_DASH;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOT_DASH = STUnderline.Enum.forInt(STUnderline.Enum.INT_DOT_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_DOT_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_DOT_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASH_DOT_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOT_DOT_DASH;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DOT_DOT_DASH = STUnderline.Enum.forInt(STUnderline.Enum.INT_DOT_DOT_DASH);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_DOT_DOT_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum DASH_DOT_DOT_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_DASH_DOT_DOT_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVE = STUnderline.Enum.forInt(STUnderline.Enum.INT_WAVE);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVY_HEAVY;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVY_HEAVY = STUnderline.Enum.forInt(STUnderline.Enum.INT_WAVY_HEAVY);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVY_DOUBLE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum WAVY_DOUBLE = STUnderline.Enum.forInt(STUnderline.Enum.INT_WAVY_DOUBLE);
 		
-		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum NONE;
+		public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STUnderline.Enum NONE = STUnderline.Enum.forInt(STUnderline.Enum.INT_NONE);
 		public const int INT_SINGLE = 1;
 		
 		public const int INT_WORDS = 2;

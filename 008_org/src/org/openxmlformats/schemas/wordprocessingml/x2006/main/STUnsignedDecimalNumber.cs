@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// The schema type used by every Factory method in this interface. Values parsed or created
 		// here are checked against it, not against a derived type, so a value that is valid here
 		// may still be rejected by a narrower type.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STUnsignedDecimalNumber));
 
 		// Static constructors and parsers for STUnsignedDecimalNumber. Each method delegates to
 		// the XMLBeans context type loader with the type field and casts the result. The cast

@@ -1,5 +1,7 @@
 // Types that the files of this namespace name and that no file of 008 declares, with only the
 // members that are called on them.
+using System.Runtime.CompilerServices;
+
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 {
 	public interface CTBody : global::org.apache.xmlbeans.XmlObject { }
@@ -10,9 +12,49 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 	public interface CTColumns : global::org.apache.xmlbeans.XmlObject { }
 
-	public interface CTComment : global::org.apache.xmlbeans.XmlObject { }
+	/// <summary>A comment: its author, date and id (CTTrackChange) and its initials.</summary>
+	public interface CTComment : CTTrackChange
+	{
+		string getInitials();
 
-	public interface CTComments : global::org.apache.xmlbeans.XmlObject { }
+		void setInitials(string str);
+	}
+
+	/// <summary>The comments part of a document: its comment elements.</summary>
+	public interface CTComments : global::org.apache.xmlbeans.XmlObject
+	{
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTComments));
+
+		CTComment getCommentArray(int i);
+
+		int sizeOfCommentArray();
+
+		CTComment insertNewComment(int i);
+
+		CTComment addNewComment();
+
+		void removeComment(int i);
+
+		public sealed class Factory : global::java.lang.Object
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static CTComments newInstance()
+			{
+				return (CTComments)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().newInstance(type, null);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Throws("org.apache.xmlbeans.XmlException")]
+			public static CTComments parse(string str)
+			{
+				return (CTComments)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().parse(str, type, null);
+			}
+
+			private Factory()
+			{
+			}
+		}
+	}
 
 	public interface CTDocGrid : global::org.apache.xmlbeans.XmlObject { }
 
@@ -126,6 +168,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 	public interface CTTrackChange : CTMarkup
 	{
+		string getAuthor();
+
+		void setAuthor(string value);
+
 		object xgetDate();
 
 		void xsetDate(object a);

@@ -7,7 +7,7 @@ using global::org.apache.xmlbeans.xml.stream;
 using global::org.w3c.dom;
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main{
 	public interface STJc : XmlTokenSource, XmlObject, XmlAnySimpleType, XmlString{
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STJc));
 		
 		/// <summary>
 		/// These constants are looked up by name in Enum.table; the string must match the entry

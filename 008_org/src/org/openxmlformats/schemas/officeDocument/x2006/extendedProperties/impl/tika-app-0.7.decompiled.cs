@@ -118,7 +118,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.relationships
     {
         // Schema type that all factory methods pass to the loader; every value they create is tied
         // to it.
-        public static readonly SchemaType type;
+        public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STRelationshipId));
 
         // Each overload delegates to the context type loader of the current thread with this type,
         // so the result depends on which loader that thread carries.
