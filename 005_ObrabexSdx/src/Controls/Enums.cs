@@ -35,6 +35,8 @@ namespace Obrabex.Sdx.Controls
         TransparentButton = 0,
         TransparentButton2 = 1,
         Blue = 2,
+        Standard = TransparentButton,
+        Light = TransparentButton2,
     }
 
     public enum ColumnHitTest
@@ -49,6 +51,7 @@ namespace Obrabex.Sdx.Controls
         Exit = 0,
         Continue = 1,
         Retry = 2,
+        Ignore = 3,
     }
 
     public enum GradientThemes
@@ -61,6 +64,17 @@ namespace Obrabex.Sdx.Controls
         LoginForm = 5,
         RightBorder = 6,
         BottomBorder = 7,
+        ButtonGradient = 8,
+        Blue = 9,
+        Dark = 10,
+        VS2010Lite = 11,
+        ControlColor = 12,
+        White = 13,
+        Gray = 14,
+        Navigation = 15,
+        Gold = 16,
+        Light = 17,
+        Footer = FooterGradient,
     }
 
     /// <summary>
@@ -88,6 +102,7 @@ namespace Obrabex.Sdx.Controls
         String = 1,
         Image = 2,
         Icon = 3,
+        Text = String,
     }
 
     public enum RevealDirection
