@@ -1,6 +1,5 @@
 using Obrabex.Sdx.Burn;
 using System.ServiceProcess;
-using Obrabex.Sdx.Common.Interfaces;
 
 namespace Obrabex.Sdx.Service
 {
@@ -10,6 +9,12 @@ namespace Obrabex.Sdx.Service
     class ObrabexService : ServiceBase
     {
         private readonly BurnServicesModule _burnServices = new BurnServicesModule();
+
+        public ObrabexService()
+        {
+            ServiceName = "Obrabex";
+            CanPauseAndContinue = true;
+        }
 
         /// <summary>
         /// Lets the console entry point run the start and stop logic without the service control

@@ -23,9 +23,10 @@ namespace Obrabex.Sdx.Service
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(log.CurrentDomain_UnhandledException);
 
             var service = new ObrabexService();
-            // Console mode needs both an interactive session and administrator rights. Otherwise
-            // the process runs under the service control manager.
-            if (Environment.UserInteractive && IsAdmin())
+            // Console mode needs both an interactive session (Mono never reports one, so a console
+            // with a keyboard counts too) and administrator rights. Otherwise the process runs
+            // under the service control manager.
+            if ((Environment.UserInteractive || !Console.IsInputRedirected) && IsAdmin())
             {
                 Trace.WriteLine("[ObrabexService] Starting service in debug mode");
                 service.DebugStart(args);

@@ -1,6 +1,7 @@
 // Stand-in for the disc recorder device: a drive is a folder under the folder named by the
-// setting RecorderFolder (appSettings), in name order; the file "media" in it names the DiscType
-// loaded (no file: the drive is empty) and "disc.img" holds what is written on the disc.
+// setting RecorderFolder (appSettings, relative to the program's folder), in name order. The file
+// "media" in it names the DiscType loaded (no file: the drive is empty); "disc.img" holds what is
+// written on the disc.
 using System;
 using System.Configuration;
 using System.IO;
@@ -23,7 +24,7 @@ namespace Recorder
         public static RecorderDrive[] GetDrives()
         {
             string root = ConfigurationManager.AppSettings["RecorderFolder"];
-            if (string.IsNullOrEmpty(root) || !Directory.Exists(root))
+            if (string.IsNullOrEmpty(root) || !Directory.Exists(root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, root)))
                 return new RecorderDrive[0];
             return Directory.GetDirectories(root).OrderBy(d => d, StringComparer.Ordinal)
                 .Select((d, i) => new RecorderDrive(i, d)).ToArray();
