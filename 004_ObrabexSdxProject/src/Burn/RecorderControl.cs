@@ -96,14 +96,18 @@ namespace Obrabex.Sdx.Burn
         private void Write(RecorderControlJob job)
         {
             var files = new List<KeyValuePair<string, Stream>>();
+            var nodes = new List<INode>();
             var folders = new List<string>();
+            Stream image = null;
             try
             {
                 Status(DeviceState.Preparing, 0, 0);
-                if (!AddEntries(job.Project.RootNode, "", files, folders))
+                if (!AddEntries(job.Project.RootNode, "", files, nodes, folders))
                     return;
 
-                using (Stream image = DiscImage.Build(job.Project.MediaLabel, files, folders))
+                image = job.Action == RecorderAction.WriteDisc
+                    ? BuildContainerImage(job, files, nodes, folders)
+                    : DiscImage.Build(job.Project.MediaLabel, files, folders);
                 using (Stream target = job.Action == RecorderAction.WriteDisc
                     ? new FileStream(job.File, FileMode.Create, FileAccess.Write)
                     : RecorderDrive.GetDrive(job.Device).OpenForWriting(image.Length))
@@ -129,16 +133,62 @@ namespace Obrabex.Sdx.Burn
             }
             finally
             {
+                if (image != null)
+                    image.Dispose();
                 foreach (KeyValuePair<string, Stream> file in files)
                     file.Value.Dispose();
             }
         }
 
         /// <summary>
+        /// The image of an encrypted package (see UDFContainer): a container of the files whose
+        /// streams and tree are not encrypted, up to a whole number of blocks, in a temporary file.
+        /// </summary>
+        private static Stream BuildContainerImage(RecorderControlJob job, List<KeyValuePair<string, Stream>> files, List<INode> nodes, List<string> folders)
+        {
+            IContainer container = ContainerFactory.Create();
+            var plain = new AlgorithmId(HashAlgorithmId.Sha1, CompressionAlgorithmId.None, EncryptionAlgorithmId.None);
+            container.DefaultContentsAlgorithm = container.HeaderProtectionAlgorithm = plain;
+            container.MediaLabel = job.Project.MediaLabel;
+            container.SDXParameters = new SDXParameters
+            {
+                MediaId = job.Project.Info.Id.MediaGuid,
+                OrganizationId = job.Project.Info.Id.OrganizationId,
+                ServerName = job.Project.Info.Id.ServerName
+            };
+            var directories = new Dictionary<string, IDirectoryNode> { { "", container.Root } };
+            foreach (string folder in folders)
+                directories[folder] = directories[ParentOf(folder)].CreateSubdirectory(folder.Substring(folder.LastIndexOf('\\') + 1), null);
+            var sources = new Dictionary<string, Stream>();
+            for (int i = 0; i < files.Count; i++)
+            {
+                string path = files[i].Key;
+                IFileNode file = directories[ParentOf(path)].CreateFile(nodes[i].Name);
+                file.ModificationTimeUtc = nodes[i].ModificationTimeUtc;
+                file.LengthUncompressed = files[i].Value.Length;
+                file.AddStream(null, path, plain, 0);
+                sources[path] = files[i].Value;
+            }
+            container.InfoProvider = new OpenedSources(sources);
+
+            var image = new FileStream(job.File + ".image", FileMode.Create, FileAccess.ReadWrite, FileShare.None, 4096, FileOptions.DeleteOnClose);
+            container.Write(null, image, ContainerWriteOptions.None);
+            image.SetLength((image.Length + RecorderDrive.BlockSize - 1) / RecorderDrive.BlockSize * RecorderDrive.BlockSize);
+            image.Position = 0;
+            return image;
+        }
+
+        private static string ParentOf(string path)
+        {
+            int cut = path.LastIndexOf('\\');
+            return cut < 0 ? "" : path.Substring(0, cut);
+        }
+
+        /// <summary>
         /// Opens every file below the node; a file that cannot be read is handed to OnLockedFile.
         /// False when that answer was Abort.
         /// </summary>
-        private bool AddEntries(IDirectoryNode directory, string path, List<KeyValuePair<string, Stream>> files, List<string> folders)
+        private bool AddEntries(IDirectoryNode directory, string path, List<KeyValuePair<string, Stream>> files, List<INode> nodes, List<string> folders)
         {
             foreach (INode node in directory.Entries)
             {
@@ -147,22 +197,23 @@ namespace Obrabex.Sdx.Burn
                 if (folder != null)
                 {
                     folders.Add(name);
-                    if (!AddEntries(folder, name + @"\", files, folders))
+                    if (!AddEntries(folder, name + @"\", files, nodes, folders))
                         return false;
                     continue;
                 }
 
-                string source = SourceFileInfo.Load(node.Extra).SourceLocation;
+                SourceFileInfo source = SourceFileInfo.Load(node.Extra);
                 while (true)
                 {
                     try
                     {
-                        files.Add(new KeyValuePair<string, Stream>(name, new FileStream(source, FileMode.Open, FileAccess.Read, FileShare.Read)));
+                        files.Add(new KeyValuePair<string, Stream>(name, new FileSystemInfoProvider().OpenSource(source.SourceLocation, source.FileType == "INTERNALZIP" ? 1 : 0)));
+                        nodes.Add(node);
                         break;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
                     {
-                        int answer = _progress.OnLockedFile(_id, source);
+                        int answer = _progress.OnLockedFile(_id, source.SourceLocation);
                         if (answer == 1)
                         {
                             _aborted = _abortedOnLockedFile = true;
@@ -212,6 +263,22 @@ namespace Obrabex.Sdx.Burn
                 hash.TransformFinalBlock(buffer, 0, 0);
                 if (Convert.ToBase64String(hash.Hash) != Convert.ToBase64String(_writtenHash))
                     throw new IOException("The disc does not hold what was written");
+            }
+        }
+
+        /// <summary>Hands the container the files opened for the job.</summary>
+        private class OpenedSources : IInfoProvider
+        {
+            private readonly Dictionary<string, Stream> _sources;
+
+            public OpenedSources(Dictionary<string, Stream> sources)
+            {
+                _sources = sources;
+            }
+
+            public Stream OpenSource(string sourceLocation, int sourceType)
+            {
+                return _sources[sourceLocation];
             }
         }
     }
