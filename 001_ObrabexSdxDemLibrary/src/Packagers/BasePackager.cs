@@ -1,0 +1,53 @@
+using System;
+using Obrabex.Sdx.Project;
+using Obrabex.Sdx.ZendaVia;
+
+namespace Obrabex.Sdx.DemLibrary.Packagers
+{
+    /// <summary>
+    /// A packager writes the project somewhere (a container file, a disc image, a disc) and
+    /// reports its progress; a failure it reports rather than throws is kept in Error.
+    /// </summary>
+    internal abstract class BasePackager : IDisposable
+    {
+        protected KeyIdentifier _keyIdentifier;
+
+        protected BasePackager(SDXProject project, IActiveDemResolver demResolver)
+        {
+            Project = project;
+            DemResolver = demResolver;
+        }
+
+        public SDXProject Project { get; private set; }
+
+        protected IActiveDemResolver DemResolver { get; private set; }
+
+        public Exception Error { get; protected set; }
+
+        public event EventHandler<ProgressEventArgs> ReportProgress;
+
+        public abstract void Create();
+
+        protected void OnReportProgress(ProgressEventArgs args)
+        {
+            if (ReportProgress != null)
+                ReportProgress(this, args);
+        }
+
+        /// <summary>The package key is kept under the package's media GUID.</summary>
+        protected void GenerateKeyIdentifier()
+        {
+            _keyIdentifier = EsiTools.MediaInfoToKeyIdentifier(Project.MediaInfo);
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+        }
+    }
+}
