@@ -45,5 +45,17 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         }
 
         public CreateSdxContainerTask CreateContainerTask => _task;
+
+        /// <summary>
+        /// Saves a copy of the written package where the user chooses.
+        /// </summary>
+        protected void OnSavePackage(object sender, EventArgs args)
+        {
+            using (var dialog = new SaveFileDialog { Filter = "Obrabex Switch Container (*.switch)|*.switch", FileName = Project.ProjectLabel + ".switch" })
+            {
+                if (dialog.ShowDialog(Wizard) == DialogResult.OK)
+                    System.IO.File.Copy(Project.ContainerSettings.FileName, dialog.FileName, true);
+            }
+        }
     }
 }
