@@ -35,7 +35,7 @@ namespace Obrabex.Sdx.DemLibrary.Burn
         /// </summary>
         private void InitializeComponent()
         {
-            components = new Container();
+            components = new System.ComponentModel.Container();
             labelTitle = new Label();
             pictureBoxDisc = new PictureBox();
             labelAdditional = new Label();

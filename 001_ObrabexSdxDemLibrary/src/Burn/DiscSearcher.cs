@@ -35,6 +35,7 @@ namespace Obrabex.Sdx.DemLibrary.Burn
 
         public void Cancel()
         {   
+            timerRefresh.Enabled = false;
             _worker.CancelAsync();
         }
 

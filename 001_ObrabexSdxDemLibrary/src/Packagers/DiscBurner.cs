@@ -27,7 +27,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             ProgressEventArgs args = new ProgressEventArgs
             {
                 DeviceState = status.DeviceState,
-                CreateState = CreateState.Writing
+                CreateState = CreateState.Burning
             };
 
             // During verification progress is measured against the verified data size instead of

@@ -62,7 +62,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
                 DeviceState = status.DeviceState,
                 Done = status.BlocksWritten*2048,
                 Total = status.ImageSize*2048,
-                CreateState = CreateState.Burning
+                CreateState = CreateState.Writing
             };
             OnReportProgress(args);
         }
@@ -219,11 +219,8 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         private unsafe bool _recorderControl_OnEncryptBuffer(byte* buffer, uint size)
         {
-            // The return value of EncryptBlock is ignored, so a buffer that is not a whole number
-            // of sectors is written unencrypted.
-            _ContainerCrypto.EncryptBlock(buffer, (int)size);
-
-            return true;
+            // A buffer that is not a whole number of sectors fails, which stops the write.
+            return _ContainerCrypto.EncryptBlock(buffer, (int)size) == 1;
         }
 
         public void DeleteSwitchFolder()

@@ -33,7 +33,7 @@ namespace Obrabex.Sdx.DemLibrary.Pages
         /// </summary>
         private void InitializeComponent()
         {
-            components = new Container();
+            components = new System.ComponentModel.Container();
             ComponentResourceManager resources = new ComponentResourceManager(typeof(PackageErrorForm));
             labelFileName = new Label();
             toolTip = new ToolTip(components);

@@ -83,13 +83,13 @@ namespace Obrabex.Sdx.DemLibrary.Pages
             if (SelectedLocation != null)
             {
                 this.buttonEditServer.Enabled = this.buttonDeleteServer.Enabled = true;
-                Wizard.SetWizardButtons(Controls.Wizard.WizardButtons.Back | Controls.Wizard.WizardButtons.Next);        
+                Wizard.SetWizardButtons(Obrabex.Sdx.Controls.Wizard.WizardButtons.Back | Obrabex.Sdx.Controls.Wizard.WizardButtons.Next);        
             }
             else
             {
                 this.buttonEditServer.Enabled = this.buttonDeleteServer.Enabled = false;
 
-                Wizard.SetWizardButtons(Controls.Wizard.WizardButtons.Back);
+                Wizard.SetWizardButtons(Obrabex.Sdx.Controls.Wizard.WizardButtons.Back);
             }
         }
 

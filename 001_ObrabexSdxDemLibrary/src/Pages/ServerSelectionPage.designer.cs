@@ -59,7 +59,7 @@ namespace Obrabex.Sdx.DemLibrary.Pages
             this.panelButtons.Name = "panelButtons";
             this.panelButtons.Size = new System.Drawing.Size(590, 39);
             this.panelButtons.TabIndex = 2;
-            this.panelButtons.Theme = Controls.GradientThemes.VS2010Lite;
+            this.panelButtons.Theme = Obrabex.Sdx.Controls.GradientThemes.VS2010Lite;
             // 
             // buttonDeleteServer
             // 
@@ -75,7 +75,7 @@ namespace Obrabex.Sdx.DemLibrary.Pages
             this.buttonDeleteServer.Size = new System.Drawing.Size(80, 30);
             this.buttonDeleteServer.TabIndex = 3;
             this.buttonDeleteServer.Text = "Delete";
-            this.buttonDeleteServer.Theme = Controls.ButtonThemes.Standard;
+            this.buttonDeleteServer.Theme = Obrabex.Sdx.Controls.ButtonThemes.Standard;
             this.buttonDeleteServer.Click += new System.EventHandler(this.buttonDeleteServer_Click);
             // 
             // buttonEditServer
@@ -92,7 +92,7 @@ namespace Obrabex.Sdx.DemLibrary.Pages
             this.buttonEditServer.Size = new System.Drawing.Size(80, 30);
             this.buttonEditServer.TabIndex = 2;
             this.buttonEditServer.Text = "Edit";
-            this.buttonEditServer.Theme = Controls.ButtonThemes.Standard;
+            this.buttonEditServer.Theme = Obrabex.Sdx.Controls.ButtonThemes.Standard;
             this.buttonEditServer.Click += new System.EventHandler(this.buttonEditServer_Click);
             // 
             // buttonAddServer
@@ -108,7 +108,7 @@ namespace Obrabex.Sdx.DemLibrary.Pages
             this.buttonAddServer.Size = new System.Drawing.Size(80, 30);
             this.buttonAddServer.TabIndex = 1;
             this.buttonAddServer.Text = "Add";
-            this.buttonAddServer.Theme = Controls.ButtonThemes.Standard;
+            this.buttonAddServer.Theme = Obrabex.Sdx.Controls.ButtonThemes.Standard;
             this.buttonAddServer.Click += new System.EventHandler(this.buttonAddServer_Click);
             // 
             // serverList

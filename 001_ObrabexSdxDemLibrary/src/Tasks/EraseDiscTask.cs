@@ -7,13 +7,14 @@ using Obrabex.Sdx.DemLibrary.Pages;
 namespace Obrabex.Sdx.DemLibrary.Tasks
 {
 	/// <summary>
-	/// Quick-erases the disc in recorder 0 and blocks until the burner reports the operation
-	/// complete.
+	/// Quick-erases the disc in the chosen recorder and blocks until the burner reports the
+	/// operation complete.
 	/// </summary>
 	internal sealed class EraseDiscTask : TaskElement
 	{
 		private readonly ProgressPage _progressPage = new ProgressPage();
 		private readonly AutoResetEvent _event = new AutoResetEvent(false);
+		public int DeviceId;
 
 		public EraseDiscTask()
 		{
@@ -26,7 +27,7 @@ namespace Obrabex.Sdx.DemLibrary.Tasks
 			                      {
 			                      	BurnTask = new RecorderControlJob
 			                      	           {
-			                      	           	Device = 0,
+			                      	           	Device = DeviceId,
 			                      	           	Action = RecorderAction.Erase,
 			                      	           	Quick = true,
 			                      	           }

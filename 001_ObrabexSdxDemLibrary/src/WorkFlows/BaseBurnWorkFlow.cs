@@ -56,6 +56,7 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
 
             if (e.Cancel) return;
 
+            _eraseDisc.DeviceId = _propertiesPage.Disc.DeviceId;
             Wizard.HeaderTitle = Properties.Resources.ErasingTitle;
             Wizard.HeaderDescription = Properties.Resources.ErasingDescriptionMsg;
         }

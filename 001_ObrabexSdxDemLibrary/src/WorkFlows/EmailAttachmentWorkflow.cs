@@ -58,9 +58,11 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
 
         private string GetTempContainerPath()
         {
-            string path = Path.Combine(
-            CreateContainerTask.GetTempLocation(Wizard, Project.Size),
-            Project.ProjectLabel + ".switch");
+            // A cancelled temp location chooser gives no path, which the creation task reports.
+            string temp = CreateContainerTask.GetTempLocation(Wizard, Project.Size);
+            if (temp == null)
+                return null;
+            string path = Path.Combine(temp, Project.ProjectLabel + ".switch");
 
             // Marks the container as temporary so it is deleted when the workflow is unloaded.
             _temporaryFile = true;
