@@ -1,5 +1,4 @@
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
-using Obrabex.Sdx.ClientServer.CommonData.DEMManifest;
 using Obrabex.Sdx.Container;
 
 namespace Obrabex.Sdx.DemLibrary.Packagers

@@ -7,7 +7,6 @@ using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.ControlsLibrary;
 using Obrabex.Sdx.DemLibrary.Properties;
 using Obrabex.Sdx.ControlsLibrary.RichEdit;
-using Obrabex.Sdx.TransferTypes;
 
 namespace Obrabex.Sdx.DemLibrary.Pages
 {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.DemLibrary.Pages;
-using Obrabex.Sdx.DemLibrary.Vault;
 using Obrabex.Sdx.Project;
 using System;
 using System.Threading;

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.DemLibrary.Pages;
-using Obrabex.Sdx.Controls.Wizard.Events;
-using Obrabex.Sdx.DemLibrary.Panels;
 using Obrabex.Sdx.DemLibrary.Tasks;
 using Obrabex.Sdx.ControlsLibrary.TaskDialog;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.ControlsLibrary;
 using Obrabex.Sdx.DemLibrary.Properties;
 using Obrabex.Sdx.DemLibrary.Tasks;
-using Obrabex.Sdx.Logging;
 using Obrabex.Sdx.Project;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System.Drawing;
 using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.DemLibrary.Properties;
 using Obrabex.Sdx.DemLibrary.Tasks;
-using Obrabex.Sdx.Logging;
 using Obrabex.Sdx.Project;
 using System;
 using System.ComponentModel;

@@ -3,7 +3,6 @@ using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.DemLibrary.Pages;
-using Obrabex.Sdx.DemLibrary.WorkTasks;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.ZendaVia;
 using Obrabex.Sdx.DemLibrary.Properties;

@@ -1,10 +1,8 @@
 using System;
-using Obrabex.Sdx.Controls.Pages;
 using Obrabex.Sdx.Controls.Wizard;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.DemLibrary.Pages;
 using Obrabex.Sdx.DemLibrary.Properties;
-using Obrabex.Sdx.DemLibrary.WorkTasks;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 
