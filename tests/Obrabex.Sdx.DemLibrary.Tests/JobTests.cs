@@ -1,0 +1,208 @@
+using System;
+using System.Configuration;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using DiscUtils.Iso9660;
+using Obrabex.Common.Crypto;
+using Obrabex.Sdx.Burn;
+using Obrabex.Sdx.ClientServer.CommonData;
+using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
+using Obrabex.Sdx.Common;
+using Obrabex.Sdx.Container;
+using Obrabex.Sdx.DemLibrary.Packagers;
+using Obrabex.Sdx.DemLibrary.Tasks;
+using Obrabex.Sdx.Project;
+using Obrabex.Sdx.Project.Container;
+using Obrabex.Sdx.Transfers;
+using Xunit;
+
+namespace Obrabex.Sdx.DemLibrary.Tests
+{
+    /// <summary>
+    /// Each DEM's job, run through the packagers, tasks and the burn service as the workflows run
+    /// them; the recorder is the stand-in drive "DVD Writer" beside the tests.
+    /// </summary>
+    public class JobTests : IDisposable
+    {
+        private static readonly string Drive = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "recorder", "DVD Writer");
+        private readonly string _folder = Path.Combine(Path.GetTempPath(), "demtests-" + Guid.NewGuid().ToString("N"));
+        private readonly BurnServicesModule _service = new BurnServicesModule();
+        private readonly FakeTray _tray = new FakeTray();
+
+        public JobTests()
+        {
+            Directory.CreateDirectory(Drive);
+            File.WriteAllText(Path.Combine(Drive, "media"), "DvdRewriteable");
+            File.Delete(Path.Combine(Drive, "disc.img"));
+            Directory.CreateDirectory(Path.Combine(_folder, "files", "sub"));
+            File.WriteAllText(Path.Combine(_folder, "files", "a.txt"), "alpha");
+            File.WriteAllText(Path.Combine(_folder, "files", "sub", "b.txt"), "beta");
+            _service.StartIPC();
+        }
+
+        public void Dispose()
+        {
+            _service.StopIPC();
+            _tray.Dispose();
+            Directory.Delete(_folder, true);
+        }
+
+        private SDXProject Project(DEMType type)
+        {
+            var project = new SDXProject { MediaLabel = "Test package" };
+            project.AddFolders(project.RootNode, new[] { Path.Combine(_folder, "files") }, false, true);
+            project.DemMechanism = new DataExchangeMechanism { Id = type.ToString(), Type = type, Configuration = new DEMConfiguration(), MaxContainerLength = long.MaxValue };
+            return project;
+        }
+
+        /// <summary>Runs a job as BurnDiscTask and EraseDiscTask do; true when it succeeded.</summary>
+        private static bool Run(RecorderControlJob job)
+        {
+            using (var burner = new DiscBurner(job.Project, null) { BurnTask = job })
+            {
+                var done = new ManualResetEvent(false);
+                bool failed = true;
+                burner.OperationComplete += (o, e) =>
+                {
+                    failed = e.Failed;
+                    if (failed || e.Operation != DiscOperation.Burn || !job.Verify)
+                        done.Set();
+                };
+                burner.Create();
+                Assert.True(done.WaitOne(60000));
+                return !failed;
+            }
+        }
+
+        private static string ReadFromDisc(string path)
+        {
+            using (var disc = File.OpenRead(Path.Combine(Drive, "disc.img")))
+            using (var reader = new StreamReader(new CDReader(disc, true).OpenFile(path, FileMode.Open)))
+                return reader.ReadToEnd();
+        }
+
+        private static string ReadFromPackage(IContainerReader package, string name)
+        {
+            using (Stream file = package.Files.RootNode.FindChild(name).ToFile().FindStream(null).Open(package.Files.GetContainerStream(), true))
+                return new StreamReader(file).ReadToEnd();
+        }
+
+        [Fact]
+        public void EncryptedBurnLeavesAnImageThatOpensWithThePackageKey()
+        {
+            SDXProject project = Project(DEMType.EzBurn);
+            using (var packager = new UDFPackager(project, _folder, null))
+            {
+                packager.Create();
+                Assert.False(packager.Failed);
+                var disc = new SDXProject { MediaLabel = "SWITCH" };
+                disc.AddFolders(disc.RootNode, new[] { packager.BurnPath }, false, true);
+                Assert.True(Run(new RecorderControlJob { Action = RecorderAction.Burn, Project = disc, Verify = true }));
+            }
+
+            string image = Path.Combine(_folder, "copy.switch");
+            using (var disc = File.OpenRead(Path.Combine(Drive, "disc.img")))
+            using (var file = File.Create(image))
+                new CDReader(disc, true).OpenFile(@"Switch\Obrabex.switch", FileMode.Open).CopyTo(file);
+            Assert.DoesNotContain("alpha", File.ReadAllText(image));
+            IContainerReader package = ProjectFactory.OpenContainer(image, new Keys(new FixedKey(_tray.PackageKey)));
+            Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
+            package.Close();
+        }
+
+        [Fact]
+        public void PlainBurnHoldsTheFilesReadableAndEraseEmptiesTheDisc()
+        {
+            Assert.True(Run(new RecorderControlJob { Action = RecorderAction.Burn, Project = Project(DEMType.PlainText), Verify = true }));
+            Assert.Equal("beta", ReadFromDisc(@"sub\b.txt"));
+            Assert.False(BurnClientServices.Create().Service.GetDiscInRecorder(0).Blank);
+
+            Assert.True(Run(new RecorderControlJob { Action = RecorderAction.Erase, Quick = true }));
+            Assert.True(BurnClientServices.Create().Service.GetDiscInRecorder(0).Blank);
+        }
+
+        [Fact]
+        public void FileContainerOpensAgainWithThePackageKey()
+        {
+            SDXProject project = Project(DEMType.Ezcrypt);
+            project.ContainerSettings.FileName = Path.Combine(_folder, "package.switch");
+            using (var packager = new SDXPackager(project, null))
+                packager.Create();
+
+            IContainerReader package = ProjectFactory.OpenContainer(project.ContainerSettings.FileName, new Keys(new ServerKey(_tray.PackageKey)));
+            Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
+            Assert.Equal(project.ContainerSettings.Length, new FileInfo(project.ContainerSettings.FileName).Length);
+            package.Close();
+        }
+
+        [Fact]
+        public void EmailAttachmentWritesThePackageAndAMessage()
+        {
+            SDXProject project = Project(DEMType.BasicEmailAttachment);
+            project.ContainerSettings.FileName = Path.Combine(_folder, "mail.switch");
+            using (var packager = new SDXPackager(project, null))
+                packager.Create();
+            var send = new SendEmailMessageTask { ContainerPath = project.ContainerSettings.FileName, MediaId = project.MediaInfo.Id, Recipients = new RecipientInfo[0], Subject = "Your package" };
+            send.Run();
+
+            Assert.True(send.Created);
+            string outlook = Path.GetFullPath(ConfigurationManager.AppSettings["OutlookFolder"]);
+            string message = File.ReadAllText(Directory.GetFiles(outlook).OrderBy(File.GetLastWriteTimeUtc).Last());
+            Assert.Contains("Subject: Your package", message);
+            Assert.Contains("X-Attachment: " + project.ContainerSettings.FileName, message);
+        }
+
+        [Fact]
+        public void UploadHandsThePackageToTheTrayAndTheClientLeavesItInTheFolder()
+        {
+            string uploads = Path.Combine(_folder, "uploads");
+            Directory.CreateDirectory(uploads);
+            var location = new UploadLocation { Server = new ServerLocation { Uri = new Uri(uploads + "/") } };
+            File.WriteAllText(Path.Combine(_folder, "p.switch"), "package bytes");
+            PackageTask queued = null;
+            _tray.Connection.Setup(c => c.ProcessPackage(Moq.It.IsAny<PackageTask>())).Callback((PackageTask t) => queued = t);
+            SDXProject project = Project(DEMType.ServerUpload);
+
+            new StartUploadAction { MediaInfo = project.MediaInfo, ContainerFile = new FileInfo(Path.Combine(_folder, "p.switch")), UploadLocation = location }.Run();
+
+            Assert.Equal(location, queued.UploadInfo.Location);
+            Assert.True(ConnectionFactory.Create(queued.UploadInfo.Location).Upload(queued.UploadInfo.FileName, "p.switch", null, new Moq.Mock<ITransferProgress>().Object));
+            Assert.Equal("package bytes", File.ReadAllText(Path.Combine(uploads, "p.switch")));
+        }
+
+        private class Keys : IContainerKeys
+        {
+            public Keys(IKeyRetrieval keyRetrieval)
+            {
+                KeyRetrieval = keyRetrieval;
+            }
+
+            public IKeyRetrieval KeyRetrieval { get; private set; }
+
+            public void SetMountRequest(MountRequest request, bool mounted)
+            {
+            }
+        }
+
+        private class FixedKey : IKeyRetrieval
+        {
+            private readonly Secret _key;
+
+            public FixedKey(Secret key)
+            {
+                _key = key;
+            }
+
+            public Secret GetDataKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, IStreamInfo streamInfo)
+            {
+                return _key.Copy();
+            }
+
+            public Secret GetHeaderKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, TransactionHeader transactionHeader)
+            {
+                return _key.Copy();
+            }
+        }
+    }
+}
