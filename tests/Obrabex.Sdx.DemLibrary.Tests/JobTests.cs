@@ -8,6 +8,7 @@ using Obrabex.Common.Crypto;
 using Obrabex.Sdx.Burn;
 using Obrabex.Sdx.ClientServer.CommonData;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.DemLibrary.Packagers;

@@ -1,4 +1,6 @@
 using System;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
+using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.ZendaVia;
 
@@ -34,9 +36,22 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
                 ReportProgress(this, args);
         }
 
-        /// <summary>The package key is kept under the package's media GUID.</summary>
+        /// <summary>
+        /// Gives a new package its media id on the signed-in user's server; the package key is
+        /// kept under the media GUID.
+        /// </summary>
         protected void GenerateKeyIdentifier()
         {
+            if (Project.MediaInfo.Id == null)
+            {
+                UserAccountInfo user = TrayServiceFactory.CreateService().UserAccountInfo;
+                Project.MediaInfo.Id = new MediaId
+                {
+                    MediaGuid = Guid.NewGuid(),
+                    OrganizationId = user == null ? (Guid?)null : user.OrganizationId,
+                    ServerName = AuthServerProfile.Current.AuthenticationServer
+                };
+            }
             _keyIdentifier = EsiTools.MediaInfoToKeyIdentifier(Project.MediaInfo);
         }
 

@@ -226,7 +226,10 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
         public void DeleteSwitchFolder()
         {
             // Removes the whole per-run folder; errors are swallowed so cleanup never throws from
-            // Dispose or Abort.
+            // Dispose or Abort. Before that folder is made, the path is still the caller's base
+            // location, which is left alone.
+            if (!_tempPath.ToString().Contains(SwitchTempRoot))
+                return;
             try { Directory.Delete(_tempPath.ToString(), true); }
             catch { }
         }
