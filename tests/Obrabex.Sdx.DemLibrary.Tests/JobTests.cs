@@ -172,6 +172,37 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             Assert.Equal("package bytes", File.ReadAllText(Path.Combine(uploads, "p.switch")));
         }
 
+        [Fact]
+        public void ProjectWithAMissingFileStopsAtValidationWhenTheUserCancels()
+        {
+            SDXProject project = Project(DEMType.Ezcrypt);
+            File.Delete(Path.Combine(_folder, "files", "a.txt"));
+            using (var ui = new System.Windows.Forms.Form())
+            {
+                // The task is made on the UI thread, whose dialogs it shows as the wizard's would.
+                ValidateProjectTask task = null;
+                var answer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+                answer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
+                        if (open is ConflictResolverDialog)
+                            open.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                };
+                ui.Load += delegate
+                {
+                    task = new ValidateProjectTask(project);
+                    new Thread(() =>
+                    {
+                        typeof(ValidateProjectTask).GetMethod("RunTask", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(task, null);
+                        ui.BeginInvoke((Action)ui.Close);
+                    }).Start();
+                };
+                System.Windows.Forms.Application.Run(ui);
+                answer.Dispose();
+                Assert.Equal(ValidateResult.Cancelled, task.Result);
+            }
+        }
+
         private class Keys : IContainerKeys
         {
             public Keys(IKeyRetrieval keyRetrieval)
