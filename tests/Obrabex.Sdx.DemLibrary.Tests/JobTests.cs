@@ -131,7 +131,7 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             using (var packager = new SDXPackager(project, null))
                 packager.Create();
 
-            IContainerReader package = ProjectFactory.OpenContainer(project.ContainerSettings.FileName, new Keys(new ServerKey(_tray.PackageKey)));
+            IContainerReader package = ProjectFactory.OpenContainer(project.ContainerSettings.FileName, new Keys(new FixedKey(_tray.PackageKey)));
             Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
             Assert.Equal(project.ContainerSettings.Length, new FileInfo(project.ContainerSettings.FileName).Length);
             package.Close();

@@ -36,10 +36,10 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             container.MediaLabel = Project.MediaLabel;
             container.ProgressUpdate = (node, done, total) => Report(CreateState.Writing, node.Name, done, total);
 
-            using (var key = new ServerKey(CreatePackageKey()))
+            using (Secret key = CreatePackageKey())
             using (var output = new FileStream(Project.ContainerSettings.FileName, FileMode.Create, FileAccess.ReadWrite))
             {
-                container.KeyRetrieval = key;
+                container.KeyRetrieval = new PackageKey(key);
                 container.Write(null, output, ContainerWriteOptions.None);
                 Project.ContainerSettings.Length = output.Length;
 
@@ -98,6 +98,27 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
                         break;
                     }
                 }
+            }
+        }
+
+        /// <summary>The package key, for the files and the node tree alike.</summary>
+        private class PackageKey : IKeyRetrieval
+        {
+            private readonly Secret _key;
+
+            public PackageKey(Secret key)
+            {
+                _key = key;
+            }
+
+            public Secret GetDataKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, IStreamInfo streamInfo)
+            {
+                return _key.Copy();
+            }
+
+            public Secret GetHeaderKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, TransactionHeader transactionHeader)
+            {
+                return _key.Copy();
             }
         }
 
