@@ -62,7 +62,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
                 DeviceState = status.DeviceState,
                 Done = status.BlocksWritten*2048,
                 Total = status.ImageSize*2048,
-                CreateState = CreateState.Burning
+                CreateState = CreateState.Writing
             };
             OnReportProgress(args);
         }
@@ -219,17 +219,17 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         private unsafe bool _recorderControl_OnEncryptBuffer(byte* buffer, uint size)
         {
-            // The return value of EncryptBlock is ignored, so a buffer that is not a whole number
-            // of sectors is written unencrypted.
-            _ContainerCrypto.EncryptBlock(buffer, (int)size);
-
-            return true;
+            // A buffer that is not a whole number of sectors fails, which stops the write.
+            return _ContainerCrypto.EncryptBlock(buffer, (int)size) == 1;
         }
 
         public void DeleteSwitchFolder()
         {
             // Removes the whole per-run folder; errors are swallowed so cleanup never throws from
-            // Dispose or Abort.
+            // Dispose or Abort. Before that folder is made, the path is still the caller's base
+            // location, which is left alone.
+            if (!_tempPath.ToString().Contains(SwitchTempRoot))
+                return;
             try { Directory.Delete(_tempPath.ToString(), true); }
             catch { }
         }
