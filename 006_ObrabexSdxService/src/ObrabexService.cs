@@ -10,6 +10,12 @@ namespace Obrabex.Sdx.Service
     {
         private readonly BurnServicesModule _burnServices = new BurnServicesModule();
 
+        public ObrabexService()
+        {
+            ServiceName = "Obrabex";
+            CanPauseAndContinue = true;
+        }
+
         /// <summary>
         /// Lets the console entry point run the start and stop logic without the service control
         /// manager.
