@@ -4,6 +4,7 @@ using System.Linq;
 using System.Xml.Linq;
 using System.Xml.Serialization;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
+using Obrabex.Sdx.ClientServer.CommonData.Search;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Xunit;
 
@@ -70,6 +71,26 @@ namespace Obrabex.Sdx.ZendaVia.Tests
             try
             {
                 Assert.Throws<System.Net.WebException>(() => new TraySession(_cache, "bob@example.com", "guess"));
+            }
+            finally
+            {
+                Directory.Move(TraySession.ServerFolder + "-away", TraySession.ServerFolder);
+            }
+        }
+
+        [Fact]
+        public void SearchesKeepOneCopyOfEachPackageForOffline()
+        {
+            var tray = new TraySession(_cache, "alice@example.com", "alice-pass");
+            tray.Session.SearchPackages(new Query(), MediaInfoComponents.Properties);
+            System.Threading.Thread.Sleep(500);
+            tray.Session.SearchPackages(new Query(), MediaInfoComponents.Properties);
+            System.Threading.Thread.Sleep(500);
+            Directory.Move(TraySession.ServerFolder, TraySession.ServerFolder + "-away");
+            try
+            {
+                Assert.Equal(ConnectionType.Offline, tray.Session.CheckConnectionState());
+                Assert.Equal(2, tray.Session.SearchPackages(new Query(), MediaInfoComponents.Properties).TotalRecords);
             }
             finally
             {
