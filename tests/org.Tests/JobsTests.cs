@@ -50,6 +50,7 @@ namespace org.Tests
         {
             sml.CTPane pane = sml.CTPane.Factory.parse("<pane xmlns='" + S + "' xSplit='1500.5' activePane='bottomLeft'/>");
 
+            Assert.Equal("bottomLeft", pane.getActivePane().ToString());
             Assert.Same(sml.STPane.BOTTOM_LEFT, pane.getActivePane());
             Assert.Equal(1500.5, pane.getXSplit());
             Assert.False(pane.isSetYSplit());
