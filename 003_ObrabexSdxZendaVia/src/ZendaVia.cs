@@ -322,6 +322,8 @@ namespace Obrabex.Sdx.ZendaVia
         {
             get
             {
+                // The settings upload reads this on a pool thread, so only one thread creates it.
+                lock (this)
                 if (_addressbook == null)
                 {
                     // Loaded lazily from the cache or created empty, so callers never see null.
@@ -338,6 +340,7 @@ namespace Obrabex.Sdx.ZendaVia
         {
             get
             {
+                lock (this)
                 if (_uploadServers == null)
                 {
                     _uploadServers = (CacheProvider != null ? CacheProvider.LoadCachedItem(typeof(UploadServerCollection)) as UploadServerCollection : null) ?? new UploadServerCollection();
@@ -567,8 +570,8 @@ namespace Obrabex.Sdx.ZendaVia
                     // the update passes back what is passed so need to check whats there and
                     // use that to update the cached version
 
-                    // do we have this package already?
-                    if (SentItems.Contains(item) == true)
+                    // do we have this package already? (the server sends new objects, so by media GUID)
+                    if (SentItems.Find(x => x.Id.MediaGuid.Equals(item.Id.MediaGuid)) != null)
                     {
                         // update what is in the cache
                         SentItems.Update(item);
