@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type that all Factory methods pass to the type loader; parsed or created objects
 		// are checked and typed against it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTColor));
 
 		// Sets the value from a plain object; xsetVal takes the schema-typed STHexColor instead.
 		void setVal(object obj);
@@ -29,7 +29,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		void xsetVal(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STHexColor sthc);
 
-		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor getThemeColor();
+		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor.Enum getThemeColor();
 
 		// This accessor returns object, and the attribute keeps the Java-side name and signature
 		// with STThemeColor as the return type. Callers cast the result to STThemeColor.
@@ -40,7 +40,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		bool isSetThemeColor();
 
 		// Takes the typed STThemeColor directly, unlike xsetThemeColor, which takes object.
-		void setThemeColor(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor sttce);
+		void setThemeColor(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor.Enum sttce);
 
 		// Declared with an object parameter, and the attribute records STThemeColor as the Java
 		// parameter type. Pass an STThemeColor instance.
