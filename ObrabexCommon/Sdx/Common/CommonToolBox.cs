@@ -5,8 +5,6 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
-using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 
 namespace Obrabex.Sdx.Common
 {
@@ -143,26 +141,6 @@ namespace Obrabex.Sdx.Common
             {
                 return new Bitmap(Image.FromStream(stream));
             }
-        }
-
-        /// <summary>
-        /// The package a link's id names: the text of its media guid.
-        /// </summary>
-        public static MediaId StringToMediaId(string id)
-        {
-            return new MediaId { MediaGuid = new Guid(id) };
-        }
-
-        /// <summary>
-        /// A restriction set's "Id=value" entries as the restrictions a package carries.
-        /// </summary>
-        public static Restriction[] AdditionalRestrictionsToRestrictionList(AdditionalRestrictions restrictions)
-        {
-            return Array.ConvertAll(restrictions.Restrictions ?? new string[0], r =>
-            {
-                string[] pair = r.Split(new[] { '=' }, 2);
-                return new Restriction(pair[0], pair.Length > 1 ? pair[1] : string.Empty);
-            });
         }
     }
 }
