@@ -142,6 +142,8 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                     _timer.Stop();
                 }
             }
+            // Mono's table layout does not follow a docked child's new height by itself.
+            Parent.PerformLayout();
             Invalidate();
         }
 
