@@ -121,6 +121,9 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                 {
                     _expanded = true;
                     _timer.Stop();
+                    // Mono leaves a window that was 0 pixels high unmapped until it is shown again.
+                    Hide();
+                    Show();
                 }
             }
             else
