@@ -5,6 +5,8 @@ using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 
 namespace Obrabex.Sdx.Common
 {
@@ -141,6 +143,31 @@ namespace Obrabex.Sdx.Common
             {
                 return new Bitmap(Image.FromStream(stream));
             }
+        }
+
+        /// <summary>
+        /// The package id written as text, as in switch://view?id=..., read back.
+        /// </summary>
+        public static MediaId StringToMediaId(string text)
+        {
+            return new MediaId { MediaGuid = new Guid(text) };
+        }
+
+        /// <summary>
+        /// The restrictions of a protection level, each written "Id=value", as a package's
+        /// restriction list; null for no level.
+        /// </summary>
+        public static Restriction[] AdditionalRestrictionsToRestrictionList(AdditionalRestrictions restrictions)
+        {
+            if (restrictions == null || restrictions.Restrictions == null)
+            {
+                return null;
+            }
+            return Array.ConvertAll(restrictions.Restrictions, r =>
+            {
+                int equals = r.IndexOf('=');
+                return equals < 0 ? new Restriction(r, string.Empty) : new Restriction(r.Substring(0, equals), r.Substring(equals + 1));
+            });
         }
     }
 }

@@ -32,8 +32,8 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
         }
 
         /// <summary>
-        /// Offers the host's completions, when it is an <see cref="IAutoCompleteResolve"/>, once
-        /// MinAutoCompleteChars characters of an item are typed.
+        /// Whether the host's completions (an <see cref="IAutoCompleteResolve"/>) are wanted once
+        /// MinAutoCompleteChars characters of an item are typed; the box keeps the setting.
         /// </summary>
         public bool AutoComplete { get; set; }
 
@@ -44,6 +44,9 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
         /// </summary>
         public bool AutoGrow { get; set; }
 
+        /// <summary>
+        /// The colour the forms give the box's border; the box keeps the setting.
+        /// </summary>
         public Color BorderColour { get; set; }
 
         /// <summary>
