@@ -1,3 +1,5 @@
+using Obrabex.Sdx.Controls;
+
 namespace Obrabex.SystemTray.Forms {
     partial class WelcomeScreen {
         private System.ComponentModel.IContainer components = null;

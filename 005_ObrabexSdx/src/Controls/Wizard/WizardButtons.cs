@@ -15,6 +15,9 @@ namespace Obrabex.Sdx.Controls.Wizard
         None = 0,
         Back = 1,
         Next = 2,
-        Finish = 4
+        Finish = 4,
+        Cancel = 8,
+        BrowseCancel = 16,
+        PrevNext = Back | Next,
     }
 }

@@ -7,11 +7,10 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Drawing;
 
-using Obrabex.Sdx.Controls;
 
-namespace Obrabex.SystemTray.Forms
+namespace Obrabex.Sdx.Controls
 {
-    internal class CenterAlignPanel : Panel
+    public class CenterAlignPanel : Panel
     {
         /// <summary>
         /// A new engine is returned on each read, which works because the engine keeps no state.
