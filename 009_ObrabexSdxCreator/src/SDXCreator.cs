@@ -57,14 +57,23 @@ namespace Obrabex.Sdx.Creator
             Text = string.Format(Resources.SwitchProjectPackage, _project.ProjectLabel);
 
             // The chooser is offered only when the policy has labels for packages.
-            buttonClassification.Visible = LocalPolicyCache.ClassificationPolicy != null &&
-                                           LocalPolicyCache.HasSecurityLabels(DEMApplication.Sdx);
-            if (buttonClassification.Visible)
+            bool labels = LocalPolicyCache.ClassificationPolicy != null && LocalPolicyCache.HasSecurityLabels(DEMApplication.Sdx);
+            buttonClassification.Visible = labels;
+            if (labels)
             {
                 var popup = new ClassificationPopupControl(LocalPolicyCache.GetSecurityLabels(DEMApplication.Sdx));
                 popup.Selected += OnClassificationSelected;
+                var host = new ToolStripControlHost(popup) { AutoSize = false };
                 buttonClassification.DropDown = new ToolStripDropDown();
-                buttonClassification.DropDown.Items.Add(new ToolStripControlHost(popup) { AutoSize = true });
+                buttonClassification.DropDown.Items.Add(host);
+                // Once shown, and scaled to the screen's font, the popup is as wide as a label and
+                // as high as all of them, one a row (a scrolling panel would keep its first layout).
+                buttonClassification.DropDown.Opened += (o, a) =>
+                {
+                    ((ScrollableControl)popup.Controls[0]).AutoScroll = false;
+                    popup.AutoSize = false;
+                    popup.Size = host.Size = popup.GetPreferredSize(Size.Empty);
+                };
                 string name = _project.Info.Properties.SecurityLabelName;
                 buttonClassification.Text = string.IsNullOrEmpty(name) ? Resources.NoClassification : name;
             }
@@ -78,6 +87,15 @@ namespace Obrabex.Sdx.Creator
             _project.Info.Properties.SecurityLabelName = e.Label.Name;
             buttonClassification.Text = e.Label.Name;
             buttonClassification.DropDown.Close();
+        }
+
+        /// <summary>
+        /// The recipients are the first thing to fill in.
+        /// </summary>
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            propertiesPanel.FocusRecipientBox();
         }
 
         private void UpdateSummary()
