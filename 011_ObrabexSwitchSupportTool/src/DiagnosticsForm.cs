@@ -45,8 +45,7 @@ namespace Obrabex.Switch.SupportTool
         /// <summary>Paint the split between settings and heading</summary>
         private void panelHeading_Paint(object sender, PaintEventArgs e)
         {
-            using (Graphics graphics = e.Graphics)
-                graphics.DrawLine(Pens.Silver, 20, panelHeading.Bottom - 1, loggingSection.Right - loggingSection.Padding.Right, panelHeading.Bottom - 1);
+            e.Graphics.DrawLine(Pens.Silver, 20, panelHeading.Bottom - 1, loggingSection.Right - loggingSection.Padding.Right, panelHeading.Bottom - 1);
         }
 
         private void buttonClose_Click(object sender, EventArgs e)

@@ -27,7 +27,7 @@ namespace Obrabex.Switch.SupportTool.Controls
         /// <summary>Paints a coloured bar along the left hand side of the panel, indicating themed success/fail, or disabled.</summary>
         protected override void OnPaint(PaintEventArgs e)
         {
-            using (Graphics graphics = e.Graphics)
+            Graphics graphics = e.Graphics;
             {
                 // Shrunk by one so the border's right and bottom edges fall inside the client
                 // area.

@@ -113,7 +113,7 @@ namespace Obrabex.Switch.SupportTool.Controls
 
         private void panelHeading_Paint(object sender, PaintEventArgs e)
         {
-            using (Graphics graphics = e.Graphics)
+            Graphics graphics = e.Graphics;
             {
                 if (m_mouseOver)
                 {

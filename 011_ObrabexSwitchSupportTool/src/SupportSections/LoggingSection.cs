@@ -246,7 +246,9 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 				{
 					CommonToolBox.KillProcesses("SDXTray");
 
-					ServiceController controller = Array.Find(ServiceController.GetServices(), m => string.Equals(m.ServiceName, "Obrabex", StringComparison.OrdinalIgnoreCase));
+					// Off Windows (Mono) there is no service manager to ask: only the tray restarts.
+					ServiceController controller = Environment.OSVersion.Platform != PlatformID.Win32NT ? null :
+						Array.Find(ServiceController.GetServices(), m => string.Equals(m.ServiceName, "Obrabex", StringComparison.OrdinalIgnoreCase));
 					if (controller != null)
 					{
 						// Stop failures are swallowed, for example when the service is already

@@ -45,12 +45,14 @@ namespace Obrabex.Switch.SupportTool.SupportSections
         {
             bool good = true;
 
-            // Check service
-            ServiceController controller = Array.Find<ServiceController>(ServiceController.GetServices(),
-                m => string.Equals(m.ServiceName, @"Obrabex", StringComparison.Ordinal));
-            if (controller != null)
+            // Check service. Off Windows (Mono) there is no service manager to ask: the service
+            // counts as installed, and the ping tells whether it runs.
+            bool windows = Environment.OSVersion.Platform == PlatformID.Win32NT;
+            ServiceController controller = windows ? Array.Find<ServiceController>(ServiceController.GetServices(),
+                m => string.Equals(m.ServiceName, @"Obrabex", StringComparison.Ordinal)) : null;
+            if (controller != null || !windows)
             {
-                if (controller.Status == ServiceControllerStatus.Running)
+                if (controller != null && controller.Status == ServiceControllerStatus.Running)
                 {
                     labelServiceStatus.ForeColor = Color.Green;
                     labelServiceStatus.Text = @"Running";
@@ -123,21 +125,23 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 
         private void linkLabelControlService_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            ServiceController controller = Array.Find<ServiceController>(ServiceController.GetServices(),
-                m => string.Equals(m.ServiceName, @"Obrabex", StringComparison.Ordinal));
-            if (controller != null)
+            // The service manager is asked inside the try: off Windows (Mono) it throws
+            // NotImplementedException, which is shown as any other failure.
+            try
             {
-                try
+                ServiceController controller = Array.Find<ServiceController>(ServiceController.GetServices(),
+                    m => string.Equals(m.ServiceName, @"Obrabex", StringComparison.Ordinal));
+                if (controller != null)
                 {
                     controller.Start();
                     // WaitForStatus has no timeout here, so the UI thread blocks until the service
                     // reports Running.
                     controller.WaitForStatus(ServiceControllerStatus.Running);
                 }
-                catch(Exception ex)
-                {
-                    MessageBox.Show(ex.Message, @"Error");
-                }
+            }
+            catch(Exception ex)
+            {
+                MessageBox.Show(ex.Message, @"Error");
             }
         }
 
