@@ -200,13 +200,13 @@ namespace Obrabex.Sdx.PackageLibrary
         {
             ITrayServices svc = TrayServiceFactory.CreateService();
 
-            // Unknown leaves the server status as it is, yet the returned info is still stamped
-            // with the passed status.
+            // Unknown leaves the server status, and the returned info's, as they are.
             if (status != MediaStatus.Unknown)
                 svc.ServiceConnection.SetMediaStatus(mid, status);
 
             MediaInfo info = svc.ServiceConnection.UpdateProperties(mid, properties, processedRequests);
-            info.Status = status;
+            if (status != MediaStatus.Unknown)
+                info.Status = status;
 
             return info;
         }
