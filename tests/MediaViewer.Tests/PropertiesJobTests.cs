@@ -63,6 +63,15 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
+        public void ChangesThatLeaveTheStatusKeepIt()
+        {
+            MediaInfo row = Tools.UpdatePackage(new MediaId { MediaGuid = QuarterlyReport }, MediaStatus.Unknown, new MediaProperties { Description = "Final figures" }, null);
+
+            Assert.Equal(MediaStatus.Processed, row.Status);
+            Assert.Equal(MediaStatus.Processed, _tray.Session.FindMedia(new MediaId { MediaGuid = QuarterlyReport }, MediaInfoComponents.Status).Status);
+        }
+
+        [Fact]
         public void AcceptedRequestIsAnsweredOnTheServer()
         {
             Open(DesignNotes);
