@@ -77,6 +77,8 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
             // Caret moved to the end so the item is appended after the existing ones instead of at
             // the current cursor.
             SelectionStart = TextLength;
+            // Plain text (no Text Object Model) needs the separator that a resolved item stands for.
+            if (TextDocument == null && TextLength > 0) SelectedText = ListSeparator;
             base.Add(new RichEditListItem() { Display = ri.DisplayName, Value = ri.Filter });
         }
 
