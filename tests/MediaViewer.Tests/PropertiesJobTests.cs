@@ -72,7 +72,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
-        public void AcceptedRequestIsAnsweredOnTheServer()
+        public void AcceptedRequestAddsTheRequesterAndIsAnswered()
         {
             Open(DesignNotes);
             ViewerAccessRequest request = Tray.Field<List<ViewerAccessRequest>>(_form, "_requests").Single();
@@ -85,7 +85,9 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Field<Button>("buttonUpdate").PerformClick();
 
             Assert.Equal(AccessResponse.accept, request.Response);
-            Assert.Empty(Find(DesignNotes).PendingAccessRequests);
+            MediaInfo saved = Find(DesignNotes);
+            Assert.Empty(saved.PendingAccessRequests);
+            Assert.Equal(new[] { "*@partner.example", request.From.UserPrincipalName }, saved.Properties.RecipientList.Select(r => r.Filter));
         }
 
         [Fact]
