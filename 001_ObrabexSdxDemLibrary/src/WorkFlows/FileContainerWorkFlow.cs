@@ -34,6 +34,9 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             _locationPage.PackageSize = Project.Size;
             _locationPage.SetDefaultFileName(Project.ProjectLabel);
+            // The package is written after this page, so it leads on (and is validated) with Next
+            // rather than ending the wizard with Finish.
+            Wizard.SetWizardButtons(WizardButtons.Back | WizardButtons.Next);
         }
 
         protected override void OnCreationTaskStarting(CancelEventArgs e)
