@@ -9,7 +9,8 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 {
     /// <summary>
     /// Writes the project as an encrypted package (.switch) to ContainerSettings.FileName under a
-    /// new package key, then hashes it into upload parts and updates the media contents.
+    /// new package key, then hashes it into upload parts, updates the media contents and marks the
+    /// container complete.
     /// </summary>
     internal class SDXPackager : BasePackager
     {
@@ -55,6 +56,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             var entropy = (SecretSerializer)TrayServiceFactory.CreateService().Session.GetUserEntropy();
             Project.UpdateMediaContents(Project.Container, entropy.Secret);
             Project.BurningUtc = DateTime.UtcNow;
+            Project.ContainerSettings.Complete = true;
         }
 
         private Secret CreatePackageKey()

@@ -55,7 +55,6 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             if (AutoClose && CreateContainerTask.Error == null && !CreateContainerTask.Cancelled && _registerPackage.Error == null)
             {
-                Project.ContainerSettings.Complete = true;
                 e.Cancel = true;
                 Wizard.DialogResult = DialogResult.OK;
                 Wizard.Close();
@@ -80,7 +79,6 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
             SummaryPage.AddDefaultSummaryItems(CreateContainerTask.Duration, Project);
             SummaryPage.AddSummaryItem(Resources.check1616, "The package was saved to " + Project.ContainerSettings.FileName);
             SummaryPage.AddActionItem(Resources.package, "Show the package in its folder", ShowPackageInExplorer);
-            Project.ContainerSettings.Complete = true;
         }
     }
 }
