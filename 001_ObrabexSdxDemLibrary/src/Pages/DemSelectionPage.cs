@@ -21,11 +21,13 @@ namespace Obrabex.Sdx.DemLibrary.Pages
         public DemSelectionPage(ActiveDEMInfo activeDems)
         {
             _list.Dock = DockStyle.Fill;
-            _list.View = View.Tile;
-            _list.TileSize = new Size(300, 40);
+            _list.View = View.Details;
+            _list.HeaderStyle = ColumnHeaderStyle.None;
+            _list.Columns.Add(string.Empty, 400);
+            _list.FullRowSelect = true;
             _list.MultiSelect = false;
             _list.HideSelection = false;
-            _list.LargeImageList = _icons;
+            _list.SmallImageList = _icons;
             foreach (ActiveDEMElement element in activeDems)
             {
                 _icons.Images.Add(DemWizardWorkFlow.GetDemIcon(element.Mechanism));
