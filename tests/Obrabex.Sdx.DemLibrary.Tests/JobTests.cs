@@ -184,9 +184,9 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 var answer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
                 answer.Tick += delegate
                 {
-                    foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms)
-                        if (open is ConflictResolverDialog)
-                            open.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+                    var dialog = System.Windows.Forms.Application.OpenForms.OfType<ConflictResolverDialog>().FirstOrDefault();
+                    if (dialog != null)
+                        dialog.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 };
                 ui.Load += delegate
                 {
