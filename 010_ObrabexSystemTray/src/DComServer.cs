@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -11,8 +12,7 @@ namespace Obrabex.SystemTray
     /// <summary>
     /// Serves the tray's COM classes from this process. Register and Unregister write and remove
     /// each class's CLSID (LocalServer32 = this executable), ProgID and AppID entries; Run offers
-    /// the class factories to COM clients until Dispose. Only Windows has COM clients, so
-    /// elsewhere Run serves nothing and says so in the trace.
+    /// the class factories to COM clients until Dispose.
     /// </summary>
     internal class DComServer : IDisposable
     {
@@ -78,9 +78,14 @@ namespace Obrabex.SystemTray
 
         public void Run(RegistrationConnectionType connectionType)
         {
+            // Without COM the classes are offered on the tray's IPC channel instead: a client
+            // registers them as activated client types at ipc://<tray channel> and creates them.
             if (Environment.OSVersion.Platform != PlatformID.Win32NT)
             {
-                Trace.WriteLine("[DComServer] No COM on this platform, class factories not offered");
+                foreach (Type type in _types)
+                {
+                    RemotingConfiguration.RegisterActivatedServiceType(type);
+                }
                 return;
             }
 
