@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Obrabex.SystemTray.PopupMenu;
 using Obrabex.SystemTray.Properties;
 
 namespace Obrabex.SystemTray.Forms
@@ -90,7 +91,7 @@ namespace Obrabex.SystemTray.Forms
         {
             try
             {
-                Process.Start((string)e.Link.LinkData);
+                TrayMenuCommands.StartUrl((string)e.Link.LinkData);
             }
             catch (Exception ex)
             {

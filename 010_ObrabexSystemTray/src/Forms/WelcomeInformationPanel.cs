@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
+using Obrabex.SystemTray.PopupMenu;
 
 namespace Obrabex.SystemTray.Forms
 {
@@ -63,7 +64,7 @@ namespace Obrabex.SystemTray.Forms
 
             try
             {
-                Process.Start(Url);
+                TrayMenuCommands.StartUrl(Url);
             }
             catch (Exception e)
             {

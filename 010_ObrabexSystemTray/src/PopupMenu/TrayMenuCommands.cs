@@ -105,13 +105,13 @@ namespace Obrabex.SystemTray.PopupMenu
                 switch (page)
                 {
                     case LibraryPage.Sent:
-                        Process.Start("switch://library?folder=All");
+                        StartUrl("switch://library?folder=All");
                         break;
                     case LibraryPage.Pending:
-                        Process.Start("switch://library?folder=Access");
+                        StartUrl("switch://library?folder=Access");
                         break;
                     case LibraryPage.Outbox:
-                        Process.Start("switch://library?folder=Outbox");
+                        StartUrl("switch://library?folder=Outbox");
                         break;
                 }
             }
@@ -194,7 +194,28 @@ namespace Obrabex.SystemTray.PopupMenu
         static void OpenOnlineHelp()
         {
             const string url = "http://docs.example/product-documentation/";
-            Process.Start(url);
+            StartUrl(url);
+        }
+
+        /// <summary>
+        /// Windows hands a URL to its protocol's handler, and switch: URLs to My Packages. Mono
+        /// cannot, so elsewhere My Packages is started with the switch: URL and other URLs go
+        /// to xdg-open.
+        /// </summary>
+        internal static void StartUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                Process.Start(url);
+            }
+            else if (url.StartsWith("switch:", StringComparison.Ordinal))
+            {
+                Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MediaViewer.exe"), url);
+            }
+            else
+            {
+                Process.Start("xdg-open", url);
+            }
         }
 
         /// <summary>
