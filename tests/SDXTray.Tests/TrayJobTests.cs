@@ -1,0 +1,195 @@
+using System;
+using System.Collections;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Security.Authentication;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Obrabex.Common.Crypto;
+using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
+using Obrabex.Sdx.Common;
+using Obrabex.Sdx.ZendaVia;
+using Obrabex.SystemTray.Forms;
+using Obrabex.SystemTray.PopupMenu;
+using Xunit;
+
+namespace Obrabex.SystemTray.Tests
+{
+    /// <summary>
+    /// One test a job of the tray, each through the tray's own classes as the program joins them.
+    /// </summary>
+    [Collection("tray")]
+    public class TrayJobTests
+    {
+        private readonly TrayFixture _fx;
+
+        public TrayJobTests(TrayFixture fx)
+        {
+            _fx = fx;
+        }
+
+        private bool IsOpen<T>() where T : Form
+        {
+            return _fx.OnUi(() => Application.OpenForms.OfType<T>().Any());
+        }
+
+        private void CloseAll<T>() where T : Form
+        {
+            _fx.OnUi(() =>
+                {
+                    foreach (T form in Application.OpenForms.OfType<T>().ToArray())
+                    {
+                        form.Close();
+                    }
+                    return 0;
+                });
+        }
+
+        [Fact]
+        public void SecondStartWithShowOpensTheWelcomeScreenInTheFirst()
+        {
+            CloseAll<WelcomeScreen>();
+
+            Assert.Equal(0, TrayFixture.RunTray("show"));
+
+            Assert.True(TrayFixture.WaitFor(IsOpen<WelcomeScreen>));
+        }
+
+        [Fact]
+        public void SignInTakesTheSampleAccountAndRefusesAWrongPassword()
+        {
+            IUserSession session = TrayFixture.Ipc.Session;
+            session.LogoutCurrentUser();
+
+            Assert.ThrowsAny<AuthenticationException>(() => session.SignIn(TrayFixture.User, TrayFixture.Protect("wrong")));
+            Assert.False(session.IsUserSignedIn());
+
+            session.SignIn(TrayFixture.User, TrayFixture.Protect(TrayFixture.Password));
+            Assert.True(session.IsUserSignedIn());
+        }
+
+        [Fact]
+        public void SignInShowsAToastWithTheUser()
+        {
+            TrayFixture.Ipc.Session.LogoutCurrentUser();
+            CloseAll<PopupForm>();
+
+            _fx.SignIn();
+
+            Assert.True(TrayFixture.WaitFor(() => _fx.OnUi(() =>
+                Application.OpenForms.OfType<PopupForm>().Any(f => f.Message.Contains("Alice Archer")))));
+        }
+
+        [Fact]
+        public void PopupMenuCommandsStartTheirProgramsAndForms()
+        {
+            _fx.SignIn();
+            File.Delete(TrayFixture.StartLog);
+
+            // The menu opens from the tray icon with the signed-in user's commands.
+            var hidden = (HiddenForm)_fx.Tray.MainForm;
+            _fx.OnUi(() => { hidden.ShowPopupMenu(); return 0; });
+            Assert.True(IsOpen<SdxTrayPopupForm>());
+            CloseAll<SdxTrayPopupForm>();
+
+            foreach (PopupCommandId id in new[] { PopupCommandId.CreatePackage, PopupCommandId.ComposeMessage, PopupCommandId.ManagePackage,
+                                                  PopupCommandId.Transfers, PopupCommandId.PendingRequests, PopupCommandId.OnlineHelp,
+                                                  PopupCommandId.Settings, PopupCommandId.About })
+            {
+                _fx.OnUi(() => { TrayMenuCommands.ProcessCommand(id); return 0; });
+            }
+
+            Assert.True(TrayFixture.WaitFor(() => TrayFixture.ReadStartLog().Split('\n').Length > 6));
+            string log = TrayFixture.ReadStartLog();
+            Assert.Contains("SDXCreator.exe \n", log);
+            Assert.Contains("SDXCreator.exe /compose", log);
+            Assert.Contains("MediaViewer.exe switch://library?folder=All", log);
+            Assert.Contains("MediaViewer.exe switch://library?folder=Outbox", log);
+            Assert.Contains("MediaViewer.exe switch://library?folder=Access", log);
+            Assert.Contains("xdg-open http://docs.example/product-documentation/", log);
+            Assert.True(TrayFixture.WaitFor(IsOpen<ManageAccount>));
+            Assert.True(TrayFixture.WaitFor(IsOpen<AboutForm>));
+            CloseAll<ManageAccount>();
+            CloseAll<AboutForm>();
+        }
+
+        [Fact]
+        public void SignOutEndsTheSessionAndOffersTheSignIn()
+        {
+            _fx.SignIn();
+
+            _fx.OnUi(() => { TrayMenuCommands.ProcessCommand(PopupCommandId.SignOut); return 0; });
+
+            Assert.False(SessionManager.HasSession);
+            Assert.True(TrayFixture.WaitFor(IsOpen<Obrabex.Sdx.Controls.SharedUI.LoginForm>));
+            CloseAll<Obrabex.Sdx.Controls.SharedUI.LoginForm>();
+        }
+
+        [Fact]
+        public void RegserverRegistersTheComClassesAndUnregserverRemovesThem()
+        {
+            const string key = @"CLSID\{E2A2D6E8-4F42-4456-9200-61A41A42E017}\LocalServer32";
+
+            Assert.Equal(0, TrayFixture.RunTray("regserver"));
+            using (RegistryKey server = Registry.ClassesRoot.OpenSubKey(key))
+            {
+                Assert.Contains("SDXTray.exe", (string)server.GetValue(null));
+            }
+            Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"Obrabex.PackageExtractor\CLSID"));
+
+            Assert.Equal(0, TrayFixture.RunTray("unregserver"));
+            Assert.Null(Registry.ClassesRoot.OpenSubKey(key));
+        }
+
+        [Fact]
+        public void AnotherProgramReadsTheSignedInUserOverIpc()
+        {
+            _fx.SignIn();
+
+            UserAccountInfo user = TrayFixture.Ipc.Session.GetUserAccountInfo();
+
+            Assert.Equal(TrayFixture.User, user.UserPrincipalName);
+            Assert.Equal("Alice Archer", user.DisplayName);
+        }
+
+        [Fact]
+        public void AQueuedPackageIsRegisteredWithTheServerAndItsTaskReported()
+        {
+            _fx.SignIn();
+            ITrayServices tray = TrayFixture.Ipc;
+            UserAccountInfo user = tray.Session.GetUserAccountInfo();
+            var media = new MediaInfo
+                {
+                    Id = new MediaId { MediaGuid = Guid.NewGuid(), OrganizationId = user.OrganizationId },
+                    DEMType = DEMType.ServerUpload,
+                    Properties = new MediaProperties { Description = "Queued by the tray's test" },
+                    Contents = new MediaContents { MediaLabel = "Quarterly figures" }
+                };
+            tray.KeyManager.CreateTemporaryKey(EsiTools.MediaInfoToKeyIdentifier(media), SectorEncryptionAlgorithm.Aes256);
+            var task = new PackageTask { MediaInfo = media };
+
+            tray.ServiceConnection.ProcessPackage(task);
+
+            Assert.Contains(tray.ServiceConnection.GetTasks(), t => t.Task.MediaInfo.Id.MediaGuid == media.Id.MediaGuid);
+            Assert.True(TrayFixture.WaitFor(() => !tray.ServiceConnection.GetTasks().Any(t => t.Task.MediaInfo.Id.MediaGuid == media.Id.MediaGuid)));
+            Assert.Equal("Quarterly figures", tray.ServiceConnection.FindMedia(media.Id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel);
+        }
+
+        [Fact]
+        public void UninstallStopsTheRunningTray()
+        {
+            // A process named as the tray is under Windows.
+            string tray = Path.Combine(TrayFixture.BaseDir, "SDXTray");
+            File.Copy("/bin/sleep", tray, true);
+            Process.Start("chmod", "+x \"" + tray + "\"").WaitForExit();
+            using (Process running = Process.Start(tray, "60"))
+            {
+                new SystemTrayInstaller().Uninstall(new Hashtable());
+
+                Assert.True(running.WaitForExit(5000));
+            }
+        }
+    }
+}
