@@ -7,7 +7,6 @@ using Obrabex.Sdx.Controls;
 using Obrabex.Sdx.ClientServer.CommonData;
 using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
-using Obrabex.Sdx.Transfers.TransferTasks;
 using Obrabex.Sdx.Common;
 using Obrabex.SystemTray.Properties;
 
