@@ -81,7 +81,7 @@ namespace Obrabex.SystemTray.Forms
                     int verticalY = y;
                     switch (panel.VerticalAligment)
                     {
-                        case VerticalAlignment.Center:
+                        case VerticalAlignment.Middle:
                             {
                                 // For example, height 200, a child height of 20 and a top margin
                                 // of 4 give y = 100 - 12 = 88.

@@ -225,7 +225,7 @@ namespace Obrabex.SystemTray.Forms {
             this.PanelButtons.Name = "PanelButtons";
             this.PanelButtons.Size = new System.Drawing.Size(502, 191);
             this.PanelButtons.TabIndex = 0;
-            this.PanelButtons.VerticalAligment = Obrabex.Sdx.Controls.VerticalAlignment.Center;
+            this.PanelButtons.VerticalAligment = Obrabex.Sdx.Controls.VerticalAlignment.Middle;
             // 
             // PanelWelcome
             // 
@@ -274,7 +274,7 @@ namespace Obrabex.SystemTray.Forms {
             this.TipPanel.Name = "TipPanel";
             this.TipPanel.Size = new System.Drawing.Size(502, 34);
             this.TipPanel.TabIndex = 2;
-            this.TipPanel.VerticalAligment = Obrabex.Sdx.Controls.VerticalAlignment.Center;
+            this.TipPanel.VerticalAligment = Obrabex.Sdx.Controls.VerticalAlignment.Middle;
             // 
             // LabelTrayInfo
             // 
