@@ -4,14 +4,17 @@ using System.IO;
 using System.Net;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
+using Obrabex.Sdx.Transfers;
 using Obrabex.Sdx.ZendaVia;
 
 namespace Obrabex.SystemTray
 {
     /// <summary>
-    /// A queued package: running it registers the package with the server through the signed-in
-    /// session. A network failure or an offline session can be retried; any other failure cannot.
-    /// A registered or removed task is Complete, and the scheduler then drops it.
+    /// A queued package: running it uploads the package file to its upload location, when it has
+    /// one, and then registers the package with the server through the signed-in session. A
+    /// network failure or an offline session can be retried; any other failure cannot. A paused
+    /// or removed task stops its upload. A registered or removed task is Complete, and the
+    /// scheduler then drops it.
     /// </summary>
     internal class PackageProcessingTask : BaseTask, INotifyPropertyChanged
     {
@@ -124,22 +127,43 @@ namespace Obrabex.SystemTray
         protected override void OnRun()
         {
             ISession session = SessionManager.Current.Session;
-            Status = new TaskStatus(StatusCode.RegisterPackage, StatusSubCode.R_System);
+            StatusCode stage = StatusCode.UploadPackage;
             try
             {
+                XmlTransfer upload = Task.UploadInfo;
+                if (upload != null && upload.BytesDone < upload.FileSize)
+                {
+                    Status = new TaskStatus(StatusCode.UploadPackage, StatusSubCode.U_System);
+                    IConnection connection = ConnectionFactory.Create(upload.Location);
+                    if (!connection.Upload(upload.FileName, Path.GetFileName(upload.FileName), null, new TransferProgress(this)))
+                    {
+                        Status = new TaskStatus(StatusCode.UploadPackage, _removed ? StatusSubCode.U_Cancelled : StatusSubCode.U_Paused);
+                        throw new PackageProcessingCancelledException(!_removed);
+                    }
+                    // Uploaded: a retry after a failed registration does not send it again.
+                    upload.BytesDone = upload.FileSize;
+                    OnPropertyChanged("Task");
+                }
+
+                stage = StatusCode.RegisterPackage;
+                Status = new TaskStatus(StatusCode.RegisterPackage, StatusSubCode.R_System);
                 if (session.ConnectionType == ConnectionType.Offline)
                 {
                     throw new WebException("The session is offline");
                 }
-
                 session.RegisterPackage(Task.MediaInfo);
                 Status = new TaskStatus(StatusCode.Complete, StatusSubCode.R_System);
             }
+            catch (PackageProcessingException)
+            {
+                throw;
+            }
             catch (Exception e)
             {
+                // A network failure may pass; anything else fails the task for good.
                 bool retry = e is WebException || e is IOException;
                 Status = retry ? new TaskStatus(StatusCode.Failed, StatusSubCode.FailedRetry)
-                               : new TaskStatus(StatusCode.RegisterPackage, StatusSubCode.Failed);
+                               : new TaskStatus(stage, StatusSubCode.Failed) { ErrorMessage = e.Message };
                 throw new PackageProcessingException(retry ? PackageProcessingExceptionAction.Retry : PackageProcessingExceptionAction.None, e.Message, e);
             }
         }
