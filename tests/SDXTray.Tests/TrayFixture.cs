@@ -17,7 +17,7 @@ namespace Obrabex.SystemTray.Tests
     public sealed class TrayFixture : IDisposable
     {
         public const string User = "alice@example.com";
-        public const string Password = "alice-password";
+        public const string Password = "alice-pass";
 
         internal SdxTrayApplicationContext Tray;
         private readonly Thread _ui;
