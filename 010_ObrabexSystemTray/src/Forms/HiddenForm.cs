@@ -15,11 +15,13 @@ namespace Obrabex.SystemTray.Forms
     /// the UI thread, opens the pop-up menu on a click of the icon and runs the chosen command,
     /// and cancels AutoPlay for inserted packages, opening them instead. The icon shows the
     /// session: signed in or out, spinning while signing in, a server warning while offline and a
-    /// warning when tasks failed.
+    /// warning when tasks failed. The shell's notification area is Windows' own; elsewhere the
+    /// icon is WinForms' NotifyIcon, which shows the session in its text.
     /// </summary>
     internal class HiddenForm : Form
     {
         private readonly SdxNotifyIcon _notifyIcon;
+        private readonly NotifyIcon _plainIcon;
         private QueryAutoRun _queryAutoRun;
         private SdxTrayPopupForm _popup;
 
@@ -32,10 +34,18 @@ namespace Obrabex.SystemTray.Forms
             Size = new Size(1, 1);
             Text = Resources.fullProductName;
 
-            _notifyIcon = new SdxNotifyIcon();
-            _notifyIcon.Icon = Resources.SwitchTray;
-            _notifyIcon.ToolTipText = Resources.fullProductName;
-            _notifyIcon.MouseClick += NotifyIcon_MouseClick;
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+            {
+                _notifyIcon = new SdxNotifyIcon();
+                _notifyIcon.Icon = Resources.SwitchTray;
+                _notifyIcon.ToolTipText = Resources.fullProductName;
+                _notifyIcon.MouseClick += NotifyIcon_MouseClick;
+            }
+            else
+            {
+                _plainIcon = new NotifyIcon { Icon = Resources.SwitchTray, Text = Resources.fullProductName };
+                _plainIcon.MouseClick += NotifyIcon_MouseClick;
+            }
         }
 
         protected override void OnLoad(EventArgs e)
@@ -58,7 +68,14 @@ namespace Obrabex.SystemTray.Forms
             }
 
             UpdateIcon();
-            _notifyIcon.Visible = true;
+            if (_notifyIcon != null)
+            {
+                _notifyIcon.Visible = true;
+            }
+            else
+            {
+                _plainIcon.Visible = true;
+            }
         }
 
         /// <summary>
@@ -101,6 +118,10 @@ namespace Obrabex.SystemTray.Forms
         {
             RunOnUiThread(() =>
                 {
+                    if (_notifyIcon == null)
+                    {
+                        return;
+                    }
                     TrayAnimation animation = new TrayAnimation();
                     animation.Frames.Images.AddStrip(Resources.SpinningTrayStrip);
                     _notifyIcon.StartAnimation(animation);
@@ -114,6 +135,14 @@ namespace Obrabex.SystemTray.Forms
 
         private void UpdateIcon()
         {
+            if (_notifyIcon == null)
+            {
+                _plainIcon.Text = SessionManager.HasSession
+                    ? Resources.fullProductName + ": " + SessionManager.Current.Session.UserAccountInformation.UserPrincipalName
+                    : Resources.fullProductName;
+                return;
+            }
+
             _notifyIcon.StopAnimation();
             if (SessionManager.HasSession)
             {
@@ -177,7 +206,14 @@ namespace Obrabex.SystemTray.Forms
                 {
                     _queryAutoRun.Dispose();
                 }
-                _notifyIcon.Dispose();
+                if (_notifyIcon != null)
+                {
+                    _notifyIcon.Dispose();
+                }
+                else
+                {
+                    _plainIcon.Dispose();
+                }
             }
 
             base.Dispose(disposing);
