@@ -35,7 +35,7 @@ namespace Obrabex.SystemTray
                 var secretData = new byte[usernameData.Length + passwordData.Length];
                 Array.Copy(usernameData, secretData, usernameData.Length);
                 Array.Copy(passwordData, 0, secretData, usernameData.Length, passwordData.Length);
-                sessionEntropy = Secret.FromByteArray(secretData, SecretProtection.Process).Protect();
+                sessionEntropy = Secret.FromByteArray(secretData, SecretProtection.None).Protect(SecretProtection.Process);
                 // Both plaintext buffers are zeroed once the protected Secret holds the data.
                 Secret.Zeroize(passwordData);
                 Secret.Zeroize(secretData);
