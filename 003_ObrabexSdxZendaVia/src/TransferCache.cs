@@ -65,6 +65,7 @@ namespace Obrabex.Sdx.ZendaVia
     /// <summary>
     /// Identity is Id alone; two records with the same Id but different state count as equal.
     /// </summary>
+    [Serializable]
     [XmlRoot("XmlTransfer")]
     public class XmlTransfer : IEquatable<XmlTransfer>
     {
