@@ -113,7 +113,7 @@ namespace Obrabex.SystemTray.Tests
         /// </summary>
         public static int RunTray(string args)
         {
-            string exe = typeof(SdxTrayApplicationContext).Assembly.Location;
+            string exe = Path.Combine(BaseDir, "SDXTray.exe");
             using (Process p = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + args) { UseShellExecute = false }))
             {
                 Assert.True(p.WaitForExit(60000));

@@ -167,7 +167,7 @@ namespace Obrabex.SystemTray.Tests
                     Properties = new MediaProperties { Description = "Queued by the tray's test" },
                     Contents = new MediaContents { MediaLabel = "Quarterly figures" }
                 };
-            tray.KeyManager.CreateTemporaryKey(EsiTools.MediaInfoToKeyIdentifier(media), SectorEncryptionAlgorithm.Aes256);
+            tray.KeyManager.CreateTemporaryKey(EsiTools.MediaInfoToKeyIdentifier(media), SectorEncryptionAlgorithm.Rijndael);
             var task = new PackageTask { MediaInfo = media };
 
             tray.ServiceConnection.ProcessPackage(task);

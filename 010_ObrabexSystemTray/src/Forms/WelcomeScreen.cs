@@ -91,6 +91,8 @@ namespace Obrabex.SystemTray.Forms {
 
         protected override void OnClosed(EventArgs e) {
             Program.ShowingWelcome = false;
+            // A closed screen no longer follows the session; its Invoke would fail the sign-in.
+            SessionManager.SessionChanged -= SdxSessionManager_SessionChanged;
             base.OnClosed(e);
         }
 
