@@ -121,6 +121,9 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                 {
                     _expanded = true;
                     _timer.Stop();
+                    // Mono leaves a window that was 0 pixels high unmapped until it is shown again.
+                    Hide();
+                    Show();
                 }
             }
             else
@@ -142,6 +145,8 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                     _timer.Stop();
                 }
             }
+            // Mono's table layout does not follow a docked child's new height by itself.
+            Parent.PerformLayout();
             Invalidate();
         }
 
