@@ -279,7 +279,7 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 						}
 					}
 
-					CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\trayexec.exe", null);
+					CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\SDXTray.exe", null);
 				});
 			}
 

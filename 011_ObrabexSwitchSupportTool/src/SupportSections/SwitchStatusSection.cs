@@ -150,7 +150,7 @@ namespace Obrabex.Switch.SupportTool.SupportSections
             // Any existing SDXTray process is killed first, so the link restarts the tray rather
             // than starting a second copy.
             CommonToolBox.KillProcesses(@"SDXTray");
-            CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\trayexec.exe", null);
+            CommonToolBox.StartProcess(AppDomain.CurrentDomain.BaseDirectory + @"\SDXTray.exe", null);
         }
 
         private void linkLabelClearCache_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
