@@ -83,6 +83,15 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 return reader.ReadToEnd();
         }
 
+        /// <summary>Opens a package as the programs do, with the key the server gives for it.</summary>
+        private IContainerReader Open(string path)
+        {
+            _tray.Connection.Setup(c => c.AccessPackage(Moq.It.IsAny<MediaAccessRequest>())).Returns(new MediaAccessInfo { Key = _tray.PackageKey });
+            var opener = new ContainerOpener(_tray.Connection.Object);
+            opener.OpenContainer(path, ProjectFactory.GetMountRequest(path), null);
+            return opener.Reader;
+        }
+
         private static string ReadFromPackage(IContainerReader package, string name)
         {
             using (Stream file = package.Files.RootNode.FindChild(name).ToFile().FindStream(null).Open(package.Files.GetContainerStream(), true))
@@ -107,7 +116,7 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             using (var file = File.Create(image))
                 new CDReader(disc, true).OpenFile(@"Switch\Obrabex.switch", FileMode.Open).CopyTo(file);
             Assert.DoesNotContain("alpha", File.ReadAllText(image));
-            IContainerReader package = ProjectFactory.OpenContainer(image, new Keys(new FixedKey(_tray.PackageKey)));
+            IContainerReader package = Open(image);
             Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
             package.Close();
         }
@@ -131,7 +140,7 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             using (var packager = new SDXPackager(project, null))
                 packager.Create();
 
-            IContainerReader package = ProjectFactory.OpenContainer(project.ContainerSettings.FileName, new Keys(new FixedKey(_tray.PackageKey)));
+            IContainerReader package = Open(project.ContainerSettings.FileName);
             Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
             Assert.Equal(project.ContainerSettings.Length, new FileInfo(project.ContainerSettings.FileName).Length);
             package.Close();
@@ -200,40 +209,6 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 System.Windows.Forms.Application.Run(ui);
                 answer.Dispose();
                 Assert.Equal(ValidateResult.Cancelled, task.Result);
-            }
-        }
-
-        private class Keys : IContainerKeys
-        {
-            public Keys(IKeyRetrieval keyRetrieval)
-            {
-                KeyRetrieval = keyRetrieval;
-            }
-
-            public IKeyRetrieval KeyRetrieval { get; private set; }
-
-            public void SetMountRequest(MountRequest request, bool mounted)
-            {
-            }
-        }
-
-        private class FixedKey : IKeyRetrieval
-        {
-            private readonly Secret _key;
-
-            public FixedKey(Secret key)
-            {
-                _key = key;
-            }
-
-            public Secret GetDataKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, IStreamInfo streamInfo)
-            {
-                return _key.Copy();
-            }
-
-            public Secret GetHeaderKey(IContainer container, KeyOperation operation, EncryptionAlgorithmId encrAlgorithm, TransactionHeader transactionHeader)
-            {
-                return _key.Copy();
             }
         }
     }
