@@ -10,8 +10,10 @@ using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Controls;
+using Obrabex.Sdx.ControlsLibrary;
 using Obrabex.Sdx.ControlsLibrary.ProjectViewer;
 using Obrabex.Sdx.ControlsLibrary.TaskDialog;
+using Obrabex.Sdx.DemLibrary;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.Tests;
 using Xunit;
@@ -112,6 +114,26 @@ namespace Obrabex.Sdx.Creator.Tests
         }
 
         [Fact]
+        public void CreatePackageHandsTheProjectWithItsPropertiesToTheDemWizard()
+        {
+            SdxCreatorApplicationContext context = Start("/filelist", WriteFile("report.txt", "figures"));
+            var project = (SDXProject)Find<SDXProjectViewer>(context.MainForm).Project;
+            Find<PackagePropertiesPanel>(context.MainForm).PackageDescription = "Q3 figures";
+            string wizardTitle = null;
+            Dialogs.WhenShown<DemWizard>(wizard =>
+            {
+                wizardTitle = wizard.Text;
+                wizard.Close();
+            });
+
+            Dialogs.FindButton(context.MainForm, b => b.Name == "buttonCreatePackage").PerformClick();
+
+            Assert.StartsWith("[" + project.ProjectLabel + "] Creating", wizardTitle);
+            Assert.Equal("Q3 figures", project.Description);
+            Assert.True(context.MainForm.Visible);
+        }
+
+        [Fact]
         public void ComposeOpensTheComposeFormOnTheServersReplyAddress()
         {
             string reply = "file://" + WriteFile("reply.html", "<html>reply</html>");
@@ -137,8 +159,7 @@ namespace Obrabex.Sdx.Creator.Tests
         }
 
         /// <summary>
-        /// A package sealed with a key the server hands out, as the DEM wizard's file container
-        /// leaves it.
+        /// A package sealed with a key the server hands out, as the DEM wizard's packager leaves it.
         /// </summary>
         private string WritePackage(Secret key)
         {
@@ -148,10 +169,12 @@ namespace Obrabex.Sdx.Creator.Tests
             copy.Container.SDXParameters = new SDXParameters { MediaId = Guid.NewGuid(), ServerName = "server" };
             copy.Container.MediaLabel = "Figures";
             string path = Path.Combine(_folder, "figures.switch");
-            using (var keyRetrieval = new ServerKey(key))
+            var sealing = new Mock<IKeyRetrieval>();
+            sealing.Setup(k => k.GetDataKey(It.IsAny<IContainer>(), It.IsAny<KeyOperation>(), It.IsAny<EncryptionAlgorithmId>(), It.IsAny<IStreamInfo>())).Returns(() => key.Copy());
+            sealing.Setup(k => k.GetHeaderKey(It.IsAny<IContainer>(), It.IsAny<KeyOperation>(), It.IsAny<EncryptionAlgorithmId>(), It.IsAny<TransactionHeader>())).Returns(() => key.Copy());
+            copy.Container.KeyRetrieval = sealing.Object;
             using (FileStream file = File.Create(path))
             {
-                copy.Container.KeyRetrieval = keyRetrieval;
                 copy.Container.Write(null, file, ContainerWriteOptions.None);
             }
             return path;
@@ -186,17 +209,7 @@ namespace Obrabex.Sdx.Creator.Tests
                 list.Focus();
                 list.Items[0].Selected = true;
                 // The user takes the folder offered (the export folder) in the folder chooser.
-                var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (o, a) =>
-                {
-                    Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != viewer);
-                    if (dialog != null)
-                    {
-                        timer.Dispose();
-                        Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick();
-                    }
-                };
-                timer.Start();
+                Dialogs.WhenShown<Form>(dialog => Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick(), dialog => dialog != viewer);
                 Find<ToolStrip>(viewer).Items["buttonExtract"].PerformClick();
                 WaitFor(() => File.Exists(Path.Combine(output, "report.txt")));
                 Assert.Equal("quarterly figures", File.ReadAllText(Path.Combine(output, "report.txt")));
