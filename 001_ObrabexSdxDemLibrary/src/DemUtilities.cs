@@ -1,5 +1,6 @@
 using System;
 using System.Net;
+using System.Text.RegularExpressions;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Project;
@@ -29,19 +30,25 @@ namespace Obrabex.Sdx.DemLibrary
         }
 
         /// <summary>
-        /// Fills [[label]], [[sguid]], [[description]], [[classification]] and [[url]] from the
-        /// package.
+        /// Fills [[label]], [[sguid]], [[description]], [[classification]] and [[url]], in any case,
+        /// from the package; other fields stay as they are.
         /// </summary>
         public static string ExpandTemplate(string template, MediaInfo package)
         {
             if (string.IsNullOrEmpty(template))
                 return string.Empty;
-            return template
-                .Replace("[[label]]", package.Contents.MediaLabel)
-                .Replace("[[sguid]]", package.Id.MediaGuid.ToString())
-                .Replace("[[description]]", package.Properties.Description)
-                .Replace("[[classification]]", package.Properties.SecurityLabelName)
-                .Replace("[[url]]", package.Properties.DownloadUrl);
+            return Regex.Replace(template, @"\[\[(\w+)\]\]", field =>
+            {
+                switch (field.Groups[1].Value.ToLowerInvariant())
+                {
+                    case "label": return package.Contents.MediaLabel;
+                    case "sguid": return package.Id.MediaGuid.ToString();
+                    case "description": return package.Properties.Description;
+                    case "classification": return package.Properties.SecurityLabelName;
+                    case "url": return package.Properties.DownloadUrl;
+                    default: return field.Value;
+                }
+            });
         }
     }
 }

@@ -153,13 +153,19 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             project.ContainerSettings.FileName = Path.Combine(_folder, "mail.switch");
             using (var packager = new SDXPackager(project, null))
                 packager.Create();
-            var send = new SendEmailMessageTask { ContainerPath = project.ContainerSettings.FileName, MediaId = project.MediaInfo.Id, Recipients = new RecipientInfo[0], Subject = "Your package" };
+            var policy = new DEMPolicy();
+            policy.Texts.Add(new DEMText { SubjectTemplate = "Secure package: [[LABEL]]", Text = "Open [[label]] & read it", Bcc = "records@example.com" });
+            DemTextParameters text = DemUtilities.GetDemText(project, policy);
+            var send = new SendEmailMessageTask { ContainerPath = project.ContainerSettings.FileName, MediaId = project.MediaInfo.Id, Recipients = new RecipientInfo[0],
+                Subject = text.Subject, Bcc = text.Bcc, PlainBody = text.PlainTextMessage, HtmlBody = text.HtmlMessage };
             send.Run();
 
             Assert.True(send.Created);
             string outlook = Path.GetFullPath(ConfigurationManager.AppSettings["OutlookFolder"]);
             string message = File.ReadAllText(Directory.GetFiles(outlook).OrderBy(File.GetLastWriteTimeUtc).Last());
-            Assert.Contains("Subject: Your package", message);
+            Assert.Contains("Subject: Secure package: Test package", message);
+            Assert.Contains("Bcc: records@example.com", message);
+            Assert.Contains("Open Test package &amp; read it", message);
             Assert.Contains("X-Attachment: " + project.ContainerSettings.FileName, message);
         }
 
