@@ -34,6 +34,9 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             _locationPage.PackageSize = Project.Size;
             _locationPage.SetDefaultFileName(Project.ProjectLabel);
+            // The package is written after this page, so it leads on (and is validated) with Next
+            // rather than ending the wizard with Finish.
+            Wizard.SetWizardButtons(WizardButtons.Back | WizardButtons.Next);
         }
 
         protected override void OnCreationTaskStarting(CancelEventArgs e)
@@ -52,7 +55,6 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             if (AutoClose && CreateContainerTask.Error == null && !CreateContainerTask.Cancelled && _registerPackage.Error == null)
             {
-                Project.ContainerSettings.Complete = true;
                 e.Cancel = true;
                 Wizard.DialogResult = DialogResult.OK;
                 Wizard.Close();
@@ -77,7 +79,6 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
             SummaryPage.AddDefaultSummaryItems(CreateContainerTask.Duration, Project);
             SummaryPage.AddSummaryItem(Resources.check1616, "The package was saved to " + Project.ContainerSettings.FileName);
             SummaryPage.AddActionItem(Resources.package, "Show the package in its folder", ShowPackageInExplorer);
-            Project.ContainerSettings.Complete = true;
         }
     }
 }
