@@ -525,7 +525,7 @@ namespace Obrabex.SystemTray.Com
                 return true;
             }
 
-            int taskDialogResult = TaskDialog.ObrabexTasks.ShowTaskMessage(
+            int taskDialogResult = ObrabexTasks.ShowTaskMessage(
                 TaskDialogIcon.Information,
                 "Login required",
                 "Before sending a Switch secured package you need to sign in",
