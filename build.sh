@@ -6,5 +6,6 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all   # the code builds paths with backslashes
 dotnet build Obrabex.sln -c Release
 if [ "$1" = test ]; then
-  dotnet test Obrabex.sln -c Release --no-build
+  # One test project at a time: the tray's tests and the IPC tests both serve the tray's one IPC port.
+  dotnet test Obrabex.sln -c Release --no-build -m:1
 fi
