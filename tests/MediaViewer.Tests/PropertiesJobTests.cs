@@ -63,7 +63,16 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
-        public void AcceptedRequestIsAnsweredOnTheServer()
+        public void ChangesThatLeaveTheStatusKeepIt()
+        {
+            MediaInfo row = Tools.UpdatePackage(new MediaId { MediaGuid = QuarterlyReport }, MediaStatus.Unknown, new MediaProperties { Description = "Final figures" }, null);
+
+            Assert.Equal(MediaStatus.Processed, row.Status);
+            Assert.Equal(MediaStatus.Processed, _tray.Session.FindMedia(new MediaId { MediaGuid = QuarterlyReport }, MediaInfoComponents.Status).Status);
+        }
+
+        [Fact]
+        public void AcceptedRequestAddsTheRequesterAndIsAnswered()
         {
             Open(DesignNotes);
             ViewerAccessRequest request = Tray.Field<List<ViewerAccessRequest>>(_form, "_requests").Single();
@@ -76,7 +85,9 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Field<Button>("buttonUpdate").PerformClick();
 
             Assert.Equal(AccessResponse.accept, request.Response);
-            Assert.Empty(Find(DesignNotes).PendingAccessRequests);
+            MediaInfo saved = Find(DesignNotes);
+            Assert.Empty(saved.PendingAccessRequests);
+            Assert.Equal(new[] { "*@partner.example", request.From.UserPrincipalName }, saved.Properties.RecipientList.Select(r => r.Filter));
         }
 
         [Fact]
