@@ -483,9 +483,8 @@ namespace Obrabex.Sdx.Creator
             }
             else
             {
-                // After sign-in, this opens a new empty project, discarding the project passed in,
-                // including files from a file list.
-                SignInUser((o) => OpenCreatorForm(), "To continue you need to sign in to Obrabex Switch");
+                // After sign-in, the project passed in (with the files of a file list) is opened.
+                SignInUser((o) => OpenCreatorForm(project), "To continue you need to sign in to Obrabex Switch");
 
             }
         }

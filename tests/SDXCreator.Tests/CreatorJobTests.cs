@@ -10,6 +10,7 @@ using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Controls;
+using Obrabex.Sdx.Controls.SharedUI;
 using Obrabex.Sdx.ControlsLibrary;
 using Obrabex.Sdx.ControlsLibrary.ProjectViewer;
 using Obrabex.Sdx.ControlsLibrary.TaskDialog;
@@ -59,11 +60,11 @@ namespace Obrabex.Sdx.Creator.Tests
             return path;
         }
 
-        private static T Find<T>(Control parent) where T : Control
+        private static T Find<T>(Control parent, string name = null) where T : Control
         {
             foreach (Control child in parent.Controls)
             {
-                T found = child as T ?? Find<T>(child);
+                T found = child is T && (name == null || child.Name == name) ? (T)child : Find<T>(child, name);
                 if (found != null)
                     return found;
             }
@@ -114,17 +115,32 @@ namespace Obrabex.Sdx.Creator.Tests
         }
 
         [Fact]
+        public void FileListWhileNobodyIsSignedInKeepsTheFilesAfterTheSignIn()
+        {
+            bool signedIn = false;
+            _tray.Session.Setup(s => s.IsUserSignedIn()).Returns(() => signedIn);
+            _tray.Session.Setup(s => s.SignIn("alice@example.com", It.IsAny<byte[]>())).Callback(() => signedIn = true);
+
+            SdxCreatorApplicationContext context = Start("/filelist", WriteFile("report.txt", "figures"));
+            var login = Application.OpenForms.OfType<LoginForm>().Single();
+            Find<TextBox>(login, "Username").Text = "alice@example.com";
+            Find<TextBox>(login, "InputPassword").Text = "alice-pass";
+            Dialogs.FindButton(login, b => b.Name == "buttonSignin").PerformClick();
+            WaitFor(() => context.MainForm != null);
+
+            Assert.Equal(new[] { "report.txt" }, Names(Find<SDXProjectViewer>(context.MainForm).Project.RootNode));
+        }
+
+        [Fact]
         public void CreatePackageHandsTheProjectWithItsPropertiesToTheDemWizard()
         {
             SdxCreatorApplicationContext context = Start("/filelist", WriteFile("report.txt", "figures"));
             var project = (SDXProject)Find<SDXProjectViewer>(context.MainForm).Project;
             Find<PackagePropertiesPanel>(context.MainForm).PackageDescription = "Q3 figures";
             string wizardTitle = null;
-            Dialogs.WhenShown<DemWizard>(wizard =>
-            {
-                wizardTitle = wizard.Text;
-                wizard.Close();
-            });
+            Dialogs.WhenShown<DemWizard>(wizard => wizardTitle = wizard.Text);
+            // The tray here has no DEM policy: the wizard says so and closes.
+            Dialogs.WhenShown<EmulateTaskDialog>(dialog => dialog.Close());
 
             Dialogs.FindButton(context.MainForm, b => b.Name == "buttonCreatePackage").PerformClick();
 

@@ -24,20 +24,20 @@ namespace Obrabex.Sdx.Creator.Tests
 
         public readonly Mock<IClientServices> Connection = new Mock<IClientServices>();
         public readonly Mock<ITrayServices> Services = new Mock<ITrayServices>();
+        public readonly Mock<IUserSession> Session = new Mock<IUserSession>();
         public Secret PackageKey;
 
         public CreatorTray()
         {
             Serve();
             var user = new UserAccountInfo { UserPrincipalName = "alice@example.com" };
-            var session = new Mock<IUserSession>();
-            session.Setup(s => s.IsUserSignedIn()).Returns(true);
-            session.Setup(s => s.GetUserAccountInfo()).Returns(user);
-            session.Setup(s => s.GetUserEntropy()).Returns(new SecretSerializerProtected(Secret.FromString("entropy")));
+            Session.Setup(s => s.IsUserSignedIn()).Returns(true);
+            Session.Setup(s => s.GetUserAccountInfo()).Returns(user);
+            Session.Setup(s => s.GetUserEntropy()).Returns(new SecretSerializerProtected(Secret.FromString("entropy")));
             var keys = new Mock<IKeyManager>();
             keys.Setup(k => k.CreateTemporaryKey(It.IsAny<KeyIdentifier>(), It.IsAny<SectorEncryptionAlgorithm>()))
                 .Returns((KeyIdentifier id, SectorEncryptionAlgorithm algorithm) => new SecretSerializerProtected(PackageKey = new SectorEncryptionProvider().GenerateKey(algorithm)));
-            Services.Setup(t => t.Session).Returns(session.Object);
+            Services.Setup(t => t.Session).Returns(Session.Object);
             Services.Setup(t => t.UserAccountInfo).Returns(user);
             Services.Setup(t => t.KeyManager).Returns(keys.Object);
             Services.Setup(t => t.ServiceConnection).Returns(Connection.Object);
