@@ -53,6 +53,7 @@ namespace Obrabex.Switch.SupportTool.Tests
             {
                 Label state = Find<Label>(section, "lblState");
                 Assert.Equal("Logging is partialally enabled for: | System Tray |", state.Text);
+                Assert.True(Find<CheckBox>(section, "checkBoxOutputDebugStream").Checked);
 
                 // Partial logging is turned off, then on, each answered "later" at the restart prompt.
                 ClickAndRestartLater(Find<LinkLabel>(section, "linkLabelAction"));

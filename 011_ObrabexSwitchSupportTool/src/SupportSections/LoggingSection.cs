@@ -148,6 +148,7 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 			// Draw options
 
 			textBoxLogLocation.Text = String.IsNullOrEmpty(proxySettings.LogLocation) ? @"c:\ObrabexLogs" : proxySettings.LogLocation;
+			checkBoxOutputDebugStream.Checked = proxySettings.DefaultTraceListener;
 
 			// Draw Outlook Addin checkbox
 			if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + @"\SwitchOutlook.dll"))
