@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
+using Obrabex.Sdx.DemLibrary;
 using Obrabex.Sdx.Transfers;
 using Obrabex.Sdx.ZendaVia;
 
@@ -31,7 +32,9 @@ namespace Obrabex.SystemTray
             }
 
             Task = task;
-            _status = new TaskStatus(StatusCode.Queued, StatusSubCode.U_Pending);
+            // A task with no upload waits for its registration alone.
+            _status = task.UploadInfo == null ? new TaskStatus(StatusCode.RegisterPackage, StatusSubCode.R_Pending)
+                                              : new TaskStatus(StatusCode.Queued, StatusSubCode.U_Pending);
         }
 
         public event EventHandler ProgressChanged;
@@ -86,6 +89,11 @@ namespace Obrabex.SystemTray
         public void Pause()
         {
             _paused = true;
+            // A waiting task is paused at once; a running upload says so when it stops.
+            if (!IsRunning)
+            {
+                Status = new TaskStatus(Status.Code, StatusSubCode.U_Paused);
+            }
             Interrupt();
         }
 
@@ -135,7 +143,10 @@ namespace Obrabex.SystemTray
                 {
                     Status = new TaskStatus(StatusCode.UploadPackage, StatusSubCode.U_System);
                     IConnection connection = ConnectionFactory.Create(upload.Location);
-                    if (!connection.Upload(upload.FileName, Path.GetFileName(upload.FileName), null, new TransferProgress(this)))
+                    // The location names the uploaded file by its template ([[label]]-[[sguid]].switch).
+                    string template = upload.Location.PackageFilenameTemplate;
+                    string name = string.IsNullOrEmpty(template) ? Path.GetFileName(upload.FileName) : DemUtilities.ExpandTemplate(template, Task.MediaInfo);
+                    if (!connection.Upload(upload.FileName, name, null, new TransferProgress(this)))
                     {
                         Status = new TaskStatus(StatusCode.UploadPackage, _removed ? StatusSubCode.U_Cancelled : StatusSubCode.U_Paused);
                         throw new PackageProcessingCancelledException(!_removed);

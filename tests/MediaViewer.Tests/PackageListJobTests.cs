@@ -140,6 +140,8 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Open("Outbox");
             LibraryListView list = _form.List();
             Tray.Pump(() => list.Rows.Count == 2);
+            // The tray starts a task, or holds it for a free upload, as (Queued, Started).
+            Assert.Equal("Starting upload", ((Obrabex.Sdx.Controls.TextCell)list.Rows[0].Cells[4]).Text);
 
             SelectRow(list, 0);
             Invoke(_form, "UpdateTasks");

@@ -7,10 +7,13 @@ using System.Security.Authentication;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Obrabex.Common.Crypto;
+using Obrabex.Sdx.ClientServer.CommonData;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
+using Obrabex.Sdx.DemLibrary;
 using Obrabex.Sdx.ZendaVia;
+using Obrabex.SystemTray.Com;
 using Obrabex.SystemTray.Forms;
 using Obrabex.SystemTray.PopupMenu;
 using Xunit;
@@ -175,6 +178,85 @@ namespace Obrabex.SystemTray.Tests
             Assert.Contains(tray.ServiceConnection.GetTasks(), t => t.Task.MediaInfo.Id.MediaGuid == media.Id.MediaGuid);
             Assert.True(TrayFixture.WaitFor(() => !tray.ServiceConnection.GetTasks().Any(t => t.Task.MediaInfo.Id.MediaGuid == media.Id.MediaGuid)));
             Assert.Equal("Quarterly figures", tray.ServiceConnection.FindMedia(media.Id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel);
+        }
+
+        [Fact]
+        public void AnUploadWaitingItsTurnIsPausedResumedAndLeftInItsLocationUnderItsTemplateName()
+        {
+            _fx.SignIn();
+            ITrayServices tray = TrayFixture.Ipc;
+            string folder = Path.Combine(TrayFixture.BaseDir, "uploads-" + Guid.NewGuid().ToString("N"));
+            string file = Path.Combine(TrayFixture.BaseDir, "outbox.switch");
+            File.WriteAllText(file, "package bytes");
+            var media = new MediaInfo
+                {
+                    Id = new MediaId { MediaGuid = Guid.NewGuid(), OrganizationId = tray.Session.GetUserAccountInfo().OrganizationId },
+                    DEMType = DEMType.ServerUpload,
+                    Properties = new MediaProperties(),
+                    Contents = new MediaContents { MediaLabel = "Outbox" }
+                };
+            tray.KeyManager.CreateTemporaryKey(EsiTools.MediaInfoToKeyIdentifier(media), SectorEncryptionAlgorithm.Rijndael);
+            var location = new UploadLocation { Server = new ServerLocation { Uri = new Uri(folder + "/") }, PackageFilenameTemplate = "[[label]]-[[sguid]].switch" };
+            var task = new PackageTask { MediaInfo = media, UploadInfo = new XmlTransfer { FileName = file, FileSize = 13, Location = location } };
+            Func<TaskStatus> status = () => tray.ServiceConnection.GetTasks().Single(t => t.Task.Id == task.Id).Status;
+            RegistryKey settings = Registry.CurrentUser.CreateSubKey(@"Software\Obrabex\Switch");
+            try
+            {
+                // No upload may start: the task waits its turn, as My Packages pauses a started upload.
+                settings.SetValue("MaxUploads", 0);
+                tray.ServiceConnection.ProcessPackage(task);
+                Assert.True(TrayFixture.WaitFor(() => status().SubCode == StatusSubCode.scStarted));
+                Assert.Equal(StatusCode.scPending, status().Code);
+
+                tray.ServiceConnection.ControlPackageTask(task.Id, TaskControlType.Pause);
+                Assert.Equal(StatusSubCode.scPaused, status().SubCode);
+            }
+            finally
+            {
+                settings.DeleteValue("MaxUploads", false);
+                settings.Close();
+            }
+            tray.ServiceConnection.ControlPackageTask(task.Id, TaskControlType.Resume);
+
+            Assert.True(TrayFixture.WaitFor(() => !tray.ServiceConnection.GetTasks().Any(t => t.Task.Id == task.Id)));
+            Assert.Equal("package bytes", File.ReadAllText(Path.Combine(folder, "Outbox-" + media.Id.MediaGuid + ".switch")));
+            Assert.Equal("Outbox", tray.ServiceConnection.FindMedia(media.Id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel);
+        }
+
+        [Fact]
+        public void AMailPlugInMakesAPackageThroughTheDemWizardAndReadsItsId()
+        {
+            _fx.SignIn();
+            string file = Path.Combine(TrayFixture.BaseDir, "plugin.txt");
+            File.WriteAllText(file, "from the plug-in");
+            var package = new SwitchPackage();
+            package.AddRecipient("bob@example.com", "Bob Baker");
+            package.AddFile(file);
+            // The user takes each page's choice as it stands (classification, the first DEM) to Finish.
+            Timer user = _fx.OnUi(() =>
+                {
+                    var timer = new Timer { Interval = 300 };
+                    timer.Tick += (o, a) =>
+                        {
+                            Control next = Application.OpenForms.OfType<DemWizard>().SelectMany(w => w.Controls.Find("buttonNext", true)).FirstOrDefault(b => b.Enabled);
+                            if (next != null)
+                            {
+                                ((Button)next).PerformClick();
+                            }
+                        };
+                    timer.Start();
+                    return timer;
+                });
+            Assert.Equal(PrepareResult.Ok, package.PreparePackage(ApplicationType.Email, IntPtr.Zero));
+            CreateResult result = package.CreatePackage(ApplicationType.Email, TrayFixture.BaseDir + "\\", IntPtr.Zero);
+            _fx.OnUi(() => { user.Dispose(); return 0; });
+
+            Assert.Equal(CreateResult.Created, result);
+            var id = new MediaId { MediaGuid = new Guid(package.GetPackageId()), OrganizationId = TrayFixture.Ipc.Session.GetUserAccountInfo().OrganizationId };
+            Assert.True(TrayFixture.WaitFor(() => !TrayFixture.Ipc.ServiceConnection.GetTasks().Any(t => t.Task.MediaInfo.Id.MediaGuid == id.MediaGuid)));
+            string label = TrayFixture.Ipc.ServiceConnection.FindMedia(id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel;
+            Assert.Equal(Path.GetFileNameWithoutExtension(package.GetContainerPath()), label);
+            File.Delete("/tmp/obrabex-uploads/" + label + "-" + id.MediaGuid + ".switch");
         }
 
         [Fact]

@@ -603,10 +603,11 @@ namespace Obrabex.SystemTray.Com
 
             DialogResult result = ComUiHelper.ShowDemWizard(Project, DEMApplication.SwitchSD, DemResolver, false,
                                                             new SdxWindowWrapper(hwnd));
-            // Both values are read back because the wizard can change the mechanism and the file
-            // name.
+            // The values are read back because the wizard can change the mechanism and the file
+            // name, and gives the package its id.
             _dem = Project.DemMechanism;
             _packagePath = Project.ContainerSettings.FileName;
+            _packageId = Project.Id;
 
             // This is checked before the dialog result, so OutlookEncryption yields NoOperation
             // even when the wizard was cancelled.

@@ -2,20 +2,21 @@ namespace Obrabex.Sdx.Common
 {
     /// <summary>
     /// What a queued package task is at. The tray and My Packages spell some members differently;
-    /// each second spelling has the first one's value.
+    /// each second spelling has the first one's value. A queued task is one at its upload: the
+    /// tray starts it as (Queued, Started), which My Packages reads as a starting upload it may pause.
     /// </summary>
     public enum StatusCode
     {
         Queued,
         Started,
         Failed,
-        UploadPackage,
         RegisterPackage,
         Complete,
         Remove,
 
         scPending = Queued,
-        U_Upload = UploadPackage,
+        UploadPackage = Queued,
+        U_Upload = Queued,
         R_Register = RegisterPackage,
     }
 }

@@ -39,6 +39,8 @@ namespace Obrabex.Sdx.Transfers
             string partial = target + ".part";
             try
             {
+                // The location's folder takes the upload as a server's upload area does.
+                Directory.CreateDirectory(_root.LocalPath);
                 using (var source = new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.Read))
                 using (var sent = new FileStream(partial, FileMode.OpenOrCreate, FileAccess.Write))
                 {
