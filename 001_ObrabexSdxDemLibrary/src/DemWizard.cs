@@ -64,8 +64,9 @@ namespace Obrabex.Sdx.DemLibrary
             // _demSelection.Complete; the cast result is used without a null check.
             DemSelectionWorkFlow workflow = sender as DemSelectionWorkFlow;
             
-            // Clear the cached workflow
-            ClearWorkFlow();
+            // The selection workflow resets itself once this handler returns. Unloading it here
+            // would run its Back handler, which reloads the classification and starts validating
+            // again, and that task's end would then advance the workflow loaded below.
             
             // store the selected dem
             _project.DemMechanism = workflow.SelectedDem;

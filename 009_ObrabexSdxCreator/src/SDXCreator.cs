@@ -137,6 +137,12 @@ namespace Obrabex.Sdx.Creator
                     _project.ClearChanges();
                     Close();
                 }
+                else
+                {
+                    // A transport left on the project would be forced on the next wizard, which
+                    // then offers no other.
+                    _project.DemMechanism = null;
+                }
             }
         }
 

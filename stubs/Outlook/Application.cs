@@ -1,7 +1,8 @@
 // Stand-in for Microsoft.Office.Interop.Outlook (Outlook's COM interop), only the members the
 // programs call. "Outlook" here is a folder named by the setting OutlookFolder (appSettings of
-// the program's .config); without it, Outlook counts as not installed. Mail items are written
-// to the folder as .eml files; contacts are read from the .vcf files in its Contacts folder.
+// the program's .config, relative to the program's folder); without it, Outlook counts as not
+// installed. Mail items are written to the folder as .eml files; contacts are read from the .vcf
+// files in its Contacts folder.
 using System.Configuration;
 using System.Runtime.InteropServices;
 
@@ -28,6 +29,7 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 throw new COMException("Outlook is not installed", unchecked((int)0x80040154));
             }
+            Folder = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, Folder);
         }
 
         public NameSpace GetNamespace(string type)

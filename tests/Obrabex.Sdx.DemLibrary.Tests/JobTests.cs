@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
@@ -11,7 +12,10 @@ using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Container;
+using Obrabex.Sdx.Controls.Wizard;
+using Obrabex.Sdx.DemLibrary.Burn;
 using Obrabex.Sdx.DemLibrary.Packagers;
+using Obrabex.Sdx.DemLibrary.Pages;
 using Obrabex.Sdx.DemLibrary.Tasks;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.Project.Container;
@@ -98,6 +102,80 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 return new StreamReader(file).ReadToEnd();
         }
 
+        /// <summary>Lets the UI thread run, as a shown form's would, until done or 50 ms times tries.</summary>
+        private static void Pump(Func<bool> done, int tries = 200)
+        {
+            for (int i = 0; i < tries && !done(); i++)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(50);
+            }
+        }
+
+        private static System.Windows.Forms.Control Find(System.Windows.Forms.Control form, string name)
+        {
+            return form.Controls.Find(name, true).Single();
+        }
+
+        [Fact]
+        public void BurnPageOffersNextOnlyOnceADiscIsFound()
+        {
+            File.Delete(Path.Combine(Drive, "media"));
+            var page = new BurnPropertiesPage { Project = Project(DEMType.EzBurn) };
+            var reported = new List<DiscInRecorder>();
+            DiscSearcher searcher = page.Controls.OfType<DiscSearcher>().Single();
+            searcher.DiscChanged += (o, e) => reported.Add(e.Disc);
+            var flow = new WorkFlow();
+            flow.Elements.Add(new PageElement(page));
+            using (var wizard = new WizardForm())
+            {
+                wizard.Show();
+                wizard.LoadWorkFlow(flow);
+                // A search reports no disc as it starts and again when it finds none.
+                Pump(() => reported.Count >= 2);
+                Assert.False(Find(wizard, "buttonNext").Enabled);
+                Assert.True(Find(wizard, "ButtonBack").Enabled);
+
+                File.WriteAllText(Path.Combine(Drive, "media"), "DvdRewriteable");
+                searcher.Search(page.Project.Size);
+                Pump(() => reported.Any(d => d != null));
+                Assert.True(Find(wizard, "buttonNext").Enabled);
+            }
+        }
+
+        [Fact]
+        public void ChoosingATransportAgainAfterBackStopsAtItsFirstPage()
+        {
+            var labels = new ClassificationPolicy { DefaultLabelId = "internal" };
+            labels.Labels.Add(new SecurityLabel { Id = "internal", Name = "Internal", IsVisible = true, ShowInPackager = true });
+            Moq.Mock.Get(_tray.Services).Setup(t => t.ClassificationPolicy).Returns(labels);
+            var dems = new DEMPolicy();
+            foreach (DEMType type in new[] { DEMType.Ezcrypt, DEMType.BasicEmailAttachment })
+                dems.Mechanisms.Add(new DataExchangeMechanism { Id = type.ToString(), Name = type.ToString(), Type = type, Configuration = new DEMConfiguration(), MaxContainerLength = long.MaxValue });
+            SDXProject project = Project(DEMType.Ezcrypt);
+            project.DemMechanism = null;
+            using (var wizard = new DemWizard(project, DEMApplication.Sdx, new ActiveDemResolver(dems, labels) { Project = project }))
+            {
+                System.Windows.Forms.Control pages = Find(wizard, "PanelPage");
+                Func<System.Windows.Forms.Control> page = () => pages.Controls.Count > 0 ? pages.Controls[0] : null;
+                var next = (System.Windows.Forms.Button)Find(wizard, "buttonNext");
+                wizard.Show();
+                Pump(() => page() is ClassificationSelectionPage && next.Enabled);
+                next.PerformClick();
+                Pump(() => page() is DemSelectionPage);
+                next.PerformClick();
+                Assert.IsType<SelectPackageLocationPage>(page());
+                ((System.Windows.Forms.Button)Find(wizard, "ButtonBack")).PerformClick();
+                Assert.IsType<DemSelectionPage>(page());
+
+                next.PerformClick();
+                // Picking it again had the classification and validation run anew, whose end
+                // then wrote the package without this page.
+                Pump(() => !(page() is SelectPackageLocationPage), 40);
+                Assert.IsType<SelectPackageLocationPage>(page());
+            }
+        }
+
         [Fact]
         public void EncryptedBurnLeavesAnImageThatOpensWithThePackageKey()
         {
@@ -161,7 +239,7 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             send.Run();
 
             Assert.True(send.Created);
-            string outlook = Path.GetFullPath(ConfigurationManager.AppSettings["OutlookFolder"]);
+            string outlook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["OutlookFolder"]);
             string message = File.ReadAllText(Directory.GetFiles(outlook).OrderBy(File.GetLastWriteTimeUtc).Last());
             Assert.Contains("Subject: Secure package: Test package", message);
             Assert.Contains("Bcc: records@example.com", message);

@@ -71,11 +71,13 @@ namespace Obrabex.Sdx.Tests
                 {
                     var viewer = new SDXContainerViewer { Dock = DockStyle.Fill, ExportDirectory = output, FileExtractor = new SDXExtractor { Files = reader.Files } };
                     form.Controls.Add(viewer);
+                    form.ClientSize = new System.Drawing.Size(800, 400);
                     form.Show();
                     viewer.Project = reader.Files;
                     ListView list = ControlsTests.Find<ListView>(viewer, "FileList");
 
                     Assert.Equal(new[] { "drafts", "report.txt" }, list.Items.Cast<ListViewItem>().Select(i => i.Text).OrderBy(t => t));
+                    Assert.True(list.Width > 500, "the folder tree keeps its width and the list takes the rest");
 
                     list.Focus();
                     list.Items.Cast<ListViewItem>().Single(i => i.Text == "report.txt").Selected = true;

@@ -32,6 +32,23 @@ namespace Obrabex.Sdx.Tests
         }
 
         [Fact]
+        public void ClosedDialogChoosesNoneOfItsButtons()
+        {
+            // As Windows' dialog, one that may be cancelled answers IDCANCEL: the support tool's
+            // restart prompt gives Restart the id 0.
+            Dialogs.WhenShown<EmulateTaskDialog>(d => d.Close());
+            Assert.Equal((int)DialogResult.Cancel, ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Information, "Switch Restart", "Restart now?", null,
+                TaskDialogCommonButtons.None, new[] { new TaskDialogButton(0, "Restart"), new TaskDialogButton(1, "Later") }, null, true, true));
+
+            // The package access handler's Sign in has the id 2.
+            var dialog = new SdxTaskDialog(TaskDialogIcon.Error, "Sign in to open this package");
+            dialog.Buttons.Add(new TaskDialogButton(2, "Sign in"));
+            Dialogs.WhenShown<EmulateTaskDialog>(d => d.Close());
+            dialog.ShowDialog();
+            Assert.Equal(0, dialog.TaskDialogResult);
+        }
+
+        [Fact]
         public void ActionHandlerKeepsTheDialogOpenUntilItAgrees()
         {
             var actions = new Actions();

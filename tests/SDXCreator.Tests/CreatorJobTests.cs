@@ -137,6 +137,8 @@ namespace Obrabex.Sdx.Creator.Tests
             SdxCreatorApplicationContext context = Start("/filelist", WriteFile("report.txt", "figures"));
             var project = (SDXProject)Find<SDXProjectViewer>(context.MainForm).Project;
             Find<PackagePropertiesPanel>(context.MainForm).PackageDescription = "Q3 figures";
+            // A transport chosen in an earlier wizard that did not make the package.
+            project.DemMechanism = new Obrabex.Sdx.ClientServer.CommonData.ClientPolicies.DataExchangeMechanism { Id = "mail" };
             string wizardTitle = null;
             Dialogs.WhenShown<DemWizard>(wizard => wizardTitle = wizard.Text);
             // The tray here has no DEM policy: the wizard says so and closes.
@@ -146,6 +148,7 @@ namespace Obrabex.Sdx.Creator.Tests
 
             Assert.StartsWith("[" + project.ProjectLabel + "] Creating", wizardTitle);
             Assert.Equal("Q3 figures", project.Description);
+            Assert.Null(project.DemMechanism);
             Assert.True(context.MainForm.Visible);
         }
 

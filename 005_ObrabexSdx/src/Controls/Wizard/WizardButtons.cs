@@ -17,7 +17,9 @@ namespace Obrabex.Sdx.Controls.Wizard
         Next = 2,
         Finish = 4,
         Cancel = 8,
-        BrowseCancel = 16,
-        PrevNext = Back | Next,
+        // The burn page's: PrevNext while no disc is found, BrowseCancel added once one is, so
+        // Next is offered only with a disc to burn.
+        BrowseCancel = Next,
+        PrevNext = Back,
     }
 }

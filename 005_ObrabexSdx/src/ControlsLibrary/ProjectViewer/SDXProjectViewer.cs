@@ -32,7 +32,9 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             TreeImages = new ImageList(components) { ColorDepth = ColorDepth.Depth32Bit, ImageSize = new Size(16, 16) };
             FolderTree = new ContainerTreeView { Name = "FolderTree", Dock = DockStyle.Fill, ImageList = TreeImages, HideSelection = false };
             FileList = new FileFolderListView { Name = "FileList", Dock = DockStyle.Fill, View = View.Details, FullRowSelect = true, AllowDrop = true };
-            splitViewContainer = new SplitContainer { Dock = DockStyle.Fill, SplitterDistance = 180 };
+            // The tree keeps its width as the viewer grows; it is sized before the split is placed, which
+            // a container's default 150 pixels would cut short.
+            splitViewContainer = new SplitContainer { Width = 600, SplitterDistance = 180, FixedPanel = FixedPanel.Panel1, Dock = DockStyle.Fill };
             splitViewContainer.Panel1.Controls.Add(FolderTree);
             splitViewContainer.Panel2.Controls.Add(FileList);
             Controls.Add(splitViewContainer);

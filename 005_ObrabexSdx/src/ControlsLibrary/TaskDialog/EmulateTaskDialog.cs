@@ -8,8 +8,8 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
 {
     /// <summary>
     /// Shows a <see cref="TaskDialog"/> as a WinForms form, where the native task dialog is not
-    /// available. TaskDialogResult is the id of the button chosen, 0 when the dialog was closed
-    /// without one.
+    /// available. TaskDialogResult is the id of the button chosen; closed without one, it is
+    /// IDCANCEL (2) where the dialog may be cancelled, as the native dialog answers, else 0.
     /// </summary>
     public class EmulateTaskDialog : Form
     {
@@ -28,6 +28,7 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
         {
             _settings = settings;
             _active = new ActiveTaskDialog(this);
+            TaskDialogResult = settings.AllowDialogCancellation ? (int)DialogResult.Cancel : 0;
 
             Text = settings.WindowTitle ?? string.Empty;
             Font = new Font("Arial", 9F);

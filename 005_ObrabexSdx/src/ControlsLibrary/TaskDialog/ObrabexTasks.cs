@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
 {
     /// <summary>
-    /// Shows a task message in one call and returns the id of the button chosen, 0 when the
-    /// dialog was closed without one.
+    /// Shows a task message in one call and returns the id of the button chosen, IDCANCEL (2)
+    /// when the dialog was closed without one and allowDialogCancellation is set, else 0.
     /// </summary>
     public static class ObrabexTasks
     {

@@ -70,7 +70,6 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
                 Buttons = Buttons.ToArray(),
                 UseCommandLinks = UseCommmandLinks,
                 EnableHyperlinks = EnableHyperlinks,
-                AllowDialogCancellation = true,
             };
 
             using (var dialog = new EmulateTaskDialog(settings))

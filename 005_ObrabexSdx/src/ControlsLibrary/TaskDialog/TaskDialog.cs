@@ -19,7 +19,7 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
         public TaskDialogIcon FooterIcon { get; set; }
 
         /// <summary>
-        /// Lets the dialog be closed without choosing a button; it then returns 0.
+        /// Lets the dialog be closed without choosing a button; it then returns IDCANCEL (2).
         /// </summary>
         public bool AllowDialogCancellation { get; set; }
 
