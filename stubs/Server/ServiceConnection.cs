@@ -127,6 +127,7 @@ namespace Obrabex.Sdx.ClientServer.CSLib
                     Contents = contents,
                     DEMType = demType,
                     DEMId = contents != null ? contents.DEMId : null,
+                    Flags = contents != null && contents.OfflineData != null ? MediaFlags.OfflineAccessEnabled : MediaFlags.None,
                     Status = MediaStatus.Processed,
                     RegistrationUtc = now,
                     LastUpdateUtc = now,

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using Obrabex.Common.Crypto;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
@@ -14,6 +12,7 @@ using Obrabex.Sdx.Controls;
 using Obrabex.Sdx.ControlsLibrary;
 using Obrabex.Sdx.ControlsLibrary.RichEdit;
 using Obrabex.Sdx.PackageLibrary.Controls;
+using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.ZendaVia.Tests;
 using Xunit;
@@ -124,7 +123,8 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         {
             StoredPackage package = new ServerFolder(null).ReadPackage(QuarterlyReport);
             package.MediaInfo.Flags = MediaFlags.OfflineAccessEnabled;
-            package.MediaInfo.Contents.OfflineData = OfflineRecord(Convert.FromBase64String(package.Key), "Kept offline", "Reader", "abcd1234ef");
+            package.MediaInfo.Contents.OfflineData = new OfflineData("Kept offline", null, null, new[] { new OfflinePassword { PasswordDescription = "Reader", Password = Secret.FromString("abcd1234ef") } })
+                .ToArray(Secret.FromByteArray(Convert.FromBase64String(package.Key), SecretProtection.None));
             new ServerFolder(null).WritePackage(package);
             Open(QuarterlyReport);
 
@@ -186,34 +186,6 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         private void Invoke(string method, params object[] args)
         {
             _form.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(_form, args);
-        }
-
-        /// <summary>
-        /// The offline record as the packager writes it for a package key.
-        /// </summary>
-        private static byte[] OfflineRecord(byte[] key, string description, string passwordDescription, string password)
-        {
-            using (var record = new MemoryStream())
-            using (var writer = new BinaryWriter(record, Encoding.UTF8))
-            using (Aes aes = Aes.Create())
-            using (SHA256 sha = SHA256.Create())
-            {
-                writer.Write(QuarterlyReport.ToByteArray());
-                writer.Write("alice@example.com");
-                writer.Write("internal");
-                writer.Write("Internal");
-                writer.Write(DateTime.UtcNow.Ticks);
-                writer.Write(description);
-                writer.Write(0L);
-                writer.Write(0L);
-                writer.Write(1);
-                writer.Write(passwordDescription);
-                writer.Write(password);
-                writer.Flush();
-                aes.Key = sha.ComputeHash(key);
-                byte[] sealedRecord = aes.CreateEncryptor().TransformFinalBlock(record.ToArray(), 0, (int)record.Length);
-                return aes.IV.Concat(sealedRecord).ToArray();
-            }
         }
     }
 }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading;
 using DiscUtils.Iso9660;
 using Obrabex.Common.Crypto;
@@ -119,6 +122,33 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             IContainerReader package = Open(image);
             Assert.Equal("alpha", ReadFromPackage(package, "a.txt"));
             package.Close();
+        }
+
+        /// <summary>
+        /// A disc of a mechanism with offline access, opened while the server can't be reached,
+        /// asks for a password until the one its sender sees in the package's properties is typed.
+        /// </summary>
+        [Fact]
+        public void EncryptedDiscOpensOfflineWithThePasswordItsSenderSees()
+        {
+            SDXProject project = Project(DEMType.EzBurn);
+            project.DemMechanism.Offline = new OfflineAccess { PasswordDescriptions = new[] { "Recipient" } };
+            using (var packager = new UDFPackager(project, _folder, null))
+            {
+                packager.Create();
+                OfflinePassword shown = new OfflineData(_tray.PackageKey, project.MediaInfo.Contents.OfflineData).Passwords.Single();
+                Assert.Equal("Recipient", shown.PasswordDescription);
+                var typed = new Queue<string>(new[] { "not-the-password", Regex.Replace(shown.Password.ToUnprotectedString(), ".{4}(?!$)", "$0-") });
+                _tray.Connection.Setup(c => c.AccessPackage(Moq.It.IsAny<MediaAccessRequest>())).Throws(new WebException("unreachable"));
+                var opener = new ContainerOpener(_tray.Connection.Object);
+                opener.RequestPassword += (o, e) => e.Password = Secret.FromString(typed.Dequeue());
+
+                string path = project.ContainerSettings.FileName;
+                opener.OpenContainer(path, ProjectFactory.GetMountRequest(path), null);
+                Assert.Empty(typed);
+                Assert.Equal("alpha", ReadFromPackage(opener.Reader, "a.txt"));
+                opener.Reader.Close();
+            }
         }
 
         [Fact]

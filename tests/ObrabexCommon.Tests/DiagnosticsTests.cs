@@ -11,25 +11,27 @@ namespace Obrabex.Common.Tests
     {
         /// <summary>
         /// The support tool turns logging on in a program's .exe.config; the program, started with
-        /// that config (here an application domain), then writes its log where the tool collects it.
+        /// that config (here an application domain) from its folder, then writes its log where the
+        /// tool collects it: in the tool's default, c:\ObrabexLogs, which the program makes (off
+        /// Windows, under its folder).
         /// </summary>
         [Fact]
         public void ProgramLogsWhereTheSupportToolTurnedLoggingOn()
         {
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
             string config = Path.Combine(folder, "SDXTray.exe.config");
-            string logs = Path.Combine(folder, "logs");
+            string logs = Path.Combine(folder, "c:", "ObrabexLogs");
             Directory.CreateDirectory(folder);
 
             var settings = new ProxyDiagnosticSettings(config);
             Assert.False(settings.HasFile);
             settings.Trace = true;
             settings.CSLibTrace = true;
-            settings.LogLocation = logs;
+            settings.LogLocation = @"c:\ObrabexLogs";
             settings.DefaultTraceListener = false;
             var reread = new ProxyDiagnosticSettings(config);
             Assert.True(reread.Trace && reread.HasFile && !reread.DefaultTraceListener);
-            Assert.Equal(logs, reread.LogLocation);
+            Assert.Equal(@"c:\ObrabexLogs", reread.LogLocation);
 
             RunProgram(config);
 
@@ -48,6 +50,8 @@ namespace Obrabex.Common.Tests
             AppDomainSetup setup = AppDomain.CurrentDomain.SetupInformation;
             setup.ConfigurationFile = config;
             AppDomain program = AppDomain.CreateDomain("program", null, setup);
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Path.GetDirectoryName(config);
             try
             {
                 ((Program)program.CreateInstanceAndUnwrap(typeof(Program).Assembly.FullName, typeof(Program).FullName)).Run();
@@ -55,6 +59,7 @@ namespace Obrabex.Common.Tests
             finally
             {
                 AppDomain.Unload(program);
+                Environment.CurrentDirectory = current;
             }
         }
 

@@ -1,5 +1,8 @@
 using System;
+using System.Net;
 using Obrabex.Common.Crypto;
+using Obrabex.Sdx.ClientServer.CommonData;
+using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Container;
 using Obrabex.Sdx.Project;
@@ -10,7 +13,8 @@ namespace Obrabex.Sdx.Common
 {
     /// <summary>
     /// Opens a package for reading: gets its key from the server through the tray, asking the user
-    /// to sign in first when AttemptAnonymousAccess says nobody is, then reads the package with it.
+    /// to sign in first when AttemptAnonymousAccess says nobody is, or from the package's offline
+    /// record and a password when the server can't be reached; then reads the package with it.
     /// The events are raised on the thread that calls OpenContainer.
     /// </summary>
     public class ContainerOpener : IContainerKeys, IKeyRetrieval
@@ -84,7 +88,14 @@ namespace Obrabex.Sdx.Common
                 }
             }
 
-            MediaAccessInfo = _services.AccessPackage(new MediaAccessRequest { MediaId = request.Id, AcceptedPolicyIds = acceptedPolicyIds });
+            try
+            {
+                MediaAccessInfo = _services.AccessPackage(new MediaAccessRequest { MediaId = request.Id, AcceptedPolicyIds = acceptedPolicyIds });
+            }
+            catch (WebException) when (request.OfflineData != null)
+            {
+                MediaAccessInfo = AccessOffline(new MediaOfflineInformation(request.OfflineData));
+            }
 
             OnStateChanged(ContainerOpenState.Extracting);
             Reader = ProjectFactory.OpenContainer(path, this);
@@ -93,6 +104,36 @@ namespace Obrabex.Sdx.Common
                 throw new ContainerOpenException(ContainerOpenFailureReason.InvalidContainerFormat, path + " is not a Switch package");
             }
             OnStateChanged(ContainerOpenState.Opening);
+        }
+
+        /// <summary>
+        /// The server can't be reached: a package made for offline access opens, within its valid
+        /// dates, with one of its passwords, asked for until one fits or the user gives none.
+        /// </summary>
+        private MediaAccessInfo AccessOffline(MediaOfflineInformation offline)
+        {
+            DateTime now = DateTime.UtcNow;
+            if (now < (offline.NotBeforeUtc ?? now) || now > (offline.NotAfterUtc ?? now))
+            {
+                throw new ConnectionPointException("The package may not be opened now.", CPFaultCode.AccessDenied, CPFaultSubCode.InappropriateMediaState);
+            }
+            while (true)
+            {
+                var args = new OfflineAccessEventArgs(offline.Description, offline.CreatorInfo);
+                if (RequestPassword != null)
+                {
+                    RequestPassword(this, args);
+                }
+                if (args.Password == null)
+                {
+                    throw new OperationCanceledException();
+                }
+                Secret key = offline.GetKey(args.Password);
+                if (key != null)
+                {
+                    return new MediaAccessInfo { Key = key, CreatorInfo = offline.CreatorInfo, Description = offline.Description };
+                }
+            }
         }
 
         private void OnStateChanged(ContainerOpenState state)

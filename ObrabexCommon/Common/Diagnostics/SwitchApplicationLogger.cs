@@ -23,7 +23,9 @@ namespace Obrabex.Common.Diagnostics
             if (!settings.Trace)
                 return;
 
-            string folder = string.IsNullOrEmpty(settings.LogLocation) ? DefaultLogLocation : settings.LogLocation;
+            // The folder is made as the log is opened: under Mono a backslash is a separator to
+            // FileStream (MONO_IOMAP) but part of a relative folder's name to Directory.
+            string folder = (string.IsNullOrEmpty(settings.LogLocation) ? DefaultLogLocation : settings.LogLocation).Replace('\\', Path.DirectorySeparatorChar);
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, string.Format("{0}-{1:yyyyMMdd}-{2}.log", name, DateTime.Now, Process.GetCurrentProcess().Id));
             var writer = new StreamWriter(new FileStream(file, FileMode.Append, FileAccess.Write, FileShare.ReadWrite)) { AutoFlush = true };
