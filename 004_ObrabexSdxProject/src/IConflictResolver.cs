@@ -18,8 +18,6 @@ namespace Obrabex.Sdx.Project
 
         FileConflictResult FileMissing(IFileNode file);
 
-        FileConflictResult FileModified(IFileNode file);
-
         void AccessDenied(string message);
     }
 }

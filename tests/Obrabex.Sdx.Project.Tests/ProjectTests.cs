@@ -118,11 +118,6 @@ namespace Obrabex.Sdx.Project.Tests
                 return MissingResult;
             }
 
-            public FileConflictResult FileModified(IFileNode file)
-            {
-                return FileConflictResult.None;
-            }
-
             public void AccessDenied(string message)
             {
             }

@@ -74,7 +74,6 @@ namespace Obrabex.Sdx.Creator.Tests
         {
             public int RegisterApplication(RegisteredApp app) { return 0; }
             public void RemoveApplication(Guid applicationId) { }
-            public void ShutDownIpc() { }
             public int ProcessId { get { return Process.GetCurrentProcess().Id; } }
             public void ShowWelcomeForm() { }
         }

@@ -158,7 +158,6 @@ namespace Obrabex.Switch.SupportTool.Tests
             public ISdxNetworkCredentialCache CredentialCache { get { return null; } }
             public IAddressBook AddressBook { get { return null; } }
             public IApplication Application { get { return null; } }
-            public event EventHandler<UserLoginEventsArgs> UserLogin;
 
             public bool IsUserSignedIn() { return true; }
             public UserAccountInfo GetUserAccountInfo() { return new UserRegistrationInfo { UserPrincipalName = "alice@example.com" }; }
@@ -168,8 +167,6 @@ namespace Obrabex.Switch.SupportTool.Tests
             public ConnectionType GetConnectionState() { throw new NotSupportedException(); }
             public BillingInfo GetBillingInfo() { throw new NotSupportedException(); }
             public EncodedPolicy GetPolicy(string policyType) { throw new NotSupportedException(); }
-            public void DisableSignout(int processId) { throw new NotSupportedException(); }
-            public void EnableSignout(int processId) { throw new NotSupportedException(); }
             public void ForceLogin(string userId, bool block, IntPtr parentHandle) { throw new NotSupportedException(); }
             public void ForceLogin(bool block, IntPtr parentHandle) { throw new NotSupportedException(); }
             public bool HasRole(string role) { throw new NotSupportedException(); }

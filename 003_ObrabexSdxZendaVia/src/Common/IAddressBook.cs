@@ -14,19 +14,7 @@ namespace Obrabex.Sdx.Common
 
         void EditContact(SdxContact contact);
 
-        void DeleteAll();
-
-        SdxContact GetContact(Guid contactId);
-
-        SdxContact GetContact(string email);
-
-        Guid ContactExists(string firstName, string lastName);
-
-        Guid ContactExists(string displayAs);
-
         SdxContact FindContactByEmail(string address);
-
-        Guid GetVersion();
 
         SdxContact[] GetContacts();
     }

@@ -25,25 +25,9 @@ namespace Obrabex.Sdx.Common
 
         Guid SendAccessRequest(MediaId mid, string message, bool notifyOnDecision);
 
-        string GetWebReplyUrl(string medialabel, MediaAccessInfo info, byte[] originalMessageBody);
-
         string GetWebReplyUrl();
 
         MediaAccessInfo AccessPackage(MediaAccessRequest accessRequest);
-
-        MediaAccessInfo AccessPackage(MediaAccessRequest accessRequest, bool checkTempCache);
-
-        PolicyNote[] GetPolicyNotes(MediaId mid, string[] policyNoteIds);
-
-        string Ping();
-
-        UploadLocation ConfirmUploadLocation(DEMType demType, MediaId mid, MediaProperties mediaProperties, MediaContents contents);
-
-        EnvelopeInfo Gateway_GetEnvelopeInfo(byte[] envelopeData, byte[] packageKey);
-
-        long Gateway_GetMaxUploadSize();
-
-        void Gateway_UploadEnvelope(byte[] envelope, long offset, bool final);
 
         void ProcessPackage(PackageTask task);
 

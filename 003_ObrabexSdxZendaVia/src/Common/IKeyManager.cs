@@ -11,8 +11,5 @@ namespace Obrabex.Sdx.Common
     {
         SecretSerializerProtected CreateTemporaryKey(KeyIdentifier keyId, SectorEncryptionAlgorithm algorithm);
 
-        void SetKeyRestrictions(KeyIdentifier keyId, KeyRestrictions restrictions);
-
-        void PersistKey(KeyIdentifier keyId, KeyRestrictions restrictions);
     }
 }

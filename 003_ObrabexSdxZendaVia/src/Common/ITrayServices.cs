@@ -31,7 +31,5 @@ namespace Obrabex.Sdx.Common
         IAddressBook AddressBook { get; }
 
         IApplication Application { get; }
-
-        event EventHandler<UserLoginEventsArgs> UserLogin;
     }
 }

@@ -17,8 +17,6 @@ namespace Obrabex.Sdx.Common
 
         void UpdateCredentials(Guid id, SdxNetworkCredential credentials);
 
-        LocalUploadLocation GetLocation(Guid id);
-
         LocalUploadLocation[] GetLocations();
     }
 }

@@ -29,10 +29,6 @@ namespace Obrabex.Sdx.Common
 
         EncodedPolicy GetPolicy(string policyType);
 
-        void DisableSignout(int processId);
-
-        void EnableSignout(int processId);
-
         void ForceLogin(string userId, bool block, IntPtr parentHandle);
 
         void ForceLogin(bool block, IntPtr parentHandle);

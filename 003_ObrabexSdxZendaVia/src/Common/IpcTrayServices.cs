@@ -79,15 +79,6 @@ namespace Obrabex.Sdx.Common
             get { return Get<IApplication>("application.rem"); }
         }
 
-        /// <summary>
-        /// The tray raises its login events through SystemTrayMonitor.
-        /// </summary>
-        public event EventHandler<UserLoginEventsArgs> UserLogin
-        {
-            add { SystemTrayMonitor.Login += value; }
-            remove { SystemTrayMonitor.Login -= value; }
-        }
-
         private T GetPolicy<T>() where T : Policy
         {
             EncodedPolicy policy = Session.GetPolicy(typeof(T).Name);

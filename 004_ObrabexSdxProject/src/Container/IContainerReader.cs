@@ -7,13 +7,9 @@ namespace Obrabex.Sdx.Project.Container
     /// </summary>
     public interface IContainerReader
     {
-        ProjectType Type { get; }
-
         IFileAccess Files { get; }
 
         string PackageLabel { get; }
-
-        string FileLocation { get; }
 
         MediaId PackageId { get; }
 

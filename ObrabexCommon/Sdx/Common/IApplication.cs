@@ -12,8 +12,6 @@ namespace Obrabex.Sdx.Common
 
         void RemoveApplication(Guid applicationId);
 
-        void ShutDownIpc();
-
         int ProcessId { get; }
 
         void ShowWelcomeForm();

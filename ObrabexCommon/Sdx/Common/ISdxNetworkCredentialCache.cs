@@ -1,5 +1,3 @@
-using Obrabex.Sdx.ClientServer.CommonData;
-
 namespace Obrabex.Sdx.Common
 {
     /// <summary>
@@ -7,8 +5,5 @@ namespace Obrabex.Sdx.Common
     /// </summary>
     public interface ISdxNetworkCredentialCache : ISdxNetworkCredentials
     {
-        void AddCredentials(SdxNetworkCredential credential);
-
-        void RemoveCredentials(SdxNetworkCredential credential);
     }
 }

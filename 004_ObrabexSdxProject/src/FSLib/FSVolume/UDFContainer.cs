@@ -82,11 +82,6 @@ namespace Obrabex.Sdx.FSLib.FSVolume
             _volume = volume;
         }
 
-        public ProjectType Type
-        {
-            get { return ProjectType.Container; }
-        }
-
         public IFileAccess Files
         {
             get { return _volume; }
@@ -95,11 +90,6 @@ namespace Obrabex.Sdx.FSLib.FSVolume
         public string PackageLabel
         {
             get { return GetHeader().mediaLabel; }
-        }
-
-        public string FileLocation
-        {
-            get { return _fileName; }
         }
 
         public MediaId PackageId
