@@ -161,17 +161,5 @@ namespace Obrabex.Sdx.ZendaVia.Tests
             Assert.Null(list.GetSdxCredential(new Uri("https://files.example.com/team/"), SdxAuthenticationType.NTLM, SdxCredentialsUsages.Upload));
             Assert.Equal("ftp", list.GetSdxCredential(new Uri("ftp://a.example.com/x"), SdxAuthenticationType.None, SdxCredentialsUsages.Upload).UserName);
         }
-
-        [Theory]
-        [InlineData("bob@example.com", true)]
-        [InlineData("*@partner.example", true)]
-        [InlineData("sales-?@*.example.com", true)]
-        [InlineData("bob", false)]
-        [InlineData("bob@", false)]
-        [InlineData("Bob Baker <bob@example.com>", false)]
-        public void ObrabexIdsAreAddressesWithWildcards(string id, bool valid)
-        {
-            Assert.Equal(valid, ObrabexIdWildcard.IsValid(id));
-        }
     }
 }

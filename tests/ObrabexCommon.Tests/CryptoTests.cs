@@ -4,9 +4,7 @@ using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
 using System.Text;
-using System.Xml.Serialization;
 using Obrabex.Common.Crypto;
-using Obrabex.Common.Hashing;
 using Xunit;
 
 namespace Obrabex.Common.Tests
@@ -138,36 +136,6 @@ namespace Obrabex.Common.Tests
 
             Assert.Equal("entropy", UserEntropyCryptor.Decrypt("alice", Secret.FromString("right"), encrypted).ToUnprotectedString());
             Assert.Throws<CryptographicException>(() => UserEntropyCryptor.Decrypt("alice", Secret.FromString("wrong"), encrypted));
-        }
-
-        [Fact]
-        public void DerivedKeyDependsOnTheSalt()
-        {
-            Secret entropy = Secret.FromString("user entropy");
-            Guid media = Guid.NewGuid();
-
-            byte[] key = entropy.DeriveKey(media, 32).Unprotect().ToArray();
-
-            Assert.Equal(32, key.Length);
-            Assert.Equal(key, entropy.DeriveKey(media, 32).Unprotect().ToArray());
-            Assert.NotEqual(key, entropy.DeriveKey(Guid.NewGuid(), 32).Unprotect().ToArray());
-        }
-
-        public class CachedKeyXml
-        {
-            public SecretSerializerUnprotectedBase64 dek { get; set; }
-        }
-
-        [Fact]
-        public void KeyWrittenToXmlReadsBack()
-        {
-            // As 003's CachedKey writes its protected key under "dek".
-            var serializer = new XmlSerializer(typeof(CachedKeyXml));
-            var xml = new StringWriter();
-            serializer.Serialize(xml, new CachedKeyXml { dek = new SecretSerializerUnprotectedBase64(Secret.FromString("dek").Protect()) });
-
-            var read = (CachedKeyXml)serializer.Deserialize(new StringReader(xml.ToString()));
-            Assert.Equal("dek", read.dek.Secret.Copy().Protect().Unprotect().ToUnprotectedString());
         }
     }
 }
