@@ -1,3 +1,4 @@
+using org.apache.xmlbeans;
 using Xunit;
 using sml = org.openxmlformats.schemas.spreadsheetml.x2006.main;
 using wml = org.openxmlformats.schemas.wordprocessingml.x2006.main;
@@ -97,6 +98,12 @@ namespace org.Tests
 
             Assert.Throws<java.lang.IndexOutOfBoundsException>(() => comments.getCommentArray(0));
             Assert.Throws<System.InvalidOperationException>(() => removed.getAuthor());
+        }
+
+        [Fact]
+        public void MalformedXmlIsRefusedWithXmlException()
+        {
+            Assert.Throws<XmlException>(() => wml.CTComments.Factory.parse("<w:comments xmlns:w='" + W + "'><w:comment></w:comments>"));
         }
     }
 }
