@@ -1849,7 +1849,7 @@ namespace Obrabex.Sdx.PackageLibrary
             browseLink.LinkColor = Color.FromArgb(0, 102, 204);
             browseLink.Location = new Point(102, 156);
             browseLink.Margin = new Padding(3, 20, 3, 20);
-            browseLink.MaximumSize = new Size(500, 13);
+            browseLink.MaximumSize = new Size(500, 0);
             browseLink.Name = "browseLink";
             browseLink.Size = new Size(49, 13);
             browseLink.TabIndex = 4;

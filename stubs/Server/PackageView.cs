@@ -38,6 +38,10 @@ namespace Obrabex.Sdx.ClientServer.Server
 
         public string SecurityLabelName { get { return MediaInfo.Properties.SecurityLabelName; } }
 
+        public string SecurityLabelId { get { return MediaInfo.Properties.SecurityLabelId; } }
+
+        public long? ContentsSize { get { return MediaInfo.Contents == null ? null : MediaInfo.Contents.TotalSize; } }
+
         public DateTime RegistrationUtc { get { return MediaInfo.RegistrationUtc; } }
 
         public DateTime? LastAccessUtc { get { return MediaInfo.LastAccessUtc; } }

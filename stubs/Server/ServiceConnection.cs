@@ -127,7 +127,8 @@ namespace Obrabex.Sdx.ClientServer.CSLib
                     Contents = contents,
                     DEMType = demType,
                     DEMId = contents != null ? contents.DEMId : null,
-                    Flags = contents != null && contents.OfflineData != null ? MediaFlags.OfflineAccessEnabled : MediaFlags.None,
+                    Flags = (contents != null && contents.OfflineData != null ? MediaFlags.OfflineAccessEnabled : MediaFlags.None)
+                        | (contents != null && contents.FileInfo != null ? MediaFlags.HasSecureContainer : MediaFlags.None),
                     Status = MediaStatus.Processed,
                     RegistrationUtc = now,
                     LastUpdateUtc = now,

@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 using Obrabex.Sdx.ControlsLibrary;
 using System.ComponentModel.Design.Serialization;
@@ -32,6 +33,15 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
         {
             get { return this.TextBox.PromptText; }
             set { this.TextBox.PromptText = value; }
+        }
+
+        /// <summary>
+        /// A box that is not auto-sized keeps the size it is given: Mono's tool strip lays its items
+        /// out by their preferred size, a few pixels wide for a text box.
+        /// </summary>
+        public override Size GetPreferredSize(Size constrainingSize)
+        {
+            return AutoSize ? base.GetPreferredSize(constrainingSize) : Size;
         }
 
     }
