@@ -574,11 +574,11 @@ namespace Obrabex.SystemTray.Com
             }
 
             //if package path ends with a directory delimiter add a file name
-            if (string.IsNullOrEmpty(packagePath) == false && packagePath.EndsWith("\\"))
+            if (string.IsNullOrEmpty(packagePath) == false && (packagePath.EndsWith("\\") || packagePath.EndsWith(Path.DirectorySeparatorChar.ToString())))
             {
                 // For example, a folder "Out\" with media label X becomes
                 // "Out\Secure-Package-X.switch", or "Out\Email-X.switch" for the encryption-link
-                // mechanism. A path ending in '/' is used as given.
+                // mechanism. Off Windows a path ending in '/' is a folder too.
                 string userAffix = Project.MediaLabel;
 
                 string fileFormat = "Secure-Package-{0}.switch";
