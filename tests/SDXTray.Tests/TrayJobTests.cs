@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -224,7 +225,7 @@ namespace Obrabex.SystemTray.Tests
         }
 
         [Fact]
-        public void AMailPlugInMakesAPackageThroughTheDemWizardAndReadsItsId()
+        public void AMailPlugInMakesAPackageInItsFolderThroughTheDemWizardAndReadsItsId()
         {
             _fx.SignIn();
             string file = Path.Combine(TrayFixture.BaseDir, "plugin.txt");
@@ -232,12 +233,18 @@ namespace Obrabex.SystemTray.Tests
             var package = new SwitchPackage();
             package.AddRecipient("bob@example.com", "Bob Baker");
             package.AddFile(file);
-            // The user takes each page's choice as it stands (classification, the first DEM) to Finish.
+            // The user picks the e-mail attachment and takes each other page's choice as it stands to Finish.
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => all(x).Concat(new[] { x }));
             Timer user = _fx.OnUi(() =>
                 {
                     var timer = new Timer { Interval = 300 };
                     timer.Tick += (o, a) =>
                         {
+                            foreach (ListViewItem dem in Application.OpenForms.OfType<DemWizard>().SelectMany(all).OfType<ListView>().SelectMany(l => l.Items.Cast<ListViewItem>()).Where(i => i.Text == "E-mail attachment"))
+                            {
+                                dem.Selected = true;
+                            }
                             Control next = Application.OpenForms.OfType<DemWizard>().SelectMany(w => w.Controls.Find("buttonNext", true)).FirstOrDefault(b => b.Enabled);
                             if (next != null)
                             {
@@ -248,15 +255,16 @@ namespace Obrabex.SystemTray.Tests
                     return timer;
                 });
             Assert.Equal(PrepareResult.Ok, package.PreparePackage(ApplicationType.Email, IntPtr.Zero));
-            CreateResult result = package.CreatePackage(ApplicationType.Email, TrayFixture.BaseDir + "\\", IntPtr.Zero);
+            // A plug-in off Windows names its folder with a trailing '/'.
+            CreateResult result = package.CreatePackage(ApplicationType.Email, TrayFixture.BaseDir + "/", IntPtr.Zero);
             _fx.OnUi(() => { user.Dispose(); return 0; });
 
             Assert.Equal(CreateResult.Created, result);
             var id = new MediaId { MediaGuid = new Guid(package.GetPackageId()), OrganizationId = TrayFixture.Ipc.Session.GetUserAccountInfo().OrganizationId };
             Assert.True(TrayFixture.WaitFor(() => !TrayFixture.Ipc.ServiceConnection.GetTasks().Any(t => t.Task.MediaInfo.Id.MediaGuid == id.MediaGuid)));
             string label = TrayFixture.Ipc.ServiceConnection.FindMedia(id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel;
-            Assert.Equal(Path.GetFileNameWithoutExtension(package.GetContainerPath()), label);
-            File.Delete("/tmp/obrabex-uploads/" + label + "-" + id.MediaGuid + ".switch");
+            Assert.Equal("Secure-Package-" + label + ".switch", Path.GetFileName(package.GetContainerPath()));
+            Assert.True(File.Exists(Path.Combine(TrayFixture.BaseDir, "Secure-Package-" + label + ".switch")));
         }
 
         [Fact]
