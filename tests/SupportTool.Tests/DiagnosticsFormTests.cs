@@ -70,6 +70,45 @@ namespace Obrabex.Switch.SupportTool.Tests
         }
 
         [Fact]
+        public void ClientLoggingPreparesTheLogsOfTheDefaultFolderAsAZip()
+        {
+            foreach (string config in Configs)
+                File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, config));
+            new SwitchDiagnosticsSettings("SDXTray.exe.config").Trace = false;
+            // The folder the programs' logger opens for c:\ObrabexLogs, and a tray log in it.
+            string folder = @"c:\ObrabexLogs".Replace('\\', Path.DirectorySeparatorChar);
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "ObrabexTray-20261213-1.log"), "tray log");
+            // The folder shown with the archive comes to this stand-in for xdg-open.
+            string bin = Path.Combine(Path.GetTempPath(), "supporttool-bin"), opened = Path.Combine(bin, "opened.txt");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                WithForm("loggingSection", section =>
+                {
+                    // The default location shown is what a config without one means: no unsaved change.
+                    Assert.False(Find<Button>(section.FindForm(), "buttonSave").Enabled);
+                    ClickAndAnswerOk(Find<LinkLabel>(section, "linkLabelSendLogs"));
+                });
+                string archive = Directory.GetFiles(folder, "SwitchLogs-*.logs").Single();
+                using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(archive))
+                using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry("ObrabexTray-20261213-1.log"))))
+                    Assert.Equal("tray log", reader.ReadToEnd());
+                Until(() => File.Exists(opened));
+                Assert.Equal(folder, File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
         public void ServerConnectionIsReachableUntilTheServerFolderIsGone()
         {
             string server = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server");
@@ -125,6 +164,20 @@ namespace Obrabex.Switch.SupportTool.Tests
                     timer.Stop();
                     All(dialog).OfType<Button>().First(b => b.Text.EndsWith("I will restart Obrabex Switch later")).PerformClick();
                 }
+            };
+            timer.Start();
+            Click(link);
+            timer.Dispose();
+        }
+
+        /// <summary>Clicks the link and answers OK to each message box it shows.</summary>
+        private static void ClickAndAnswerOk(LinkLabel link)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (o, a) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    All(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "OK")?.PerformClick();
             };
             timer.Start();
             Click(link);

@@ -60,10 +60,19 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 				// Only the tray config is compared. The other three are assumed to match because
 				// Save and SetLogging always write all four together.
 				bool hasChanged = sdxTraySettings.DefaultTraceListener != checkBoxOutputDebugStream.Checked ||
-					sdxTraySettings.LogLocation != textBoxLogLocation.Text;
+					(String.IsNullOrEmpty(sdxTraySettings.LogLocation) ? @"c:\ObrabexLogs" : sdxTraySettings.LogLocation) != textBoxLogLocation.Text;
 
 				return hasChanged;
 			}
+		}
+
+		/// <summary>
+		/// The log folder as the programs' logger opens it: off Windows a backslash in the location
+		/// is a separator too, so c:\ObrabexLogs is the folder c:/ObrabexLogs.
+		/// </summary>
+		private string LogFolder
+		{
+			get { return textBoxLogLocation.Text.Replace('\\', Path.DirectorySeparatorChar); }
 		}
 
 		public void Save()
@@ -217,11 +226,11 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 			// The folder is created before the restart so the restarted processes have somewhere
 			// to write. If creation fails, only a warning is shown and the restart prompt still
 			// appears.
-			if (!Directory.Exists(textBoxLogLocation.Text))
+			if (!Directory.Exists(LogFolder))
 			{
 				try
 				{
-					Directory.CreateDirectory(textBoxLogLocation.Text);
+					Directory.CreateDirectory(LogFolder);
 				}
 				catch (Exception)
 				{
@@ -313,7 +322,7 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 
 			// Every *.log file in the folder is deleted, not only the Switch logs. Bundles ending
 			// in .logs are kept.
-			if (DeleteFiles(Directory.GetFiles(textBoxLogLocation.Text, "*.log")))
+			if (DeleteFiles(Directory.GetFiles(LogFolder, "*.log")))
 				ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Information, "Log Deletion", "Log files sucessfully deleted", string.Empty,
 												  TaskDialogCommonButtons.Close, null, null, false, false);
 			else
@@ -378,34 +387,34 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 
 			try
 			{
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "ObrabexService*.log"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "ObrabexService*.log"))
 				{
 					container.AddFile(logName);
 				}
 
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "ObrabexTray*.log"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "ObrabexTray*.log"))
 				{
 					container.AddFile(logName);
 				}
 
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "PackageCreator*.log"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "PackageCreator*.log"))
 				{
 					container.AddFile(logName);
 				}
 
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "PackageLibrary*.log"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "PackageLibrary*.log"))
 				{
 					container.AddFile(logName);
 				}
 
 				// Add previous log containers
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "*.logs"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "*.logs"))
 				{
 					container.AddFile(logName);
 				}
 
 				//Add transfer logs
-				foreach (string logName in Directory.GetFiles(textBoxLogLocation.Text, "*switch.transfer.log"))
+				foreach (string logName in Directory.GetFiles(LogFolder, "*switch.transfer.log"))
 				{
 					container.AddFile(logName);
 				}
@@ -422,11 +431,11 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 				return;
 			}
 
-			string logPath = textBoxLogLocation.Text;
+			string logPath = LogFolder;
 
 			// A trailing separator is added so the file name is not glued onto the folder name.
-			if (!logPath.EndsWith("\\"))
-				logPath += "\\";
+			if (!logPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
+				logPath += Path.DirectorySeparatorChar;
 
 			// The invariant culture keeps the stamp in plain digits. The stamp has minute
 			// resolution, so two bundles made in the same minute get the same path.
