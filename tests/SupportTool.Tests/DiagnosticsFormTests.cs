@@ -99,7 +99,7 @@ namespace Obrabex.Switch.SupportTool.Tests
                 using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry("ObrabexTray-20261213-1.log"))))
                     Assert.Equal("tray log", reader.ReadToEnd());
                 Until(() => File.Exists(opened));
-                Assert.Equal(folder, File.ReadAllText(opened).Trim());
+                Assert.Equal(Path.GetFullPath(folder), File.ReadAllText(opened).Trim());
             }
             finally
             {

@@ -431,7 +431,7 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 				return;
 			}
 
-			string logPath = LogFolder;
+			string logPath = Path.GetFullPath(LogFolder);
 
 			// A trailing separator is added so the file name is not glued onto the folder name.
 			if (!logPath.EndsWith(Path.DirectorySeparatorChar.ToString()))
