@@ -25,14 +25,20 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         }
 
         /// <summary>
-        /// Opens the outbox through the registered switch: URI scheme. Any failure to start it
-        /// shows an error dialog centred over the wizard instead of propagating.
+        /// Opens the outbox through the registered switch: URI scheme (off Windows, My Packages with
+        /// the URL). Any failure to start it shows an error dialog centred over the wizard instead
+        /// of propagating.
         /// </summary>
         protected void OnOpenOutbox(object sender, EventArgs args)
         {
             try
             {
-                Process.Start("switch://library?folder=Outbox");
+                const string url = "switch://library?folder=Outbox";
+                // Mono hands no URL to its handler: off Windows My Packages beside the program is started with it.
+                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                    Process.Start(url);
+                else
+                    Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MediaViewer.exe"), url);
             }
             catch
             {
