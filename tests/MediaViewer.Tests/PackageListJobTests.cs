@@ -115,8 +115,9 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Search(panel);
             Tray.Field<Button>(panel, "buttonSave").PerformClick();
             SdxMenuNode saved = _form.FolderMenu().Search.Items.Last();
-            saved.Text = "Quarter";
-            Invoke(_form.FolderMenu(), "OnNodeTextChanged", new SdxMenuEventArgs(saved));
+            var label = saved.NodeRow.Label;
+            label._textBox.Text = "Quarter";
+            Invoke(label, "OnTextBoxKeyDown", label._textBox, new KeyEventArgs(Keys.Return));
 
             var reopened = new UserFolderCollection();
             reopened.Load();

@@ -115,13 +115,16 @@ namespace Obrabex.Sdx.Controls
 		{
 			if (e.KeyCode == Keys.Escape)
 			{
-				// Hiding the focused box raises LostFocus, which commits. This flag makes that
-				// pass discard the text instead.
+				// Leaving the box raises LostFocus, which commits. This flag makes that pass discard
+				// the text instead. The list takes the focus, as Mono raises no LostFocus for a
+				// focused box that is only hidden.
 				_editCancelled = true;
+				ParentRow.OwnerList.Focus();
 				CancelEdit();
 			}
 			else if (e.KeyCode == Keys.Enter || e.KeyCode == Keys.Return)
 			{
+				ParentRow.OwnerList.Focus();
 				CancelEdit();
 			}
 		}
