@@ -39,7 +39,12 @@ static class Program
         }
         package.SetSubject("Files from the mail plug-in example");
         Console.WriteLine("Prepare: {0}", package.PreparePackage(ApplicationType.Email, IntPtr.Zero));
-        Console.WriteLine("Create: {0}", package.CreatePackage(ApplicationType.Email, Path.GetFullPath(args[0]) + "\\", IntPtr.Zero));
+        CreateResult created = package.CreatePackage(ApplicationType.Email, Path.GetFullPath(args[0]) + "\\", IntPtr.Zero);
+        Console.WriteLine("Create: {0}", created);
+        if (created != CreateResult.Created)
+        {
+            return 1;
+        }
         Console.WriteLine("Register: {0}", package.Register());
         string path = package.GetContainerPath();
         Console.WriteLine("Package: {0} {1}", package.GetPackageId(), path);
