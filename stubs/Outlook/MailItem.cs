@@ -58,6 +58,8 @@ namespace Microsoft.Office.Interop.Outlook
                 return;
             }
 
+            Directory.CreateDirectory(_application.Folder);
+            string message = Path.Combine(_application.Folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff"));
             var text = new StringBuilder();
             var to = new List<string>();
             for (int i = 1; i <= Recipients.Count; i++)
@@ -69,15 +71,15 @@ namespace Microsoft.Office.Interop.Outlook
             text.AppendLine("Subject: " + Subject);
             foreach (string path in Attachments.Paths)
             {
-                text.AppendLine("X-Attachment: " + path);
+                File.Copy(path, message + "-" + Path.GetFileName(path));
+                text.AppendLine("X-Attachment: " + message + "-" + Path.GetFileName(path));
             }
             bool html = !string.IsNullOrEmpty(HTMLBody);
             text.AppendLine("Content-Type: " + (html ? "text/html" : "text/plain") + "; charset=utf-8");
             text.AppendLine();
             text.Append(html ? HTMLBody : Body);
 
-            Directory.CreateDirectory(_application.Folder);
-            File.WriteAllText(Path.Combine(_application.Folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".eml"), text.ToString());
+            File.WriteAllText(message + ".eml", text.ToString());
         }
     }
 
