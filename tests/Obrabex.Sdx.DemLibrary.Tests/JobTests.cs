@@ -266,14 +266,18 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             var send = new SendEmailMessageTask { ContainerPath = project.ContainerSettings.FileName, MediaId = project.MediaInfo.Id, Recipients = new RecipientInfo[0],
                 Subject = text.Subject, Bcc = text.Bcc, PlainBody = text.PlainTextMessage, HtmlBody = text.HtmlMessage };
             send.Run();
+            // The workflow removes its temporary package once the message is opened; Outlook keeps its copy.
+            byte[] package = File.ReadAllBytes(project.ContainerSettings.FileName);
+            File.Delete(project.ContainerSettings.FileName);
 
             Assert.True(send.Created);
             string outlook = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings["OutlookFolder"]);
-            string message = File.ReadAllText(Directory.GetFiles(outlook).OrderBy(File.GetLastWriteTimeUtc).Last());
+            string message = File.ReadAllText(Directory.GetFiles(outlook, "*.eml").OrderBy(File.GetLastWriteTimeUtc).Last());
             Assert.Contains("Subject: Secure package: Test package", message);
             Assert.Contains("Bcc: records@example.com", message);
             Assert.Contains("Open Test package &amp; read it", message);
-            Assert.Contains("X-Attachment: " + project.ContainerSettings.FileName, message);
+            string attachment = message.Split('\n').Single(l => l.StartsWith("X-Attachment: ")).Substring(14).TrimEnd('\r');
+            Assert.Equal(package, File.ReadAllBytes(attachment));
         }
 
         [Fact]
