@@ -13,8 +13,8 @@ namespace Obrabex.Sdx.Creator
     class FileConflictResolver : IConflictResolver
     {
         /// <summary>
-        /// FileConflictResolver: name clashes always get Rename and add errors show a dialog, then
-        /// Rename. The modified, missing, folder-exists and access-denied callbacks throw
+        /// FileConflictResolver: name clashes, of files or folders, always get Rename and add errors
+        /// show a dialog, then Rename. The modified, missing and access-denied callbacks throw
         /// NotImplementedException.
         /// </summary>
         const FileConflictResult _cacheResult = FileConflictResult.ReplaceAll;
@@ -56,7 +56,9 @@ namespace Obrabex.Sdx.Creator
 
         public FileConflictResult FolderExists(string folderName)
         {
-            throw new NotImplementedException();
+            System.Diagnostics.Trace.WriteLine("Folder name already exists: " + folderName);
+
+            return FileConflictResult.Rename;
         }
 
         #endregion

@@ -101,17 +101,18 @@ namespace Obrabex.Sdx.Creator.Tests
         }
 
         [Fact]
-        public void FileListGivesAProjectHoldingTheFilesAndFolderWithTheClashingNameRenamed()
+        public void FileListGivesAProjectHoldingTheFilesAndFoldersWithTheClashingNamesRenamed()
         {
             string first = WriteFile(@"a/report.txt", "first");
             string second = WriteFile(@"b/report.txt", "second");
             WriteFile(@"docs/notes.txt", "notes");
+            WriteFile(@"more/docs/minutes.txt", "minutes");
 
-            SdxCreatorApplicationContext context = Start("/filelist", first, second, Path.Combine(_folder, "docs"));
+            SdxCreatorApplicationContext context = Start("/filelist", first, second, Path.Combine(_folder, "docs"), Path.Combine(_folder, "more", "docs"));
 
             IFileAccess files = Find<SDXProjectViewer>(context.MainForm).Project;
-            Assert.Equal(new[] { "docs", "report (2).txt", "report.txt" }, Names(files.RootNode));
-            Assert.Equal(new[] { "notes.txt" }, Names(files.RootNode.FindChild("docs").ToDirectory()));
+            Assert.Equal(new[] { "docs", "docs", "report (2).txt", "report.txt" }, Names(files.RootNode));
+            Assert.Equal(new[] { "notes.txt", "minutes.txt" }, files.RootNode.Entries.Where(n => n.Name == "docs").SelectMany(n => Names(n.ToDirectory())));
         }
 
         [Fact]
