@@ -201,7 +201,7 @@ namespace Obrabex.Sdx.Creator.Tests
         }
 
         [Fact]
-        public void OpeningAPackageShowsItsContentsAndExtractsTheSelectedFile()
+        public void OpeningAPackageShowsItsContentsAndExtractsAndOpensTheSelectedFile()
         {
             Secret key = new SectorEncryptionProvider().GenerateKey(SectorEncryptionAlgorithm.Rijndael);
             string package = WritePackage(key);
@@ -209,8 +209,9 @@ namespace Obrabex.Sdx.Creator.Tests
                 .Returns(new MediaAccessInfo { Key = key, Description = "Figures for Q3", CreatorInfo = new CreatorInfo { DisplayName = "Bob" } });
             string output = Path.Combine(_folder, "out");
             Directory.CreateDirectory(output);
-            // The folder shown after extracting goes to this stand-in for xdg-open.
-            WriteFile("xdg-open", "#!/bin/sh\n");
+            // The folder shown after extracting, and the file opened, go to this stand-in for xdg-open.
+            string opened = Path.Combine(_folder, "opened");
+            WriteFile("xdg-open", "#!/bin/sh\necho \"$1\" >> " + opened + "\n");
             System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(_folder, "xdg-open")).WaitForExit();
             string path = Environment.GetEnvironmentVariable("PATH");
             Environment.SetEnvironmentVariable("PATH", _folder + ":" + path);
@@ -233,6 +234,12 @@ namespace Obrabex.Sdx.Creator.Tests
                 Find<ToolStrip>(viewer).Items["buttonExtract"].PerformClick();
                 WaitFor(() => File.Exists(Path.Combine(output, "report.txt")));
                 Assert.Equal("quarterly figures", File.ReadAllText(Path.Combine(output, "report.txt")));
+
+                Dialogs.WhenShown<EmulateTaskDialog>(dialog => dialog.Close());
+                Find<ToolStrip>(viewer).Items["buttonOpen"].PerformClick();
+                WaitFor(() => File.Exists(opened) && File.ReadAllText(opened).Contains("/report.txt"));
+                string shown = File.ReadAllLines(opened).Last();
+                Assert.Equal("quarterly figures", File.ReadAllText(shown));
             }
             finally
             {

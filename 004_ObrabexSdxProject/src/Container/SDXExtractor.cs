@@ -201,7 +201,12 @@ namespace Obrabex.Sdx.Project.Container
         /// <param name="filePath">The file path.</param>
         public void LaunchProcess(string filePath)
         {
-            if (IsSecureMode())
+            // Mono runs a document instead of handing it to its viewer, which xdg-open does here.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                Process.Start("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"");
+            }
+            else if (IsSecureMode())
             {
                 SecureAccessFile.Launch(filePath, CanPrint());
             }
