@@ -134,9 +134,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
         protected CTPictureBaseImpl(SerializationInfo info, StreamingContext context) : base(info, context) { }
     }
 
+    // The parts of CTBodyImpl, CTFtnEdnImpl and CTTxbxContentImpl that hold the
+    // proofErr accessors name the proofErr element otherwise than the part that declares it.
     public partial class CTBodyImpl
     {
-        private static QName miz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+        private static QName miz => proofErrQName;
     }
 
     public partial class CTCommentImpl
@@ -150,7 +152,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
     public partial class CTFtnEdnImpl
     {
-        private static QName mon = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+        private static QName mon => proofErrQName;
     }
 
     public partial class CTHyperlinkImpl
@@ -236,6 +238,6 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
     public partial class CTTxbxContentImpl
     {
-        private static QName ntu = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "proofErr");
+        private static QName ntu => proofErrQName;
     }
 }
