@@ -21,6 +21,7 @@ using Obrabex.Sdx.DemLibrary.Pages;
 using Obrabex.Sdx.DemLibrary.Tasks;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.Project.Container;
+using Obrabex.Sdx.Tests;
 using Obrabex.Sdx.Transfers;
 using Xunit;
 
@@ -104,16 +105,6 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 return new StreamReader(file).ReadToEnd();
         }
 
-        /// <summary>Lets the UI thread run, as a shown form's would, until done or 50 ms times tries.</summary>
-        private static void Pump(Func<bool> done, int tries = 200)
-        {
-            for (int i = 0; i < tries && !done(); i++)
-            {
-                System.Windows.Forms.Application.DoEvents();
-                Thread.Sleep(50);
-            }
-        }
-
         private static System.Windows.Forms.Control Find(System.Windows.Forms.Control form, string name)
         {
             return form.Controls.Find(name, true).Single();
@@ -134,13 +125,13 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 wizard.Show();
                 wizard.LoadWorkFlow(flow);
                 // A search reports no disc as it starts and again when it finds none.
-                Pump(() => reported.Count >= 2);
+                Dialogs.Pump(() => reported.Count >= 2);
                 Assert.False(Find(wizard, "buttonNext").Enabled);
                 Assert.True(Find(wizard, "ButtonBack").Enabled);
 
                 File.WriteAllText(Path.Combine(Drive, "media"), "DvdRewriteable");
                 searcher.Search(page.Project.Size);
-                Pump(() => reported.Any(d => d != null));
+                Dialogs.Pump(() => reported.Any(d => d != null));
                 Assert.True(Find(wizard, "buttonNext").Enabled);
             }
         }
@@ -162,9 +153,9 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 Func<System.Windows.Forms.Control> page = () => pages.Controls.Count > 0 ? pages.Controls[0] : null;
                 var next = (System.Windows.Forms.Button)Find(wizard, "buttonNext");
                 wizard.Show();
-                Pump(() => page() is ClassificationSelectionPage && next.Enabled);
+                Dialogs.Pump(() => page() is ClassificationSelectionPage && next.Enabled);
                 next.PerformClick();
-                Pump(() => page() is DemSelectionPage);
+                Dialogs.Pump(() => page() is DemSelectionPage);
                 next.PerformClick();
                 Assert.IsType<SelectPackageLocationPage>(page());
                 ((System.Windows.Forms.Button)Find(wizard, "ButtonBack")).PerformClick();
@@ -173,7 +164,7 @@ namespace Obrabex.Sdx.DemLibrary.Tests
                 next.PerformClick();
                 // Picking it again had the classification and validation run anew, whose end
                 // then wrote the package without this page.
-                Pump(() => !(page() is SelectPackageLocationPage), 40);
+                Dialogs.Pump(() => !(page() is SelectPackageLocationPage), 40);
                 Assert.IsType<SelectPackageLocationPage>(page());
             }
         }

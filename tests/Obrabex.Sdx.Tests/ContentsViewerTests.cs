@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Obrabex.Common.Crypto;
 using Obrabex.Sdx.Container;
@@ -83,11 +82,7 @@ namespace Obrabex.Sdx.Tests
                     list.Items.Cast<ListViewItem>().Single(i => i.Text == "report.txt").Selected = true;
                     Dialogs.WhenShown<Form>(dialog => Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick(), dialog => dialog != form);
                     viewer.ExtractSelected();
-                    for (int i = 0; i < 100 && !File.Exists(opened); i++)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(50);
-                    }
+                    Dialogs.Pump(() => File.Exists(opened), 100);
                 }
 
                 Assert.Equal("quarterly figures", File.ReadAllText(Path.Combine(output, "report.txt")));

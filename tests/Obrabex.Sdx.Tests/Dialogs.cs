@@ -39,6 +39,16 @@ namespace Obrabex.Sdx.Tests
             return null;
         }
 
+        /// <summary>Lets the UI thread run, as a shown form's would, until done or 50 ms times tries.</summary>
+        public static void Pump(Func<bool> done, int tries = 200)
+        {
+            for (int i = 0; i < tries && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(50);
+            }
+        }
+
         /// <summary>
         /// Clicks the task dialog button with the given id on the next task dialog shown.
         /// </summary>

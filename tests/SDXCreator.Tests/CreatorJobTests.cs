@@ -81,15 +81,6 @@ namespace Obrabex.Sdx.Creator.Tests
             return directory.Entries.Select(n => n.Name).OrderBy(n => n);
         }
 
-        private static void WaitFor(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(50);
-            }
-        }
-
         [Fact]
         public void BareStartShowsTheCreatorOnAnEmptyProject()
         {
@@ -127,7 +118,7 @@ namespace Obrabex.Sdx.Creator.Tests
             Find<TextBox>(login, "Username").Text = "alice@example.com";
             Find<TextBox>(login, "InputPassword").Text = "alice-pass";
             Dialogs.FindButton(login, b => b.Name == "buttonSignin").PerformClick();
-            WaitFor(() => context.MainForm != null);
+            Dialogs.Pump(() => context.MainForm != null);
 
             Assert.Equal(new[] { "report.txt" }, Names(Find<SDXProjectViewer>(context.MainForm).Project.RootNode));
         }
@@ -218,7 +209,7 @@ namespace Obrabex.Sdx.Creator.Tests
             try
             {
                 SdxCreatorApplicationContext context = Start(package);
-                WaitFor(() => context.MainForm != null);
+                Dialogs.Pump(() => context.MainForm != null);
 
                 var viewer = Assert.IsType<SDXViewer>(context.MainForm);
                 Assert.Equal("Figures - Switch Package", viewer.Text);
@@ -232,12 +223,12 @@ namespace Obrabex.Sdx.Creator.Tests
                 // The user takes the folder offered (the export folder) in the folder chooser.
                 Dialogs.WhenShown<Form>(dialog => Dialogs.FindButton(dialog, b => b.Text == "OK").PerformClick(), dialog => dialog != viewer);
                 Find<ToolStrip>(viewer).Items["buttonExtract"].PerformClick();
-                WaitFor(() => File.Exists(Path.Combine(output, "report.txt")));
+                Dialogs.Pump(() => File.Exists(Path.Combine(output, "report.txt")));
                 Assert.Equal("quarterly figures", File.ReadAllText(Path.Combine(output, "report.txt")));
 
                 Dialogs.WhenShown<EmulateTaskDialog>(dialog => dialog.Close());
                 Find<ToolStrip>(viewer).Items["buttonOpen"].PerformClick();
-                WaitFor(() => File.Exists(opened) && File.ReadAllText(opened).Contains("/report.txt"));
+                Dialogs.Pump(() => File.Exists(opened) && File.ReadAllText(opened).Contains("/report.txt"));
                 string shown = File.ReadAllLines(opened).Last();
                 Assert.Equal("quarterly figures", File.ReadAllText(shown));
             }
@@ -261,7 +252,7 @@ namespace Obrabex.Sdx.Creator.Tests
             });
 
             SdxCreatorApplicationContext context = Start(package);
-            WaitFor(() => shown != null);
+            Dialogs.Pump(() => shown != null);
 
             Assert.Contains("You are not a recipient of this package", shown);
             Assert.Null(context.MainForm);

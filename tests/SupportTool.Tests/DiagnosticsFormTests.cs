@@ -2,13 +2,13 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Obrabex.Common.Diagnostics;
 using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
 using Obrabex.Sdx.ControlsLibrary.TaskDialog;
+using Obrabex.Sdx.Tests;
 using Obrabex.Sdx.ZendaVia;
 using Xunit;
 
@@ -98,7 +98,7 @@ namespace Obrabex.Switch.SupportTool.Tests
                 using (var zip = new ICSharpCode.SharpZipLib.Zip.ZipFile(archive))
                 using (var reader = new StreamReader(zip.GetInputStream(zip.GetEntry("ObrabexTray-20261213-1.log"))))
                     Assert.Equal("tray log", reader.ReadToEnd());
-                Until(() => File.Exists(opened));
+                Dialogs.Pump(() => File.Exists(opened));
                 Assert.Equal(Path.GetFullPath(folder), File.ReadAllText(opened).Trim());
             }
             finally
@@ -115,14 +115,14 @@ namespace Obrabex.Switch.SupportTool.Tests
             WithForm("connectionTestSection", section =>
             {
                 Label state = Find<Label>(section, "labelState");
-                Until(() => state.Text != "Connecting...");
+                Dialogs.Pump(() => state.Text != "Connecting...");
                 Assert.Equal("The server is reachable", state.Text);
 
                 Directory.Move(server, server + "-away");
                 try
                 {
                     Click(Find<LinkLabel>(section, "linkLabelTest"));
-                    Until(() => state.Text != "Connecting...");
+                    Dialogs.Pump(() => state.Text != "Connecting...");
                     Assert.StartsWith("The server could not be reached: The server folder", state.Text);
                 }
                 finally
@@ -156,18 +156,8 @@ namespace Obrabex.Switch.SupportTool.Tests
         /// <summary>Clicks the link and answers the restart prompt it shows.</summary>
         private static void ClickAndRestartLater(LinkLabel link)
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (o, a) =>
-            {
-                foreach (EmulateTaskDialog dialog in Application.OpenForms.OfType<EmulateTaskDialog>().ToList())
-                {
-                    timer.Stop();
-                    All(dialog).OfType<Button>().First(b => b.Text.EndsWith("I will restart Obrabex Switch later")).PerformClick();
-                }
-            };
-            timer.Start();
+            Dialogs.WhenShown<EmulateTaskDialog>(dialog => Dialogs.FindButton(dialog, b => b.Text.EndsWith("I will restart Obrabex Switch later")).PerformClick());
             Click(link);
-            timer.Dispose();
         }
 
         /// <summary>Clicks the link and answers OK to each message box it shows.</summary>
@@ -177,25 +167,11 @@ namespace Obrabex.Switch.SupportTool.Tests
             timer.Tick += (o, a) =>
             {
                 foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                    All(dialog).OfType<Button>().FirstOrDefault(b => b.Text == "OK")?.PerformClick();
+                    Dialogs.FindButton(dialog, b => b.Text == "OK")?.PerformClick();
             };
             timer.Start();
             Click(link);
             timer.Dispose();
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> All(Control parent)
-        {
-            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
-        }
-
-        private static void Until(Func<bool> done)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-            {
-                Thread.Sleep(50);
-                Application.DoEvents();
-            }
         }
 
         private class SignedInTray : ITrayServices, IUserSession
