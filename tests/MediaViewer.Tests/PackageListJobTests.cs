@@ -80,7 +80,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             var box = Tray.Field<ToolStripPromptedTextBox>(_form, "toolStripQuickSearch");
             Assert.Equal(150, box.TextBox.Width);
             box.Text = "design";
-            Invoke(_form, "quickSearchText_KeyDown", box, new KeyEventArgs(Keys.Return));
+            Tray.Invoke(_form, "quickSearchText_KeyDown", box, new KeyEventArgs(Keys.Return));
             Tray.Pump(() => _form.List().Enabled);
 
             Assert.Equal("Quick Search (2)", _form.Details());
@@ -117,7 +117,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             SdxMenuNode saved = _form.FolderMenu().Search.Items.Last();
             var label = saved.NodeRow.Label;
             label._textBox.Text = "Quarter";
-            Invoke(label, "OnTextBoxKeyDown", label._textBox, new KeyEventArgs(Keys.Return));
+            Tray.Invoke(label, "OnTextBoxKeyDown", label._textBox, new KeyEventArgs(Keys.Return));
 
             var reopened = new UserFolderCollection();
             reopened.Load();
@@ -127,7 +127,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Tray.Pump(() => _form.Details().StartsWith("Quarter ("));
             Assert.Equal("Quarter (1)", _form.Details());
 
-            Invoke(_form, "OnDeleteUserFolder", null, EventArgs.Empty);
+            Tray.Invoke(_form, "OnDeleteUserFolder", null, EventArgs.Empty);
             reopened = new UserFolderCollection();
             reopened.Load();
             Assert.DoesNotContain(reopened.Items, f => f.ID == folder.ID);
@@ -146,10 +146,10 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Assert.Equal("Starting upload", ((Obrabex.Sdx.Controls.TextCell)list.Rows[0].Cells[4]).Text);
 
             SelectRow(list, 0);
-            Invoke(_form, "UpdateTasks");
+            Tray.Invoke(_form, "UpdateTasks");
             Tray.Field<ToolStripButton>(_form, "toolStripButtonPause").PerformClick();
             SelectRow(list, 1);
-            Invoke(_form, "UpdateTasks");
+            Tray.Invoke(_form, "UpdateTasks");
             Tray.Field<ToolStripButton>(_form, "toolStripButtonStart").PerformClick();
             Tray.Field<ToolStripButton>(_form, "toolStripButtonRemove").PerformClick();
 
@@ -209,17 +209,12 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
 
         private static void ClickColumn(LibraryListView list, int column)
         {
-            Invoke(list, "OnColumnClick", new Obrabex.Sdx.Controls.ColumnClickEventArgs(column));
+            Tray.Invoke(list, "OnColumnClick", new Obrabex.Sdx.Controls.ColumnClickEventArgs(column));
         }
 
         private static string[] Labels(LibraryListView list)
         {
             return Enumerable.Range(0, list.VirtualListSize).Select(i => list.Cache.GetItem(i).Contents.MediaLabel).ToArray();
-        }
-
-        private static void Invoke(object target, string method, params object[] args)
-        {
-            target.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(target, args);
         }
     }
 

@@ -80,7 +80,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
                 dialog.Show();
                 Tray.Field<Button>(dialog, "buttonAccept").PerformClick();
             }
-            _form.GetType().GetMethod("RequestControl_OnRequestAccepted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(_form, new object[] { request });
+            Tray.Invoke(_form, "RequestControl_OnRequestAccepted", request);
             Field<Button>("buttonUpdate").PerformClick();
 
             Assert.Equal(AccessResponse.accept, request.Response);
@@ -128,7 +128,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             new ServerFolder(null).WritePackage(package);
             Open(QuarterlyReport);
 
-            Invoke("OnShowPassword_LinkClicked", null, null);
+            Tray.Invoke(_form, "OnShowPassword_LinkClicked", null, null);
             Tray.Pump(() => Field<OfflinePasswordTable>("PasswordsListView").Rows.Count > 0);
 
             Assert.Equal("Kept offline", Field<TextBox>("OfflineDescription").Text);
@@ -154,7 +154,7 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             new ServerFolder(null).WritePackage(package);
             Open(QuarterlyReport);
 
-            Invoke("browseLink_LinkClicked", null, null);
+            Tray.Invoke(_form, "browseLink_LinkClicked", null, null);
 
             MediaContentsForm contents = Application.OpenForms.OfType<MediaContentsForm>().Single();
             Assert.Equal("2 files in 1 folders", Tray.Field<Label>(contents, "labelFilesFolders").Text);
@@ -181,11 +181,6 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         private T Field<T>(string name)
         {
             return Tray.Field<T>(_form, name);
-        }
-
-        private void Invoke(string method, params object[] args)
-        {
-            _form.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(_form, args);
         }
     }
 }

@@ -142,5 +142,11 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         {
             return (T)owner.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
         }
+
+        /// <summary>Runs a method of the owner's, as the event or call that the UI would make.</summary>
+        public static void Invoke(object owner, string method, params object[] args)
+        {
+            owner.GetType().GetMethod(method, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).Invoke(owner, args);
+        }
     }
 }
