@@ -5,6 +5,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Obrabex.Common.Crypto;
 using Obrabex.Sdx.Common;
+using Obrabex.Sdx.ZendaVia.Tests;
 using Xunit;
 
 namespace Obrabex.SystemTray.Tests
@@ -34,8 +35,7 @@ namespace Obrabex.SystemTray.Tests
 
         public TrayFixture()
         {
-            string sample = Path.Combine(BaseDir, "../../../../../stubs/Server/data");
-            CopyDirectory(sample, Path.Combine(BaseDir, "serverdata"));
+            TraySession.ResetServer();
 
             string fakeBin = Path.Combine(BaseDir, "fakebin");
             Directory.CreateDirectory(fakeBin);
@@ -130,19 +130,6 @@ namespace Obrabex.SystemTray.Tests
         {
             File.WriteAllText(path, "#!/bin/sh\necho \"" + name + " $*\" >> '" + StartLog + "'\n");
             Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
-        }
-
-        private static void CopyDirectory(string from, string to)
-        {
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-            {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            }
-            foreach (string dir in Directory.GetDirectories(from))
-            {
-                CopyDirectory(dir, Path.Combine(to, Path.GetFileName(dir)));
-            }
         }
 
         public void Dispose()
