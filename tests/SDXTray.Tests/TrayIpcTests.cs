@@ -21,12 +21,15 @@ namespace Obrabex.SystemTray.Tests
         }
 
         [Fact]
-        public void ProgramsReadTheSignedInUsersPoliciesOverIpc()
+        public void ProgramsReadTheSignedInUserAndTheirPoliciesOverIpc()
         {
             _fx.SignIn();
 
             ITrayServices tray = TrayFixture.Ipc;
 
+            var user = tray.Session.GetUserAccountInfo();
+            Assert.Equal(TrayFixture.User, user.UserPrincipalName);
+            Assert.Equal("Alice Archer", user.DisplayName);
             Assert.NotEmpty(tray.ClassificationPolicy.Labels);
             Assert.NotEmpty(tray.DEMPolicy.Mechanisms);
         }

@@ -148,17 +148,6 @@ namespace Obrabex.SystemTray.Tests
         }
 
         [Fact]
-        public void AnotherProgramReadsTheSignedInUserOverIpc()
-        {
-            _fx.SignIn();
-
-            UserAccountInfo user = TrayFixture.Ipc.Session.GetUserAccountInfo();
-
-            Assert.Equal(TrayFixture.User, user.UserPrincipalName);
-            Assert.Equal("Alice Archer", user.DisplayName);
-        }
-
-        [Fact]
         public void AQueuedPackageIsRegisteredWithTheServerAndItsTaskReported()
         {
             _fx.SignIn();
