@@ -1,7 +1,6 @@
 // Stand-in: the secure viewer behind this class (files opened so that they cannot be saved or
 // printed elsewhere) is a Windows facility that is not on this machine. Here the extracted file
 // is written and opened as usual; the extractor still marks it read-only.
-using System.Diagnostics;
 using System.IO;
 
 namespace Obrabex.Sdx.Project
@@ -23,7 +22,7 @@ namespace Obrabex.Sdx.Project
 
         public static void Launch(string path, bool canPrint)
         {
-            Process.Start(path);
+            Obrabex.Sdx.Common.CommonToolBox.StartProcess(path, null);
         }
     }
 }

@@ -33,12 +33,7 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             try
             {
-                const string url = "switch://library?folder=Outbox";
-                // Mono hands no URL to its handler: off Windows My Packages beside the program is started with it.
-                if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-                    Process.Start(url);
-                else
-                    Process.Start(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MediaViewer.exe"), url);
+                Obrabex.Sdx.Common.CommonToolBox.StartProcess("switch://library?folder=Outbox", null);
             }
             catch
             {

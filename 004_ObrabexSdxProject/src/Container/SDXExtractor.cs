@@ -201,18 +201,13 @@ namespace Obrabex.Sdx.Project.Container
         /// <param name="filePath">The file path.</param>
         public void LaunchProcess(string filePath)
         {
-            // Mono runs a document instead of handing it to its viewer, which xdg-open does here.
-            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
-            {
-                Process.Start("xdg-open", "\"" + filePath.Replace('\\', '/') + "\"");
-            }
-            else if (IsSecureMode())
+            if (IsSecureMode())
             {
                 SecureAccessFile.Launch(filePath, CanPrint());
             }
             else
             {
-                Process.Start(filePath);
+                Obrabex.Sdx.Common.CommonToolBox.StartProcess(filePath, null);
             }
         }
 

@@ -198,24 +198,12 @@ namespace Obrabex.SystemTray.PopupMenu
         }
 
         /// <summary>
-        /// Windows hands a URL to its protocol's handler, and switch: URLs to My Packages. Mono
-        /// cannot, so elsewhere My Packages is started with the switch: URL and other URLs go
-        /// to xdg-open.
+        /// Windows hands a URL to its protocol's handler, and switch: URLs to My Packages;
+        /// CommonToolBox does so off Windows too.
         /// </summary>
         internal static void StartUrl(string url)
         {
-            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
-            {
-                Process.Start(url);
-            }
-            else if (url.StartsWith("switch:", StringComparison.Ordinal))
-            {
-                Process.Start(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MediaViewer.exe"), url);
-            }
-            else
-            {
-                Process.Start("xdg-open", url);
-            }
+            CommonToolBox.StartProcess(url, null);
         }
 
         /// <summary>

@@ -16,8 +16,10 @@ namespace Obrabex.Sdx.Common
     public static class CommonToolBox
     {
         /// <summary>
-        /// Starts a program or opens a document with its associated program. Off Windows, a folder
-        /// shown with explorer.exe (its last argument, after a comma) opens with xdg-open.
+        /// Starts a program or opens a document or URL with its associated program. Mono hands
+        /// neither to the desktop, so off Windows a folder shown with explorer.exe (its last
+        /// argument, after a comma), a document and a URL open with xdg-open, and a switch: URL
+        /// starts My Packages beside the program with it, as its handler does on Windows.
         /// </summary>
         public static void StartProcess(string file, string arguments)
         {
@@ -26,6 +28,16 @@ namespace Obrabex.Sdx.Common
                 string path = (arguments ?? string.Empty).Substring((arguments ?? string.Empty).LastIndexOf(',') + 1);
                 file = "xdg-open";
                 arguments = "\"" + (File.Exists(path) ? Path.GetDirectoryName(path) : path) + "\"";
+            }
+            else if (Environment.OSVersion.Platform != PlatformID.Win32NT && file.StartsWith("switch:", StringComparison.Ordinal))
+            {
+                arguments = file;
+                file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MediaViewer.exe");
+            }
+            else if (Environment.OSVersion.Platform != PlatformID.Win32NT && !file.EndsWith(".exe", StringComparison.OrdinalIgnoreCase))
+            {
+                arguments = "\"" + file.Replace('\\', '/') + "\"";
+                file = "xdg-open";
             }
             Process.Start(new ProcessStartInfo(file, arguments ?? string.Empty) { UseShellExecute = true });
         }
