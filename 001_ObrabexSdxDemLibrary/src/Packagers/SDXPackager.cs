@@ -66,7 +66,8 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
         }
 
         /// <summary>
-        /// Opens each file's source once before writing; one that cannot be read goes to CreateError.
+        /// Opens each file's stream once before writing, from the source the write reads; one that
+        /// cannot be read goes to CreateError.
         /// </summary>
         private void CheckSources(IDirectoryNode directory)
         {
@@ -78,12 +79,11 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
                     CheckSources(folder);
                     continue;
                 }
-                SourceFileInfo source = SourceFileInfo.Load(node.Extra);
                 while (true)
                 {
                     try
                     {
-                        new FileSystemInfoProvider().OpenSource(source.SourceLocation, source.FileType == "INTERNALZIP" ? 1 : 0).Dispose();
+                        node.ToFile().FindStream(null).Open(null, false).Dispose();
                         break;
                     }
                     catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
