@@ -229,7 +229,7 @@ namespace Obrabex.Sdx.Creator.Tests
                 Dialogs.WhenShown<EmulateTaskDialog>(dialog => dialog.Close());
                 Find<ToolStrip>(viewer).Items["buttonOpen"].PerformClick();
                 Dialogs.Pump(() => File.Exists(opened) && File.ReadAllText(opened).Contains("/report.txt"));
-                string shown = File.ReadAllLines(opened).Last();
+                string shown = File.ReadAllLines(opened).Last(line => line.EndsWith("/report.txt"));
                 Assert.Equal("quarterly figures", File.ReadAllText(shown));
             }
             finally
