@@ -383,7 +383,7 @@ namespace Obrabex.Sdx.ClientServer.CSLib
             return package;
         }
 
-        private static string Hash(Secret password)
+        public static string Hash(Secret password)
         {
             using (Secret plain = password.Copy().Unprotect())
             using (SHA256 sha = SHA256.Create())
