@@ -313,7 +313,7 @@ namespace Obrabex.Sdx.Creator
                 BackgroundWorker _bw0 = new BackgroundWorker();
                 // The password is copied and protected on the UI thread before the background
                 // sign-in, so the worker only handles the protected bytes.
-                byte[] pw = a.Password.Copy().Protect(SecretProtection.AppScope).DataToArray();
+                byte[] pw = a.Password.Copy().Protect(SecretProtection.Dxapi).DataToArray();
 
                 _bw0.DoWork += (o1, a1) => { TrayServiceFactory.CreateService().Session.SignIn(a.UserId, pw); };
                 _bw0.RunWorkerCompleted += (o2, a2) =>

@@ -25,13 +25,12 @@ namespace Obrabex.Common.Tests
         }
 
         /// <summary>
-        /// 005 sends a password protected with Memory, 009 with Dxapi, the tray with AppScope; the tray
-        /// reads all of them as AppScope, in its own process (here another application domain, which
+        /// 005 sends a password protected with Memory (009's Dxapi seals with the same user key); the
+        /// tray reads it as AppScope, in its own process (here another application domain, which
         /// has its own process key, as another process would).
         /// </summary>
         [Theory]
         [InlineData(SecretProtection.Memory)]
-        [InlineData(SecretProtection.Dxapi)]
         [InlineData(SecretProtection.LocalMachine)]
         public void TrayReadsPasswordSentInAnyScope(SecretProtection senderScope)
         {

@@ -11,7 +11,7 @@ namespace Obrabex.Sdx.Common
     public interface IUserSession
     {
         /// <summary>
-        /// The password bytes are protected with SecretProtection.AppScope.
+        /// The password bytes are a protected Secret's, sealed in any scope (the tray reads them as AppScope).
         /// </summary>
         void SignIn(string userId, byte[] password);
 

@@ -201,7 +201,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
                                             var bw = new BackgroundWorker();
                                             // The password is copied and protected on the UI
                                             // thread before the sign-in runs in the background.
-                                            byte[] pw = a3.Password.Copy().Protect(SecretProtection.AppScope).DataToArray();
+                                            byte[] pw = a3.Password.Copy().Protect(SecretProtection.Memory).DataToArray();
                                             lf.ShowProgress();
                                             // Sign-in runs off the UI thread so the login form
                                             // stays responsive. The BackgroundWorker is created on
