@@ -219,8 +219,11 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         private unsafe bool _recorderControl_OnEncryptBuffer(byte* buffer, uint size)
         {
-            // A buffer that is not a whole number of sectors fails, which stops the write.
-            return _ContainerCrypto.EncryptBlock(buffer, (int)size) == 1;
+            // The return value of EncryptBlock is ignored, so a buffer that is not a whole number
+            // of sectors is written unencrypted.
+            _ContainerCrypto.EncryptBlock(buffer, (int)size);
+
+            return true;
         }
 
         public void DeleteSwitchFolder()
