@@ -570,8 +570,8 @@ namespace Obrabex.Sdx.ZendaVia
                     // the update passes back what is passed so need to check whats there and
                     // use that to update the cached version
 
-                    // do we have this package already? (the server sends new objects, so by media GUID)
-                    if (SentItems.Find(x => x.Id.MediaGuid.Equals(item.Id.MediaGuid)) != null)
+                    // do we have this package already?
+                    if (SentItems.Contains(item) == true)
                     {
                         // update what is in the cache
                         SentItems.Update(item);

@@ -23,5 +23,19 @@ namespace Obrabex.Sdx.ClientServer.CSLib.cp.v1
         public AccessRequest[] PendingAccessRequests { get; set; }
         public MediaReceipt[] Receipts { get; set; }
         public Event[] Events { get; set; }
+
+        /// <summary>
+        /// One package is one media id, whichever copy the server sent.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            var other = obj as MediaInfo;
+            return other != null && Id?.MediaGuid == other.Id?.MediaGuid;
+        }
+
+        public override int GetHashCode()
+        {
+            return Id?.MediaGuid.GetHashCode() ?? 0;
+        }
     }
 }
