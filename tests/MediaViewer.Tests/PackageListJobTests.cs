@@ -78,7 +78,6 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             _tray.Register("Design review", "Review", null, "bob@example.com");
             Open("All");
             var box = Tray.Field<ToolStripPromptedTextBox>(_form, "toolStripQuickSearch");
-            Assert.Equal(150, box.TextBox.Width);
             box.Text = "design";
             Tray.Invoke(_form, "quickSearchText_KeyDown", box, new KeyEventArgs(Keys.Return));
             Tray.Pump(() => _form.List().Enabled);

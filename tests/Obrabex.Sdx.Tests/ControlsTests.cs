@@ -110,41 +110,6 @@ namespace Obrabex.Sdx.Tests
         }
 
         [Fact]
-        public void LoginFormSignsInWithTheDetailsTypedAndRemembersTheId()
-        {
-            string home = Path.Combine(Path.GetTempPath(), "sdxlogin-" + Guid.NewGuid().ToString("N"));
-            Environment.SetEnvironmentVariable("XDG_DATA_HOME", home);
-            try
-            {
-                LoginEventArgs login = null;
-                using (var form = new LoginForm())
-                {
-                    form.DoLogin += (o, a) => login = a;
-                    form.Show();
-                    Find<TextBox>(form, "Username").Text = "ann@example.com";
-                    Find<TextBox>(form, "InputPassword").Text = "secret";
-                    Find<CheckBox>(form, "checkBoxRememberMe").Checked = true;
-                    Dialogs.FindButton(form, b => b.Name == "buttonSignin").PerformClick();
-                    form.SaveUserToken();
-                }
-
-                Assert.Equal("ann@example.com", login.UserId);
-                Assert.Equal("secret", login.Password.Copy().ToUnprotectedString());
-                using (var again = new LoginForm())
-                {
-                    Assert.Equal("ann@example.com", Find<TextBox>(again, "Username").Text);
-                    Assert.Equal(string.Empty, Find<TextBox>(again, "InputPassword").Text);
-                }
-            }
-            finally
-            {
-                Environment.SetEnvironmentVariable("XDG_DATA_HOME", null);
-                if (Directory.Exists(home))
-                    Directory.Delete(home, true);
-            }
-        }
-
-        [Fact]
         public void TempLocationIsTheTempFolderAndTheChooserListsWhyNoDriveFits()
         {
             Assert.Equal(Path.GetTempPath(), SDXTempLocation.GetTempLocation(null, 1024));

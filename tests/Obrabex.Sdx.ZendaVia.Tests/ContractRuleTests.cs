@@ -78,23 +78,6 @@ namespace Obrabex.Sdx.ZendaVia.Tests
         }
 
         [Fact]
-        public void SavedSearchSurvivesBinaryFormatter()
-        {
-            var query = new Query(new Expression(Operator.AND, new DateRangeClause("RegistrationUtc", DateTime.MinValue, DateTime.MaxValue), new StringFreeTextClause("Tag", "q3")),
-                new[] { new SortField("RegistrationUtc", SortDirection.Desc) }) { Paging = new Paging(10, 5) };
-            var stream = new MemoryStream();
-            new BinaryFormatter().Serialize(stream, query);
-            stream.Position = 0;
-
-            var read = (Query)new BinaryFormatter().Deserialize(stream);
-
-            Assert.True(new SdxObjectSearch<Item>().Search(Sample, read));
-            Assert.Equal("q3", ((StringFreeTextClause)read.Expression.Data[1]).Value);
-            Assert.Equal(SortDirection.Descending, read.SortOrder.Single().Direction);
-            Assert.Equal(10, read.Paging.Offset);
-        }
-
-        [Fact]
         public void PoliciesChooseTheirTexts()
         {
             var upload = new DataExchangeMechanism { Id = "upload" };

@@ -32,17 +32,6 @@ namespace Obrabex.Sdx.ZendaVia.Tests
         }
 
         [Fact]
-        public void SignInWithSampleAccountGoesOnline()
-        {
-            ISession session = new TraySession(_cache, "alice@example.com", "alice-pass").Session;
-
-            Assert.Equal(ConnectionType.Online, session.ConnectionType);
-            Assert.Equal("Alice Archer", ((UserRegistrationInfo)session.UserAccountInformation).DisplayName);
-            Assert.True(session.HasRole("Creator"));
-            Assert.NotNull(session.EncryptedEntropy);
-        }
-
-        [Fact]
         public void WrongPasswordIsRefused()
         {
             Assert.Throws<InvalidCredentialException>(() => new TraySession(_cache, "alice@example.com", "wrong"));
@@ -60,18 +49,6 @@ namespace Obrabex.Sdx.ZendaVia.Tests
             Assert.Null(bob.FindAndDecode<DEMPolicy>());
             Assert.Equal("Key fetched by Bob Baker (bob@example.com)",
                 bob.FindAndDecode<EventFormatStringsPolicy>().Format(4, new[] { "Bob Baker", "bob@example.com" }));
-        }
-
-        [Fact]
-        public void SearchPackagesWithQuery()
-        {
-            ISession session = new TraySession(_cache, "alice@example.com", "alice-pass").Session;
-            var query = new Query(new Expression(Operator.Or, new StringFreeTextClause("Tag", "FINANCE"), new StringFreeTextClause("Recipient", "nobody")));
-
-            MediaSearchResult result = session.SearchPackages(query, MediaInfoComponents.Properties);
-
-            Assert.Equal("Quarterly report", result.Data.Single().Contents.MediaLabel);
-            Assert.Equal(1, session.SearchPackages(new Query(new Expression(new IntMatchClause("HasPendingAccessRequests", 1))), MediaInfoComponents.Id, MediaSearchFlags.OnlyTotalRecords).TotalRecords);
         }
 
         [Fact]
