@@ -167,7 +167,7 @@ namespace Obrabex.SystemTray
                         }
                         else if (a1.Error is System.Net.WebException)
                         {
-                            lf.ShowDetails(Obrabex.SystemTray.Properties.Resources.signinFailedWebException, false);
+                            lf.ShowDetails(String.Format(Obrabex.SystemTray.Properties.Resources.signinFailedWebException, a1.Error.Message), false);
                         }
                         else
                         {
