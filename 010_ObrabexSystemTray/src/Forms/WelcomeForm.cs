@@ -45,7 +45,7 @@ namespace Obrabex.SystemTray.Forms
             {
                 if (!String.IsNullOrEmpty(dest))
                 {
-                    Process.Start(dest);
+                    Sdx.Common.CommonToolBox.StartProcess(dest, null);
                 }
             }
             catch (Exception ex)

@@ -123,7 +123,7 @@ namespace Obrabex.SystemTray.Forms {
             try {
                 // The executable must sit beside this application's executable; a missing file
                 // raises Win32Exception, which is shown to the user instead of propagating.
-                string path = string.Format("{0}\\SDXCreator.exe", Path.GetDirectoryName(Application.ExecutablePath));
+                string path = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "SDXCreator.exe");
                 Process.Start(path);
             } catch (Win32Exception ex) {
                 ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Error, "Failed to start process",
@@ -135,7 +135,7 @@ namespace Obrabex.SystemTray.Forms {
 
         private void buttonLibrary_Click(object sender, EventArgs e) {
             try {
-                string path = string.Format("{0}\\MediaViewer.exe", Path.GetDirectoryName(Application.ExecutablePath));
+                string path = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), "MediaViewer.exe");
                 Process.Start(path);
             } catch (Win32Exception ex) {
                 ObrabexTasks.ShowTaskMessage(TaskDialogIcon.Error, "Failed to start process",
