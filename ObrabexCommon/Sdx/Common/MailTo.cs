@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 
 namespace Obrabex.Sdx.Common
 {
@@ -26,7 +25,7 @@ namespace Obrabex.Sdx.Common
             }
 
             string recipients = string.Join(",", Array.ConvertAll(to ?? new string[0], Uri.EscapeDataString));
-            Process.Start("mailto:" + recipients + (fields.Count > 0 ? "?" + string.Join("&", fields.ToArray()) : string.Empty));
+            CommonToolBox.StartProcess("mailto:" + recipients + (fields.Count > 0 ? "?" + string.Join("&", fields.ToArray()) : string.Empty), null);
         }
     }
 }
