@@ -39,11 +39,12 @@ namespace Obrabex.SystemTray.Forms
             _message.Size = new Size(250, 80);
             _message.Font = new Font("Arial", 9f);
             _message.LinkClicked += Message_LinkClicked;
-            _message.Click += (o, a) => Close();
+            // Closed once the click is done: the label's mouse-up, after its Click, opens the link.
+            _message.Click += (o, a) => BeginInvoke((MethodInvoker)Close);
 
             Controls.Add(_icon);
             Controls.Add(_message);
-            Click += (o, a) => Close();
+            Click += (o, a) => BeginInvoke((MethodInvoker)Close);
             PopupType = PopupFormType.Information;
         }
 
