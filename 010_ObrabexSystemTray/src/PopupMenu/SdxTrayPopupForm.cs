@@ -19,10 +19,11 @@ namespace Obrabex.SystemTray.PopupMenu
         {
             InitializeComponent();
 
-            // Column setup reads runtime sizes and is skipped while the designer hosts the form.
+            // Column setup is skipped while the designer hosts the form. The summary columns read
+            // the list's width, so Populate sets them once the menu has sized the form (Mono
+            // shrinks this auto-sized form to nothing while it is built).
             if (!DesignMode)
             {
-                DefineSummaryColumns();
                 DefineMenuColumns();
             }
         }
@@ -61,6 +62,7 @@ namespace Obrabex.SystemTray.PopupMenu
                 UserAccountDetails.Upn = SessionManager.Current.Session.UserAccountInformation.UserPrincipalName;
 
                 SummaryPanel.Visible = true;
+                DefineSummaryColumns();
                 // Summary rows are added only when a session exists, because the pending-request
                 // count is read from the current session.
                 AddSummaryItems();
@@ -105,7 +107,7 @@ namespace Obrabex.SystemTray.PopupMenu
             SummaryList.Columns.Add(new Column("", 20));
             // The middle column takes whatever width the fixed columns leave. With the designer
             // width of 278 it gets 183, next to the 20 and 60 columns. This is computed once in
-            // the constructor, so later changes to the list width do not resize it.
+            // Populate, so later changes to the list width do not resize it.
             SummaryList.Columns.Add(new Column("", SummaryList.Width - 95));
             SummaryList.Columns.Add(new Column("", 60));
         }
