@@ -230,6 +230,31 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             Assert.True(BurnClientServices.Create().Service.GetDiscInRecorder(0).Blank);
         }
 
+        /// <summary>The summary's "Burn another copy" runs the same burn task again, after an erase.</summary>
+        [Fact]
+        public void BurnTaskWritesASecondCopyAsItWroteTheFirst()
+        {
+            var burn = new BurnDiscTask { Project = Project(DEMType.PlainText) };
+            int runs = 0;
+            burn.TaskComplete += delegate { runs++; };
+            var flow = new WorkFlow();
+            flow.Elements.Add(burn);
+            flow.Elements.Add(new PageElement(new SummaryPage()));
+            using (var wizard = new WizardForm())
+            {
+                wizard.Show();
+                wizard.LoadWorkFlow(flow);
+                Dialogs.Pump(() => runs == 1, 600);
+                Assert.True(Run(new RecorderControlJob { Action = RecorderAction.Erase, Quick = true }));
+
+                wizard.RunFromElement(burn);
+                Dialogs.Pump(() => runs == 2, 600);
+                Assert.Null(burn.Error);
+                Assert.Equal(2, burn.BurnCount);
+                Assert.Equal("beta", ReadFromDisc(@"sub\b.txt"));
+            }
+        }
+
         [Fact]
         public void FileContainerOpensAgainWithThePackageKey()
         {

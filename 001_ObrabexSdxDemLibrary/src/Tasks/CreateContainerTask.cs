@@ -251,6 +251,8 @@ namespace Obrabex.Sdx.DemLibrary.Tasks
 			if (args.Cancel)
 				return;
 			TotalSize = Project.Size;
+			// A run starts with no state, so its first progress report starts a new countdown.
+			_createState = CreateState.Unknown;
 
 
 			// Minimum and value are reset before the maximum so a value from a previous run cannot
