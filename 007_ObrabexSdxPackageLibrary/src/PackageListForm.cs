@@ -689,7 +689,12 @@ namespace Obrabex.Sdx.PackageLibrary
                 // A random name keeps files from repeated recreates from colliding in the temp
                 // folder.
                 var tempName = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".egp");
+                // The copy is saved without the original's id, so the packager gives the new
+                // package its own; the listed original keeps its id.
+                var id = project.Info.Id;
+                project.Info.Id = null;
                 project.Save(tempName, ProjectType.Portable);
+                project.Info.Id = id;
 
                 var creatorPath = CommonToolBox.GetCreatorPath();
 

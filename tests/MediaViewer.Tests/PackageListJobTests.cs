@@ -1,9 +1,14 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Obrabex.Sdx.ClientServer.CommonData.ClientPolicies;
 using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 using Obrabex.Sdx.Common;
+using Obrabex.Sdx.ControlsLibrary.TaskDialog;
 using Obrabex.Sdx.PackageLibrary.Controls;
+using Obrabex.Sdx.Project;
+using Obrabex.Sdx.Tests;
 using Obrabex.Sdx.ZendaVia.Tests;
 using Xunit;
 
@@ -171,6 +176,28 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Tray.Field<ToolStripMenuItem>(_form, "activeToolStripMenuItem").PerformClick();
             Assert.Equal(MediaStatus.Processed, list.Cache.GetItem(row).Status);
             Assert.Equal(MediaStatus.Processed, _tray.Session.FindMedia(QuarterlyReport, MediaInfoComponents.Status).Status);
+        }
+
+        [Fact]
+        public void RecreateSavesANewPackageWithoutTheOriginalsId()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "minutes.txt");
+            File.WriteAllText(file, "minutes");
+            var files = new SDXProject { DemMechanism = new DataExchangeMechanism { Configuration = new DEMConfiguration { IsMediasetUploadEnabled = true } } };
+            files.AddFile(files.RootNode, file);
+            files.UpdateMediaContents(files.Container, _tray.Services.Session.GetUserEntropy().Secret);
+            MediaInfo original = _tray.Register("Minutes", "Board minutes", null, "bob@example.com", null, files.MediaInfo.Contents.FileInfo);
+            Open("All");
+            SelectRow(_form.List(), 0);
+            string[] before = Directory.GetFiles(Path.GetTempPath(), "*.egp");
+            // The creator is not beside the test host, so its start fails with a message.
+            Dialogs.WhenShown<EmulateTaskDialog>(d => d.Close());
+            Tray.Invoke(_form, "ToolStripMenuItemRecreate_Click", null, EventArgs.Empty);
+
+            SDXProject copy = ProjectFactory.GetProjectFromDisk(Directory.GetFiles(Path.GetTempPath(), "*.egp").Except(before).Single());
+            Assert.Equal("minutes.txt", copy.RootNode.Entries.Single().Name);
+            Assert.Null(copy.Info.Id);
+            Assert.Equal(original.Id.MediaGuid, _form.List().Cache.GetItem(0).Id.MediaGuid);
         }
 
         private PackageListForm Open(string folder)

@@ -52,15 +52,16 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         /// <summary>
-        /// A package of alice's as the creator registers it, a day old unless given.
+        /// A package of alice's as the creator registers it, a day old unless given, with the file
+        /// list its DEM sends when given.
         /// </summary>
-        public MediaInfo Register(string label, string description, string[] tags, string recipient, DateTime? registeredUtc = null)
+        public MediaInfo Register(string label, string description, string[] tags, string recipient, DateTime? registeredUtc = null, byte[] fileInfo = null)
         {
             var id = new MediaId { MediaGuid = Guid.NewGuid() };
             var properties = new MediaProperties { Description = description, TagList = tags, RecipientList = new[] { new RecipientInfo { Filter = recipient, DisplayName = recipient } } };
             using (Secret key = Secret.FromByteArray(Guid.NewGuid().ToByteArray(), SecretProtection.None))
                 Session.ServiceConnection.Register(DEMType.ServerUpload, id, properties, new SecretSerializerProtected(key, SecretProtection.AppScope),
-                    new MediaContents { MediaLabel = label, TotalSize = 1024 });
+                    new MediaContents { MediaLabel = label, TotalSize = 1024, FileInfo = fileInfo });
             var folder = new Obrabex.Sdx.ClientServer.Server.ServerFolder(null);
             var package = folder.ReadPackage(id.MediaGuid);
             package.MediaInfo.RegistrationUtc = registeredUtc ?? DateTime.UtcNow.AddDays(-1);
