@@ -1,6 +1,7 @@
 // Stand-in for the IKVM runtime that 008's IKVM-converted code calls: the metadata attributes
 // (IKVM.Attributes), the checked cast (IKVM.Runtime.ByteCodeHelper), the caller identity and class
-// literal (ikvm.internal) and the class lookup (ikvm.runtime.Util). Written from 008's calls only.
+// literal (ikvm.internal) and the class lookup (ikvm.runtime.Util). Written from 008's calls only,
+// and the .NET stream adapter (ikvm.io.InputStreamWrapper) a caller hands to Factory.parse(InputStream).
 using System;
 
 namespace IKVM.Attributes
@@ -33,7 +34,10 @@ namespace IKVM.Attributes
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public sealed class NameSigAttribute : Attribute
     {
-        public NameSigAttribute(string name, string sig) { }
+        public NameSigAttribute(string name, string sig) { Name = name; Sig = sig; }
+        public string Name { get; }
+        /// <summary>The Java signature, e.g. "()Lorg.openxmlformats...CTExtensionList;" where the .NET method returns object.</summary>
+        public string Sig { get; }
     }
 
     [AttributeUsage(AttributeTargets.All)]
@@ -94,6 +98,17 @@ namespace ikvm.runtime
     public static class Util
     {
         public static java.lang.Class getClassFromTypeHandle(RuntimeTypeHandle handle) => (java.lang.Class)Type.GetTypeFromHandle(handle);
+    }
+}
+
+namespace ikvm.io
+{
+    /// <summary>A .NET stream read as a Java InputStream (e.g. to parse a part with Factory.parse(InputStream)).</summary>
+    public class InputStreamWrapper : java.io.InputStream
+    {
+        private readonly System.IO.Stream stream;
+        public InputStreamWrapper(System.IO.Stream stream) { this.stream = stream; }
+        internal override System.IO.Stream Stream => stream;
     }
 }
 

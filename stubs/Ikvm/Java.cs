@@ -182,7 +182,11 @@ namespace java.io
         public string Path { get; }
     }
 
-    public abstract class InputStream { }
+    /// <summary>A stream of bytes; here the .NET stream it reads.</summary>
+    public abstract class InputStream
+    {
+        internal abstract System.IO.Stream Stream { get; }
+    }
 
     public abstract class Reader { }
 

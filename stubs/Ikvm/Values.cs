@@ -4,9 +4,10 @@
 // XmlComplexContentImpl and the simple-value holders. Written from 008's calls only.
 // Each object views one System.Xml.Linq node (element, attribute or document) and is kept on that
 // node as an annotation, so a node always gives back the same object. The type of a child is read
-// off the parent's own accessors: the attribute "ref" is what xgetRef() returns, the element
-// "comment" what addNewComment(), getCommentArray(int), insertNewComment(int) or getComment()
-// return; an accessor that returns no schema type leaves the child untyped.
+// off the parent's own accessors: the attribute "ref" is what xgetRef() returns (or the enumeration
+// getRef() returns), the element "comment" what addNewComment(), getCommentArray(int),
+// insertNewComment(int) or getComment() return (or, where that is object, the type its Java
+// signature names); an accessor that returns no schema type leaves the child untyped.
 using System;
 using System.Collections.Concurrent;
 using System.Globalization;
@@ -53,6 +54,8 @@ namespace org.apache.xmlbeans.impl.values
         }
 
         // ---- the object and its node ----
+
+        internal XObject Node => node;
 
         public object monitor() => (object)node?.Document ?? this;
 
@@ -202,11 +205,24 @@ namespace org.apache.xmlbeans.impl.values
             string[] accessors = key.Item3
                 ? new[] { "xget" + local }
                 : new[] { "addNew" + local, "get" + local + "Array", "insertNew" + local, "get" + local };
+            MethodInfo[] methods = key.Item1.GetMethods(BindingFlags.Public | BindingFlags.Instance).Concat(key.Item1.GetInterfaces().SelectMany(i => i.GetMethods())).ToArray();
             foreach (string accessor in accessors)
-                foreach (MethodInfo m in key.Item1.GetMethods(BindingFlags.Public | BindingFlags.Instance))
+                foreach (MethodInfo m in methods)
                     if (string.Equals(m.Name, accessor, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length <= 1
-                        && m.ReturnType.IsInterface && typeof(XmlObject).IsAssignableFrom(m.ReturnType))
-                        return SchemaType.ForInterface(m.ReturnType);
+                        && (m.ReturnType.GetElementType() ?? m.ReturnType) is Type t && t.IsInterface && typeof(XmlObject).IsAssignableFrom(t))
+                        return SchemaType.ForInterface(t);
+            // An attribute whose xget returns no schema type: the enumeration its get returns, if any.
+            foreach (MethodInfo m in methods)
+                if (key.Item3 && string.Equals(m.Name, "get" + local, StringComparison.OrdinalIgnoreCase) && m.ReturnType.IsSubclassOf(typeof(StringEnumAbstractBase)))
+                    return SchemaType.ForInterface(m.ReturnType);
+            // An accessor that returns object: the schema type its Java signature names, where 008 holds it.
+            foreach (string accessor in accessors)
+                foreach (MethodInfo m in methods)
+                    foreach (IKVM.Attributes.NameSigAttribute sig in m.GetCustomAttributes<IKVM.Attributes.NameSigAttribute>())
+                        if (string.Equals(m.Name, accessor, StringComparison.OrdinalIgnoreCase) && sig.Sig.Contains(")L")
+                            && m.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';').Replace('$', '+')) is Type named
+                            && named.IsInterface && typeof(XmlObject).IsAssignableFrom(named))
+                            return SchemaType.ForInterface(named);
             return SchemaType.Any;
         });
 

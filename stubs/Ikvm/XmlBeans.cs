@@ -2,8 +2,8 @@
 // the XmlObject/SimpleValue interfaces and the builtin simple types they extend, SchemaType, the
 // context type loader (parse, newInstance), StringEnumAbstractBase and the xml:space type.
 // Written from 008's calls only. There is no compiled schema here: a SchemaType is the generated
-// interface itself, its impl class is found by the generator's naming (a.b.X -> a.b.impl.XImpl),
-// and the documents are held in System.Xml.Linq (see Values.cs).
+// interface itself, its impl class is found by the generator's naming (a.b.X -> a.b.impl.XImpl)
+// or, where 008 holds none, made at run time (Generic.cs), and the documents are held in System.Xml.Linq (see Values.cs).
 using System;
 using System.Linq;
 using System.Reflection;
@@ -114,7 +114,10 @@ namespace org.apache.xmlbeans
         /// <summary>A document type holds a whole document (its root element is a child), others one element's content.</summary>
         internal bool IsDocumentType => JavaInterface.Name.EndsWith("Document");
 
-        /// <summary>The impl class by the generator's naming: a.b.X -> a.b.impl.XImpl, a.b.X+Y -> a.b.impl.XImpl+YImpl.</summary>
+        /// <summary>
+        /// The impl class by the generator's naming: a.b.X -> a.b.impl.XImpl, a.b.X+Y -> a.b.impl.XImpl+YImpl;
+        /// where 008 holds none (or for a builtin type such as XmlString), one made for the interface (see Generic.cs).
+        /// </summary>
         internal XmlObjectBase NewObject()
         {
             if (!resolved)
@@ -124,6 +127,8 @@ namespace org.apache.xmlbeans
                 for (Type outer = t.DeclaringType; outer != null; outer = outer.DeclaringType) name = outer.Name + "Impl+" + name;
                 Type impl = t.Assembly.GetType(t.Namespace + ".impl." + name);
                 constructor = impl?.GetConstructor(new[] { typeof(SchemaType) });
+                if (constructor == null && t.IsInterface && t != typeof(XmlObject))
+                    constructor = XmlGenericImpl.For(t).GetConstructor(new[] { typeof(SchemaType) });
                 resolved = true;
             }
             return constructor != null ? (XmlObjectBase)constructor.Invoke(new object[] { this }) : new XmlAnyTypeImpl(this);
@@ -138,12 +143,13 @@ namespace org.apache.xmlbeans
             return (XmlAnySimpleType)value;
         }
 
-        /// <summary>The value of text in this type's enumeration (the nested Enum class), or null.</summary>
+        /// <summary>The value of text in this type's enumeration (the nested Enum class, or the type itself when it is one), or null.</summary>
         internal StringEnumAbstractBase EnumFor(string text) => EnumFor(JavaInterface, text);
 
         internal static StringEnumAbstractBase EnumFor(Type javaInterface, string text)
         {
-            MethodInfo forString = javaInterface.GetNestedType("Enum")?.GetMethod("forString", new[] { typeof(string) });
+            Type enumeration = javaInterface.IsSubclassOf(typeof(StringEnumAbstractBase)) ? javaInterface : javaInterface.GetNestedType("Enum");
+            MethodInfo forString = enumeration?.GetMethod("forString", new[] { typeof(string) });
             return forString == null ? null : (StringEnumAbstractBase)forString.Invoke(null, new object[] { text });
         }
 
@@ -183,14 +189,14 @@ namespace org.apache.xmlbeans
         public XmlObject parse(string xmlAsString, SchemaType type, XmlOptions options) => Parse(() => XDocument.Parse(xmlAsString), type);
         public XmlObject parse(java.io.File file, SchemaType type, XmlOptions options) => Parse(() => XDocument.Load(file.Path), type);
         public XmlObject parse(java.net.URL url, SchemaType type, XmlOptions options) => Parse(() => XDocument.Load(url.Spec), type);
-        public XmlObject parse(java.io.InputStream stream, SchemaType type, XmlOptions options) => throw Unsupported();
+        public XmlObject parse(java.io.InputStream stream, SchemaType type, XmlOptions options) => Parse(() => XDocument.Load(stream.Stream), type);
         public XmlObject parse(java.io.Reader reader, SchemaType type, XmlOptions options) => throw Unsupported();
         public XmlObject parse(javax.xml.stream.XMLStreamReader reader, SchemaType type, XmlOptions options) => throw Unsupported();
         public XmlObject parse(org.w3c.dom.Node node, SchemaType type, XmlOptions options) => throw Unsupported();
         public XmlObject parse(xml.stream.XMLInputStream stream, SchemaType type, XmlOptions options) => throw Unsupported();
         public xml.stream.XMLInputStream newValidatingXMLInputStream(xml.stream.XMLInputStream stream, SchemaType type, XmlOptions options) => throw Unsupported();
 
-        private static NotSupportedException Unsupported() => new NotSupportedException("Only XML text, files and URLs are read here.");
+        private static NotSupportedException Unsupported() => new NotSupportedException("Only XML text, files, URLs and streams are read here.");
 
         /// <summary>A document type views the whole document, any other type its root element.</summary>
         private static XmlObject Parse(Func<XDocument> load, SchemaType type)

@@ -295,7 +295,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 
 		// The schema type that every factory method above depends on.
-		public static readonly global::org.apache.xmlbeans.SchemaType @type;
+		public static readonly global::org.apache.xmlbeans.SchemaType @type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(CTCellProtection));
 
 		// Typed access to the hidden attribute. It reads a value even when the attribute is
 		// absent, so use isSetHidden to tell absent apart from false.

@@ -320,6 +320,6 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 		// The schema type descriptor that every Factory method passes to the loader. If it is not
 		// set, every factory call fails.
-		public static readonly global::org.apache.xmlbeans.SchemaType @type;
+		public static readonly global::org.apache.xmlbeans.SchemaType @type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STFormula));
 	}
 }

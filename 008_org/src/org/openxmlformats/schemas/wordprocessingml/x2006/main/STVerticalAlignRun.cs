@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         // Schema type handle that every Factory method passes to the type loader. Each parse or
         // creation call is checked against this type, so a changed handle changes what every
         // factory method accepts.
-        public static readonly global::org.apache.xmlbeans.SchemaType type = default(global::org.apache.xmlbeans.SchemaType);
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(STVerticalAlignRun));
         // Shared enum instance for "baseline". Compare these with reference equality, because Enum
         // has a private constructor and deserialization resolves back to the table entries.
         public static readonly global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STVerticalAlignRun.Enum BASELINE = default(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STVerticalAlignRun.Enum);
