@@ -1,5 +1,8 @@
 // Types that the files of this namespace name and that no file of 008 declares, with only the
-// members that are called on them.
+// members that are called on them. An enumeration that an accessor of 008 returns holds the values
+// of its list in the ECMA-376 schema, found by forString and forInt as in the generated ones.
+using System.Runtime.CompilerServices;
+
 namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 {
 	public interface CTAuthors : global::org.apache.xmlbeans.XmlObject { }
@@ -58,9 +61,21 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 	public interface CTSheetDimension : global::org.apache.xmlbeans.XmlObject { }
 
-	public interface CTSheetView : global::org.apache.xmlbeans.XmlObject { }
+	/// <summary>A view of a sheet: its pane and its selections.</summary>
+	public interface CTSheetView : global::org.apache.xmlbeans.XmlObject
+	{
+		CTPane getPane();
 
-	public interface CTSheetViews : global::org.apache.xmlbeans.XmlObject { }
+		CTSelection[] getSelectionArray();
+
+		CTSelection addNewSelection();
+	}
+
+	/// <summary>The views of a sheet.</summary>
+	public interface CTSheetViews : global::org.apache.xmlbeans.XmlObject
+	{
+		CTSheetView[] getSheetViewArray();
+	}
 
 	public interface CTSingleXmlCells : global::org.apache.xmlbeans.XmlObject { }
 
@@ -78,7 +93,11 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 	public interface CTWorkbookProtection : global::org.apache.xmlbeans.XmlObject { }
 
-	public interface CTWorksheet : global::org.apache.xmlbeans.XmlObject { }
+	/// <summary>A worksheet: its sheet views.</summary>
+	public interface CTWorksheet : global::org.apache.xmlbeans.XmlObject
+	{
+		CTSheetViews getSheetViews();
+	}
 
 	public interface CTXf : global::org.apache.xmlbeans.XmlObject { }
 
@@ -86,7 +105,17 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("none", 1), new Enum("thin", 2), new Enum("medium", 3), new Enum("dashed", 4),
+				new Enum("dotted", 5), new Enum("thick", 6), new Enum("double", 7), new Enum("hair", 8),
+				new Enum("mediumDashed", 9), new Enum("dashDot", 10), new Enum("mediumDashDot", 11),
+				new Enum("dashDotDot", 12), new Enum("mediumDashDotDot", 13), new Enum("slantDashDot", 14) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -94,7 +123,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("none", 1), new Enum("asDisplayed", 2), new Enum("atEnd", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -102,7 +138,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("normal", 1), new Enum("array", 2), new Enum("dataTable", 3), new Enum("shared", 4) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -116,7 +159,16 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("general", 1), new Enum("left", 2), new Enum("center", 3), new Enum("right", 4),
+				new Enum("fill", 5), new Enum("justify", 6), new Enum("centerContinuous", 7),
+				new Enum("distributed", 8) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -124,7 +176,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("split", 1), new Enum("frozen", 2), new Enum("frozenSplit", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -134,7 +193,16 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("none", 1), new Enum("sum", 2), new Enum("min", 3), new Enum("max", 4),
+				new Enum("average", 5), new Enum("count", 6), new Enum("countNums", 7), new Enum("stdDev", 8),
+				new Enum("var", 9), new Enum("custom", 10) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -142,7 +210,15 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("top", 1), new Enum("center", 2), new Enum("bottom", 3), new Enum("justify", 4),
+				new Enum("distributed", 5) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -150,7 +226,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("visible", 1), new Enum("hidden", 2), new Enum("veryHidden", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -164,15 +247,64 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 
 	public interface WorkbookDocument : global::org.apache.xmlbeans.XmlObject { }
 
-	public interface WorksheetDocument : global::org.apache.xmlbeans.XmlObject { }
+	/// <summary>A worksheet part: its worksheet element.</summary>
+	public interface WorksheetDocument : global::org.apache.xmlbeans.XmlObject
+	{
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.typeForClass((global::java.lang.Class)typeof(WorksheetDocument));
+
+		CTWorksheet getWorksheet();
+
+		CTWorksheet addNewWorksheet();
+
+		public sealed class Factory : global::java.lang.Object
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			public static WorksheetDocument newInstance()
+			{
+				return (WorksheetDocument)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().newInstance(type, null);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Throws("org.apache.xmlbeans.XmlException")]
+			public static WorksheetDocument parse(string str)
+			{
+				return (WorksheetDocument)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().parse(str, type, null);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Throws("org.apache.xmlbeans.XmlException", "java.io.IOException")]
+			public static WorksheetDocument parse(global::java.io.File f)
+			{
+				return (WorksheetDocument)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().parse(f, type, null);
+			}
+
+			private Factory()
+			{
+			}
+		}
+	}
 
 	public sealed class bdb : global::org.apache.xmlbeans.StringEnumAbstractBase
 	{
+		public static readonly Table table = new Table(new bdb[]
+			{ new bdb("normal", 1), new bdb("pageBreakPreview", 2), new bdb("pageLayout", 3) });
+
 		private bdb(string s, int i) : base(s, i) { }
+
+		public static bdb forString(string s) => (bdb)table.forString(s);
+
+		public static bdb forInt(int i) => (bdb)table.forInt(i);
 	}
 
 	public sealed class bdi : global::org.apache.xmlbeans.StringEnumAbstractBase
 	{
+		public static readonly Table table = new Table(new bdi[]
+			{ new bdi("worksheet", 1), new bdi("xml", 2), new bdi("queryTable", 3) });
+
 		private bdi(string s, int i) : base(s, i) { }
+
+		public static bdi forString(string s) => (bdi)table.forString(s);
+
+		public static bdi forInt(int i) => (bdi)table.forInt(i);
 	}
 }

@@ -1,5 +1,6 @@
 // Types that the files of this namespace name and that no file of 008 declares, with only the
-// members that are called on them.
+// members that are called on them. An enumeration that an accessor of 008 returns holds the values
+// of its list in the ECMA-376 schema, found by forString and forInt as in the generated ones.
 using System.Runtime.CompilerServices;
 
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
@@ -48,6 +49,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			public static CTComments parse(string str)
 			{
 				return (CTComments)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().parse(str, type, null);
+			}
+
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			[global::IKVM.Attributes.Throws("org.apache.xmlbeans.XmlException", "java.io.IOException")]
+			public static CTComments parse(global::java.io.File f)
+			{
+				return (CTComments)global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().parse(f, type, null);
 			}
 
 			private Factory()
@@ -201,7 +209,14 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("hash", 1), new Enum("custom", 2) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -209,7 +224,14 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("typeAny", 1), new Enum("custom", 2) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -219,7 +241,14 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("rsaAES", 1), new Enum("rsaFull", 2), new Enum("custom", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -229,7 +258,14 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("even", 1), new Enum("default", 2), new Enum("first", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -241,7 +277,14 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("auto", 1), new Enum("exact", 2), new Enum("atLeast", 3) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -251,7 +294,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("clear", 1), new Enum("left", 2), new Enum("center", 3), new Enum("right", 4),
+				new Enum("decimal", 5), new Enum("bar", 6), new Enum("num", 7) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -259,7 +310,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("none", 1), new Enum("dot", 2), new Enum("hyphen", 3), new Enum("underscore", 4),
+				new Enum("heavy", 5), new Enum("middleDot", 6) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
@@ -269,12 +328,30 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		public sealed class Enum : global::org.apache.xmlbeans.StringEnumAbstractBase
 		{
+			public static readonly Table table = new Table(new Enum[]
+				{ new Enum("dark1", 1), new Enum("light1", 2), new Enum("dark2", 3), new Enum("light2", 4),
+				new Enum("accent1", 5), new Enum("accent2", 6), new Enum("accent3", 7), new Enum("accent4", 8),
+				new Enum("accent5", 9), new Enum("accent6", 10), new Enum("hyperlink", 11),
+				new Enum("followedHyperlink", 12), new Enum("none", 13), new Enum("background1", 14),
+				new Enum("text1", 15), new Enum("background2", 16), new Enum("text2", 17) });
+
 			private Enum(string s, int i) : base(s, i) { }
+
+			public static Enum forString(string s) => (Enum)table.forString(s);
+
+			public static Enum forInt(int i) => (Enum)table.forInt(i);
 		}
 	}
 
 	public sealed class bhm : global::org.apache.xmlbeans.StringEnumAbstractBase
 	{
+		public static readonly Table table = new Table(new bhm[]
+			{ new bhm("auto", 1), new bhm("exact", 2), new bhm("atLeast", 3) });
+
 		private bhm(string s, int i) : base(s, i) { }
+
+		public static bhm forString(string s) => (bhm)table.forString(s);
+
+		public static bhm forInt(int i) => (bhm)table.forInt(i);
 	}
 }
