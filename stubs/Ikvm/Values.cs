@@ -4,16 +4,18 @@
 // XmlComplexContentImpl and the simple-value holders. Written from 008's calls only.
 // Each object views one System.Xml.Linq node (element, attribute or document) and is kept on that
 // node as an annotation, so a node always gives back the same object. The type of a child is read
-// off the parent's own accessors: the attribute "ref" is what xgetRef() returns (or the enumeration
-// getRef() returns), the element "comment" what addNewComment(), getCommentArray(int),
-// insertNewComment(int) or getComment() return (or, where that is object, the type its Java
-// signature names); an accessor that returns no schema type leaves the child untyped.
+// off the parent's own accessors: the attribute "ref" is what xgetRef() returns, the element "comment"
+// what addNewComment(), getCommentArray(int), insertNewComment(int), getComment() or xgetComment()
+// return (where that is object, the type its Java signature names; else the enumeration getRef()
+// returns, which its values also give); an accessor that returns no schema type leaves the child untyped.
+// Where the converted code numbers accessors that share a name (Id, Id2), the one whose body reads the name.
 using System;
 using System.Collections.Concurrent;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Text.RegularExpressions;
 using System.Xml;
 using System.Xml.Linq;
 using javax.xml.@namespace;
@@ -198,33 +200,55 @@ namespace org.apache.xmlbeans.impl.values
             return obj;
         }
 
-        /// <summary>The type that this object's own accessors give the attribute or element name.</summary>
-        private SchemaType ChildType(QName name, bool attribute) => childTypes.GetOrAdd((GetType(), name.LocalPart, attribute), key =>
+        /// <summary>
+        /// The type that this object's own accessors give the attribute or element name. Where two properties
+        /// share a local name the converted code numbers one (Id and Id2): the accessor whose body reads this name.
+        /// </summary>
+        private SchemaType ChildType(QName name, bool attribute) => childTypes.GetOrAdd((GetType(), name.ToString(), attribute), key =>
         {
-            string local = new string(key.Item2.Where(char.IsLetterOrDigit).ToArray());
-            string[] accessors = key.Item3
-                ? new[] { "xget" + local }
-                : new[] { "addNew" + local, "get" + local + "Array", "insertNew" + local, "get" + local };
+            string local = new string(name.LocalPart.Where(char.IsLetterOrDigit).ToArray());
+            (string, string)[] accessors = attribute
+                ? new[] { ("xget", "") }
+                : new[] { ("addNew", ""), ("get", "Array"), ("insertNew", ""), ("get", ""), ("xget", "Array"), ("xget", "") };
             MethodInfo[] methods = key.Item1.GetMethods(BindingFlags.Public | BindingFlags.Instance).Concat(key.Item1.GetInterfaces().SelectMany(i => i.GetMethods())).ToArray();
-            foreach (string accessor in accessors)
-                foreach (MethodInfo m in methods)
-                    if (string.Equals(m.Name, accessor, StringComparison.OrdinalIgnoreCase) && m.GetParameters().Length <= 1
-                        && (m.ReturnType.GetElementType() ?? m.ReturnType) is Type t && t.IsInterface && typeof(XmlObject).IsAssignableFrom(t))
-                        return SchemaType.ForInterface(t);
-            // An attribute whose xget returns no schema type: the enumeration its get returns, if any.
-            foreach (MethodInfo m in methods)
-                if (key.Item3 && string.Equals(m.Name, "get" + local, StringComparison.OrdinalIgnoreCase) && m.ReturnType.IsSubclassOf(typeof(StringEnumAbstractBase)))
-                    return SchemaType.ForInterface(m.ReturnType);
+            MethodInfo[] Accessor((string, string) accessor)
+            {
+                MethodInfo[] named = methods.Where(m => Regex.IsMatch(m.Name, "^" + accessor.Item1 + local + "\\d*" + accessor.Item2 + "$", RegexOptions.IgnoreCase) && m.GetParameters().Length <= 1).ToArray();
+                string[] names = named.Select(m => m.Name).Distinct().ToArray();
+                string pick = names.Length == 1 ? names[0] : named.FirstOrDefault(m => Reads(m, name))?.Name ?? names.FirstOrDefault(n => n.Length == accessor.Item1.Length + local.Length + accessor.Item2.Length);
+                return named.Where(m => m.Name == pick).ToArray();
+            }
+            // The enumeration class that the property's get returns, which may not be its schema type's Enum.
+            Type enumeration = Accessor(("get", "Array")).Concat(Accessor(("get", ""))).Select(m => m.ReturnType.GetElementType() ?? m.ReturnType)
+                .FirstOrDefault(r => r.IsSubclassOf(typeof(StringEnumAbstractBase)));
+            foreach ((string, string) accessor in accessors)
+                foreach (MethodInfo m in Accessor(accessor))
+                    if ((m.ReturnType.GetElementType() ?? m.ReturnType) is Type t && t.IsInterface && typeof(XmlObject).IsAssignableFrom(t))
+                        return SchemaType.ForInterface(t, enumeration);
             // An accessor that returns object: the schema type its Java signature names, where 008 holds it.
-            foreach (string accessor in accessors)
-                foreach (MethodInfo m in methods)
+            foreach ((string, string) accessor in accessors)
+                foreach (MethodInfo m in Accessor(accessor))
                     foreach (IKVM.Attributes.NameSigAttribute sig in m.GetCustomAttributes<IKVM.Attributes.NameSigAttribute>())
-                        if (string.Equals(m.Name, accessor, StringComparison.OrdinalIgnoreCase) && sig.Sig.Contains(")L")
-                            && m.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';').Replace('$', '+')) is Type named
+                        if (sig.Sig.Contains(")L") && m.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';').Replace('$', '+')) is Type named
                             && named.IsInterface && typeof(XmlObject).IsAssignableFrom(named))
-                            return SchemaType.ForInterface(named);
-            return SchemaType.Any;
+                            return SchemaType.ForInterface(named, enumeration);
+            // No schema type that 008 holds: the enumeration, if any.
+            return SchemaType.ForInterface(enumeration);
         });
+
+        /// <summary>Whether the method's body loads (ldsfld) a static QName field that holds this name.</summary>
+        private static bool Reads(MethodInfo method, QName name)
+        {
+            byte[] il = method.IsAbstract ? null : method.GetMethodBody()?.GetILAsByteArray();
+            for (int i = 0; il != null && i + 4 < il.Length; i++)
+                try
+                {
+                    if (il[i] == 0x7E && il[i + 4] == 0x04 && method.Module.ResolveField(BitConverter.ToInt32(il, i + 1)) is FieldInfo f && f.FieldType == typeof(QName) && name.Equals(f.GetValue(null)))
+                        return true;
+                }
+                catch (ArgumentException) { } // an operand's bytes, not an instruction
+            return false;
+        }
 
         // ---- the simple value: the attribute's value or the element's text ----
 

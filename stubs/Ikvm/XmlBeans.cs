@@ -94,22 +94,29 @@ namespace org.apache.xmlbeans
 
     /// <summary>
     /// A schema type: the generated interface (CTColor, STPane, ...) that stands for it, the impl
-    /// class built for its values, and for enumerations the nested Enum class.
+    /// class built for its values, and for enumerations the nested Enum class, or the class that the
+    /// accessors of a property return where 008 holds the enumeration under another name.
     /// </summary>
     public sealed class SchemaType
     {
         private static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, SchemaType> types = new System.Collections.Concurrent.ConcurrentDictionary<Type, SchemaType>();
+        private static readonly System.Collections.Concurrent.ConcurrentDictionary<(Type, Type), SchemaType> withEnumerations = new System.Collections.Concurrent.ConcurrentDictionary<(Type, Type), SchemaType>();
         /// <summary>The type of a node whose type is not known: any content, any simple value.</summary>
         internal static readonly SchemaType Any = new SchemaType(typeof(XmlObject));
 
         private ConstructorInfo constructor;
         private bool resolved;
 
-        private SchemaType(Type javaInterface) { JavaInterface = javaInterface; }
+        private readonly Type enumeration;
+
+        private SchemaType(Type javaInterface, Type enumeration = null) { JavaInterface = javaInterface; this.enumeration = enumeration; }
 
         internal Type JavaInterface { get; }
 
         internal static SchemaType ForInterface(Type type) => type == null ? Any : types.GetOrAdd(type, t => new SchemaType(t));
+
+        internal static SchemaType ForInterface(Type type, Type enumeration) =>
+            enumeration == null || enumeration == type.GetNestedType("Enum") ? ForInterface(type) : withEnumerations.GetOrAdd((type, enumeration), k => new SchemaType(k.Item1, k.Item2));
 
         /// <summary>A document type holds a whole document (its root element is a child), others one element's content.</summary>
         internal bool IsDocumentType => JavaInterface.Name.EndsWith("Document");
@@ -144,7 +151,7 @@ namespace org.apache.xmlbeans
         }
 
         /// <summary>The value of text in this type's enumeration (the nested Enum class, or the type itself when it is one), or null.</summary>
-        internal StringEnumAbstractBase EnumFor(string text) => EnumFor(JavaInterface, text);
+        internal StringEnumAbstractBase EnumFor(string text) => EnumFor(enumeration ?? JavaInterface, text);
 
         internal static StringEnumAbstractBase EnumFor(Type javaInterface, string text)
         {

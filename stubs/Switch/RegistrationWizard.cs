@@ -49,6 +49,7 @@ namespace Obrabex.Switch.Registration
             var create = new Button { Text = "Create account", AutoSize = true };
             var cancel = new Button { Text = "Cancel", AutoSize = true, DialogResult = DialogResult.Cancel };
             create.Click += (s, e) => CreateAccount();
+            cancel.Click += (s, e) => Close();
             layout.Controls.Add(create);
             layout.Controls.Add(cancel);
             AcceptButton = create;

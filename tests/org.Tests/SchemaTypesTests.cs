@@ -6,6 +6,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using org.apache.xmlbeans;
 using Xunit;
+using ep = org.openxmlformats.schemas.officeDocument.x2006.extendedProperties;
+using pml = org.openxmlformats.schemas.presentationml.x2006.main;
 using sml = org.openxmlformats.schemas.spreadsheetml.x2006.main;
 using vml = schemasMicrosoftComVml;
 using wml = org.openxmlformats.schemas.wordprocessingml.x2006.main;
@@ -18,6 +20,8 @@ namespace org.Tests
         private const string W = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
         private const string S = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
         private const string R = "http://schemas.openxmlformats.org/officeDocument/2006/relationships";
+        private const string P = "http://schemas.openxmlformats.org/presentationml/2006/main";
+        private const string EP = "http://schemas.openxmlformats.org/officeDocument/2006/extended-properties";
 
         [Fact]
         public void EveryTypeWithAFactoryIsMadeFilledReadWrittenAndParsedBack()
@@ -28,25 +32,37 @@ namespace org.Tests
                 XmlObject made = (XmlObject)factory.GetMethod("newInstance", Type.EmptyTypes).Invoke(null, null);
                 foreach (MethodInfo read in type.GetMethods().Where(m => m.GetParameters().Length == 0 && Regex.IsMatch(m.Name, "^(addNew|get|xget|isSet|sizeOf)")).OrderBy(m => !m.Name.StartsWith("addNew")))
                 {
-                    try
-                    {
-                        object value = read.Invoke(made, null);
-                        if (read.Name.StartsWith("addNew")) Assert.IsAssignableFrom(read.ReturnType, value);
-                    }
-                    catch (TargetInvocationException e) when (e.InnerException is java.lang.NoClassDefFoundError) { } // a type 008 does not hold (README)
+                    object value = Read(read, made);
+                    if (read.Name.StartsWith("addNew") && value != null) Assert.IsAssignableFrom(read.ReturnType, value);
                 }
-                foreach (MethodInfo set in type.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType == typeof(string)))
+                foreach (MethodInfo set in type.GetMethods().Where(m => m.Name.StartsWith("set") && m.GetParameters().Length == 1))
                 {
-                    set.Invoke(made, new object[] { "v" });
-                    Assert.Equal("v", type.GetMethod("g" + set.Name.Substring(1), Type.EmptyTypes)?.Invoke(made, null) ?? "v");
+                    Type parameter = set.GetParameters()[0].ParameterType;
+                    object value = parameter == typeof(string) ? "v" : parameter == typeof(int) ? 3 : parameter.GetMethod("forInt")?.Invoke(null, new object[] { 1 });
+                    if (value == null) continue;
+                    set.Invoke(made, new[] { value });
+                    Assert.Equal(value, type.GetMethod("g" + set.Name.Substring(1), Type.EmptyTypes)?.Invoke(made, null) ?? value);
                 }
                 XmlObject parsed = (XmlObject)factory.GetMethod("parse", new[] { typeof(string) }).Invoke(null, new object[] { made.xmlText() });
+                foreach (MethodInfo xget in type.GetMethods().Where(m => m.Name.StartsWith("xget") && m.GetParameters().Length == 0 && !NamesAClass(m)))
+                    if (Read(xget, parsed) is SimpleValue held)
+                        Assert.Equal(Convert.ToString(type.GetMethod(xget.Name.Substring(1), Type.EmptyTypes).Invoke(parsed, null)), held.getStringValue());
 
                 Assert.IsAssignableFrom(type, made);
                 Assert.IsAssignableFrom(type, parsed);
                 Assert.Equal(made.xmlText(), parsed.xmlText());
             }
         }
+
+        private static object Read(MethodInfo read, XmlObject target)
+        {
+            try { return read.Invoke(target, null); }
+            catch (TargetInvocationException e) when (e.InnerException is java.lang.NoClassDefFoundError) { return null; } // a type 008 does not hold (README)
+        }
+
+        /// <summary>008's own interface names an enumeration class as a few xget types (dml CTLineProperties' cap): no value passes that cast.</summary>
+        private static bool NamesAClass(MethodInfo xget) => xget.GetCustomAttributes<IKVM.Attributes.NameSigAttribute>()
+            .Any(sig => xget.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';')) is { IsInterface: false });
 
         [Fact]
         public void SheetPartGivesItsViewsPanesAndSelectionsAndTakesANewSelection()
@@ -85,14 +101,23 @@ namespace org.Tests
             Assert.Equal("accent1", run.getColor().getThemeColor().ToString());
             Assert.Equal("<w:rPr xmlns:w=\"" + W + "\"><w:color w:val=\"1F4E79\" w:themeColor=\"accent1\" /><w:b /></w:rPr>", run.xmlText());
 
-            vml.CTShape shape = vml.CTShape.Factory.parse("<v:shape xmlns:v='urn:schemas-microsoft-com:vml' xmlns:o='urn:schemas-microsoft-com:office:office' o:spid='s1' o:oned='t'/>");
+            vml.CTShape shape = vml.CTShape.Factory.parse("<v:shape xmlns:v='urn:schemas-microsoft-com:vml' xmlns:o='urn:schemas-microsoft-com:office:office' o:spid='s1' o:oned='t' path='m0,0l10,10e'/>");
             shape.addNewLock();
             shape.addNewClientData();
             shape.setType("#t202");
+            shape.setClass1("note");
             Assert.Equal("s1", shape.getSpid());
             Assert.Equal("t", shape.getOned().ToString());
-            Assert.Equal("<v:shape xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" o:spid=\"s1\" o:oned=\"t\" type=\"#t202\">" +
+            Assert.Equal("m0,0l10,10e", shape.getPath2());
+            Assert.Equal("<v:shape xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" o:spid=\"s1\" o:oned=\"t\" path=\"m0,0l10,10e\" type=\"#t202\" class=\"note\">" +
                 "<o:lock /><ClientData xmlns=\"urn:schemas-microsoft-com:office:excel\" /></v:shape>", shape.xmlText());
+
+            ep.CTProperties properties = ep.CTProperties.Factory.newInstance();
+            properties.setApplication("Obrabex");
+            pml.CTComment comment = pml.CTComment.Factory.newInstance();
+            comment.setText("Looks right");
+            Assert.Equal("<xml-fragment><Application xmlns=\"" + EP + "\">Obrabex</Application></xml-fragment>", properties.xmlText());
+            Assert.Equal("<xml-fragment><text xmlns=\"" + P + "\">Looks right</text></xml-fragment>", comment.xmlText());
         }
 
         [Fact]
