@@ -221,17 +221,16 @@ namespace org.apache.xmlbeans.impl.values
             // The enumeration class that the property's get returns, which may not be its schema type's Enum.
             Type enumeration = Accessor(("get", "Array")).Concat(Accessor(("get", ""))).Select(m => m.ReturnType.GetElementType() ?? m.ReturnType)
                 .FirstOrDefault(r => r.IsSubclassOf(typeof(StringEnumAbstractBase)));
-            foreach ((string, string) accessor in accessors)
-                foreach (MethodInfo m in Accessor(accessor))
-                    if ((m.ReturnType.GetElementType() ?? m.ReturnType) is Type t && t.IsInterface && typeof(XmlObject).IsAssignableFrom(t))
-                        return SchemaType.ForInterface(t, enumeration);
+            MethodInfo[] found = accessors.SelectMany(Accessor).ToArray();
+            foreach (MethodInfo m in found)
+                if ((m.ReturnType.GetElementType() ?? m.ReturnType) is Type t && t.IsInterface && typeof(XmlObject).IsAssignableFrom(t))
+                    return SchemaType.ForInterface(t, enumeration);
             // An accessor that returns object: the schema type its Java signature names, where 008 holds it.
-            foreach ((string, string) accessor in accessors)
-                foreach (MethodInfo m in Accessor(accessor))
-                    foreach (IKVM.Attributes.NameSigAttribute sig in m.GetCustomAttributes<IKVM.Attributes.NameSigAttribute>())
-                        if (sig.Sig.Contains(")L") && m.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';').Replace('$', '+')) is Type named
-                            && named.IsInterface && typeof(XmlObject).IsAssignableFrom(named))
-                            return SchemaType.ForInterface(named, enumeration);
+            foreach (MethodInfo m in found)
+                foreach (IKVM.Attributes.NameSigAttribute sig in m.GetCustomAttributes<IKVM.Attributes.NameSigAttribute>())
+                    if (sig.Sig.Contains(")L") && m.DeclaringType.Assembly.GetType(sig.Sig.Substring(sig.Sig.IndexOf(")L") + 2).TrimEnd(';').Replace('$', '+')) is Type named
+                        && named.IsInterface && typeof(XmlObject).IsAssignableFrom(named))
+                        return SchemaType.ForInterface(named, enumeration);
             // No schema type that 008 holds: the enumeration, if any.
             return SchemaType.ForInterface(enumeration);
         });

@@ -47,7 +47,7 @@ namespace Obrabex.Switch.Registration
             layout.Controls.Add(_error);
             layout.SetColumnSpan(_error, 2);
             var create = new Button { Text = "Create account", AutoSize = true };
-            var cancel = new Button { Text = "Cancel", AutoSize = true, DialogResult = DialogResult.Cancel };
+            var cancel = new Button { Text = "Cancel", AutoSize = true };
             create.Click += (s, e) => CreateAccount();
             cancel.Click += (s, e) => Close();
             layout.Controls.Add(create);
