@@ -137,6 +137,19 @@ namespace Obrabex.Sdx.DemLibrary.Tests
         }
 
         [Fact]
+        public void CancelledDiscSearchReportsNoDisc()
+        {
+            var searcher = new DiscSearcher();
+            var reported = new List<DiscInRecorder>();
+            searcher.DiscChanged += (o, e) => reported.Add(e.Disc);
+            searcher.Search(1024);
+            searcher.Cancel();
+            Dialogs.Pump(() => false, 40);
+            // Only the empty report sent as the search starts.
+            Assert.Null(reported.Single());
+        }
+
+        [Fact]
         public void ChoosingATransportAgainAfterBackStopsAtItsFirstPage()
         {
             var labels = new ClassificationPolicy { DefaultLabelId = "internal" };

@@ -210,6 +210,9 @@ namespace Obrabex.Sdx.DemLibrary.Burn
                 foreach ( var device in _devices )
                     _discs.Add( srvc.Service.GetDiscInRecorder( device.Id ) );
             }
+
+            if ( ( (BackgroundWorker)sender ).CancellationPending )
+                e.Cancel = true;
         }
 
         private void timerRefresh_Tick( object sender , EventArgs e )
