@@ -52,7 +52,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         public void ResetOffset(UInt64 offset)
         {
-            _WriteOffset = 0;
+            _WriteOffset = offset;
         }
 
         /// <summary>
