@@ -232,6 +232,20 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             }
         }
 
+        /// <summary>
+        /// A packager given a drive's shared SwitchTemp folder and disposed before it made its own
+        /// folder in it, as when getting the key fails, leaves the folder and what is in it alone.
+        /// </summary>
+        [Fact]
+        public void PackagerDisposedBeforeCreatingLeavesTheSharedTempFolder()
+        {
+            string shared = Path.Combine(_folder, UDFPackager.SwitchTempRoot);
+            Directory.CreateDirectory(shared);
+            File.WriteAllText(Path.Combine(shared, "other.switch"), "another package");
+            new UDFPackager(Project(DEMType.EzBurn), shared + @"\", null).Dispose();
+            Assert.True(File.Exists(Path.Combine(shared, "other.switch")));
+        }
+
         [Fact]
         public void PlainBurnHoldsTheFilesReadableAndEraseEmptiesTheDisc()
         {

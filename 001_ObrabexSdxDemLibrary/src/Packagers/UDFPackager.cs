@@ -30,6 +30,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         private IRecorderControl _recorderControl;
         private bool _disposed;
+        private bool _switchFolderGenerated;
         private readonly AutoResetEvent _event = new AutoResetEvent(false);
         private readonly UDFContainerCrypto _ContainerCrypto = new UDFContainerCrypto();
         private SDXHeader _Header;
@@ -180,6 +181,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             //add a random Guid to ensure we always have a unique 
            // new temporary folder
             _tempPath.AppendFormat(@"{0}\{1}\", SwitchTempRoot, Guid.NewGuid());
+            _switchFolderGenerated = true;
 
             // Each call appends to _tempPath, so calling this twice would nest a second folder
             // inside the first.
@@ -219,11 +221,9 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
         private unsafe bool _recorderControl_OnEncryptBuffer(byte* buffer, uint size)
         {
-            // The return value of EncryptBlock is ignored, so a buffer that is not a whole number
-            // of sectors is written unencrypted.
-            _ContainerCrypto.EncryptBlock(buffer, (int)size);
-
-            return true;
+            // The result of EncryptBlock is passed back to the recorder, so a buffer that is not a
+            // whole number of sectors is reported as failed.
+            return _ContainerCrypto.EncryptBlock(buffer, (int)size) != 0;
         }
 
         public void DeleteSwitchFolder()
@@ -232,6 +232,8 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             // Dispose or Abort. Before that folder is made, the path is still the caller's base
             // location, which is left alone.
             if (!_tempPath.ToString().Contains(SwitchTempRoot))
+                return;
+            if (!_switchFolderGenerated)
                 return;
             try { Directory.Delete(_tempPath.ToString(), true); }
             catch { }
