@@ -43,6 +43,10 @@ namespace Obrabex.Sdx.DemLibrary.Pages
                 LoadItems();
                 _loaded = true;
             }
+            else
+            {
+                OnSelectionChanged();
+            }
             
             base.OnPageActive(args);
         }
