@@ -186,6 +186,10 @@ namespace Obrabex.Sdx.DemLibrary
                         _connection = null; // reset any cached connection. A new connection should be created the next time it's needed
 						ParseNode(_lastNode);
 					}
+					else if (this.DialogResult != DialogResult.Cancel)
+					{
+						ShowError(e.Error);
+					}
 				}
 				else
 				{
