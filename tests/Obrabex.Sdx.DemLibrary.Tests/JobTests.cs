@@ -19,6 +19,7 @@ using Obrabex.Sdx.DemLibrary.Burn;
 using Obrabex.Sdx.DemLibrary.Packagers;
 using Obrabex.Sdx.DemLibrary.Pages;
 using Obrabex.Sdx.DemLibrary.Tasks;
+using Obrabex.Sdx.DemLibrary.WorkFlows;
 using Obrabex.Sdx.Project;
 using Obrabex.Sdx.Project.Container;
 using Obrabex.Sdx.Tests;
@@ -339,6 +340,33 @@ namespace Obrabex.Sdx.DemLibrary.Tests
             Assert.Equal(location, queued.UploadInfo.Location);
             Assert.True(ConnectionFactory.Create(queued.UploadInfo.Location).Upload(queued.UploadInfo.FileName, "p.switch", null, new Moq.Mock<ITransferProgress>().Object));
             Assert.Equal("package bytes", File.ReadAllText(Path.Combine(uploads, "p.switch")));
+        }
+
+        /// <summary>
+        /// A package over its mechanism's size limit is not sent, so with auto close the wizard
+        /// stays open on the summary, which offers to save the package as a file.
+        /// </summary>
+        [Theory]
+        [InlineData(DEMType.BasicEmailAttachment)]
+        [InlineData(DEMType.ServerUpload)]
+        public void AutoCloseShowsTheSummaryForAPackageOverTheSizeLimit(DEMType type)
+        {
+            SDXProject project = Project(type);
+            project.DemMechanism.MaxContainerLength = 1;
+            project.DemMechanism.Configuration = new ServerUpload_DEMConfiguration { UploadLocation = new UploadLocation { Server = new ServerLocation { Uri = new Uri(_folder + "/") } } };
+            DemWizardWorkFlow flow = DemWizardWorkFlow.Create(project.DemMechanism);
+            flow.Project = project;
+            flow.AutoClose = true;
+            using (var wizard = new WizardForm())
+            {
+                System.Windows.Forms.Control pages = Find(wizard, "PanelPage");
+                wizard.Show();
+                wizard.LoadWorkFlow(flow);
+                Dialogs.Pump(() => wizard.IsDisposed || pages.Controls.OfType<SummaryPage>().Any(), 600);
+                File.Delete(project.ContainerSettings.FileName);
+                Assert.False(wizard.IsDisposed);
+                Assert.NotEqual(System.Windows.Forms.DialogResult.OK, wizard.DialogResult);
+            }
         }
 
         [Fact]

@@ -95,9 +95,9 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
         {
             var summaryPageElement = sender as PageElement;
 
-            // With auto close and a successful creation the summary is never shown and the wizard
-            // closes with OK.
-            if (AutoClose && AllTaskComplete())
+            // With auto close, a successful creation and a container within the size limit the
+            // summary is never shown and the wizard closes with OK.
+            if (AutoClose && AllTaskComplete() && CreateContainerTask.ContainerSizeValid)
             {
                 e.Cancel = true;
                 Wizard.DialogResult = DialogResult.OK;

@@ -40,9 +40,9 @@ namespace Obrabex.Sdx.DemLibrary.WorkFlows
 
         private void OnBeforeSummaryPageActive(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // With AutoClose, the summary is never shown. Cancelling the element and closing the
-            // wizard ends the dialog.
-            if (this.AutoClose)
+            // With AutoClose and a package within the max upload size, the summary is never shown.
+            // Cancelling the element and closing the wizard ends the dialog.
+            if (this.AutoClose && this.CreateContainerTask.ContainerSizeValid)
             {
                 //summary element needs to be cancelled so that the dialog closes without displaying any of
                 //the summary.
