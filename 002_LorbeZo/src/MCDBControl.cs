@@ -298,6 +298,7 @@ namespace LorbeZo
             IntPtr ptr1 = Marshal.StringToHGlobalAnsi(Reserved2);
             // Reserved1 is reinterpreted as UInt32, and Reserved2 is sent as an ANSI string.
             MCDBurner.MCBurnerClearAllEx(mcdb, (UInt32)Reserved1, (SByte*)(void*)ptr1);
+            Marshal.FreeHGlobal(ptr1);
         }
 
         //
@@ -724,6 +725,7 @@ namespace LorbeZo
             // SessionNo is narrowed to a byte, so values outside 0..255 wrap. For example, 257
             // imports session 1.
             Int32 result = (Int32)(MCDBurner.MCBurnerImportSession(mcdb, (byte)SessionNo, (char*)(void*)ptr));
+            Marshal.FreeHGlobal(ptr);
             return result;
         }
 
@@ -805,6 +807,7 @@ namespace LorbeZo
             // paths, which use UTF-16.
             IntPtr ptr = Marshal.StringToHGlobalAnsi(Path);
             Boolean result = (MCDBurner.MCBurnerBootImage(mcdb, (SByte*)(void*)ptr));
+            Marshal.FreeHGlobal(ptr);
             return result;
         }
 
@@ -823,6 +826,10 @@ namespace LorbeZo
             IntPtr ptr3 = Marshal.StringToHGlobalUni(ShortFileName);
             // All four strings are converted to UTF-16 and passed in parameter order.
             Int32 result = (Int32)(MCDBurner.MCBurnerCreateSmartReference(mcdb, (char*)(void*)ptr, (char*)(void*)ptr1, (char*)(void*)ptr2, (char*)(void*)ptr3));
+            Marshal.FreeHGlobal(ptr);
+            Marshal.FreeHGlobal(ptr1);
+            Marshal.FreeHGlobal(ptr2);
+            Marshal.FreeHGlobal(ptr3);
             return result;
         }
 
@@ -837,6 +844,8 @@ namespace LorbeZo
             // The native call takes the path first and the file name second, even though the file
             // name is converted first. Keep this argument order when editing.
             Int32 result = (Int32)(MCDBurner.MCBurnerInsertFile(mcdb, (char*)(void*)ptr1, (char*)(void*)ptr));
+            Marshal.FreeHGlobal(ptr);
+            Marshal.FreeHGlobal(ptr1);
             return result;
         }
 
@@ -851,6 +860,8 @@ namespace LorbeZo
             // The argument order is path, then directory name, then FileTime, which is passed
             // through unchanged as a 64-bit value.
             Int32 result = (Int32)(MCDBurner.MCBurnerCreateDir(mcdb, (char*)(void*)ptr1, (char*)(void*)ptr, FileTime));
+            Marshal.FreeHGlobal(ptr);
+            Marshal.FreeHGlobal(ptr1);
             return result;
         }
 
@@ -867,6 +878,10 @@ namespace LorbeZo
             // The argument order is path, file name, long name, short name. It differs from the
             // order in which the buffers are converted.
             Int32 result = (Int32)(MCDBurner.MCBurnerInsertFileWithName(mcdb, (char*)(void*)ptr1, (char*)(void*)ptr, (char*)(void*)ptr2, (char*)(void*)ptr3));
+            Marshal.FreeHGlobal(ptr);
+            Marshal.FreeHGlobal(ptr1);
+            Marshal.FreeHGlobal(ptr2);
+            Marshal.FreeHGlobal(ptr3);
             return result;
         }
 
@@ -882,6 +897,9 @@ namespace LorbeZo
             // Recursive and SavePath are passed as one-byte booleans, matching the I1 marshaling
             // used throughout.
             Int32 result = (Int32)(MCDBurner.MCBurnerInsertDir(mcdb, (char*)(void*)ptr, (char*)(void*)ptr1, (char*)(void*)ptr2, Recursive, SavePath));
+            Marshal.FreeHGlobal(ptr);
+            Marshal.FreeHGlobal(ptr1);
+            Marshal.FreeHGlobal(ptr2);
             return result;
         }
 
@@ -1188,6 +1206,7 @@ namespace LorbeZo
             {
                 IntPtr ptr = Marshal.StringToHGlobalUni(value);
                 MCDBurner.MCBurnerSetVolumeID(mcdb, (char*)(void*)ptr);
+                Marshal.FreeHGlobal(ptr);
             }
         }
 
