@@ -179,7 +179,7 @@ namespace Obrabex.Sdx.ZendaVia
         private void ChangeUserEntropy(Secret newEntropy)
         {
             if (_userEntropy != null && newEntropy != null) ReEncryptFiles(_userEntropy, newEntropy);
-            _userEntropy = newEntropy.Copy();
+            _userEntropy = newEntropy != null ? newEntropy.Copy() : null;
         }
 
         private void ReEncryptFiles(Secret oldEntropy, Secret newEntropy)
@@ -190,7 +190,7 @@ namespace Obrabex.Sdx.ZendaVia
             foreach (string filename in System.IO.Directory.GetFiles(Directory))
             {
                 Type type = GetTypeFromFilename(Path.GetFileName(filename));
-                if (type != null)
+                if (type != null && GetCacheFileAttribute(type).Secure)
                 {
                     object obj = Storage.Read(type, filename, SecretProtection.EncryptV2, oldEntropy);
                     Storage.Write(filename, obj, SecretProtection.EncryptV2, newEntropy);
