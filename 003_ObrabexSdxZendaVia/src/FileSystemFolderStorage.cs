@@ -57,9 +57,9 @@ namespace Obrabex.Sdx.ZendaVia
 
             foreach (var file in System.IO.Directory.GetFiles(Directory, wildcard))
             {
-                // GetFiles returns full paths, and Path.Combine returns a rooted second argument
-                // unchanged, so the path is used as is.
-                var item = Read(type, file);
+                // GetFiles returns paths that already include the directory, so only the file
+                // name is passed to Read.
+                var item = Read(type, Path.GetFileName(file));
                 // Files that read back as null are skipped.
                 if (item != null)
                 {
