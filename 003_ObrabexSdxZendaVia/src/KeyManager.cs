@@ -49,14 +49,17 @@ namespace Obrabex.Sdx.ZendaVia
         public void SetKeyRestrictions(KeyIdentifier keyId, KeyRestrictions restrictions)
         {
             CachedKey key;
-            if (_keyCollection.TryGetValue(keyId, out key))
+            lock (_keyCollection)
             {
-                key.Restrictions = restrictions;
-                OnChanged(EventArgs.Empty);
-            }
-            else
-            {
-                throw new InvalidOperationException("KeyIdentifer not found");
+                if (_keyCollection.TryGetValue(keyId, out key))
+                {
+                    key.Restrictions = restrictions;
+                    OnChanged(EventArgs.Empty);
+                }
+                else
+                {
+                    throw new InvalidOperationException("KeyIdentifer not found");
+                }
             }
         }
 
@@ -89,14 +92,17 @@ namespace Obrabex.Sdx.ZendaVia
         internal CachedKey GetKey(KeyIdentifier keyId)
         {
             CachedKey di;
-            bool retrieved = _keyCollection.TryGetValue(keyId, out di);
-            if (retrieved)
+            lock (_keyCollection)
             {
-                if (!di.IsValid)
+                bool retrieved = _keyCollection.TryGetValue(keyId, out di);
+                if (retrieved)
                 {
-                    di.Dispose();
-                    di = null;
-                    RemoveKey(keyId);
+                    if (!di.IsValid)
+                    {
+                        di.Dispose();
+                        di = null;
+                        RemoveKey(keyId);
+                    }
                 }
             }
             return di;
@@ -112,16 +118,19 @@ namespace Obrabex.Sdx.ZendaVia
             Trace.WriteLine("[KeyManager] Cache key: " + keyId);
 
             CachedKey di;
-            if (_keyCollection.TryGetValue(keyId, out di))
+            lock (_keyCollection)
             {
-                if (restrictions != null)
+                if (_keyCollection.TryGetValue(keyId, out di))
                 {
-                    di.Restrictions = restrictions;
+                    if (restrictions != null)
+                    {
+                        di.Restrictions = restrictions;
+                    }
                 }
-            }
-            else
-            {
-                _keyCollection.Add(new CachedKey(keyId, key, restrictions, true) { RestrictionList = restrictionList });
+                else
+                {
+                    _keyCollection.Add(new CachedKey(keyId, key, restrictions, true) { RestrictionList = restrictionList });
+                }
             }
 
             OnChanged(EventArgs.Empty);
@@ -135,10 +144,13 @@ namespace Obrabex.Sdx.ZendaVia
         {
             Trace.WriteLine("[KeyManager] remove key: " + keyId);
 
-            if (_keyCollection.Contains(keyId))
+            lock (_keyCollection)
             {
-                _keyCollection.Remove(keyId);
-                OnChanged(EventArgs.Empty);
+                if (_keyCollection.Contains(keyId))
+                {
+                    _keyCollection.Remove(keyId);
+                    OnChanged(EventArgs.Empty);
+                }
             }
         }
 
