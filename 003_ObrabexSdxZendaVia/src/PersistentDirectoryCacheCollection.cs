@@ -62,6 +62,8 @@ namespace Obrabex.Sdx.ZendaVia
         }
         protected override void SetItem(int index, T item)
         {
+            // Deletes the replaced item's file first, whose name may differ from the new item's.
+            InvokeStorage(x => x.Delete(GetItemFileName(this[index])));
             InvokeStorage(x => x.Write(GetItemFileName(item), item));
             base.SetItem(index, item);
         }
