@@ -115,6 +115,7 @@ namespace Obrabex.Sdx.ZendaVia
         /// <summary>
         /// Same list instance as Adresses. Changes made through it bypass AddAddress.
         /// </summary>
+        [XmlIgnore]
         public ICollection<SdxAddressEntry> AddressList
         {
             get { return _addresses; }
