@@ -203,7 +203,7 @@ namespace Obrabex.Sdx.ZendaVia
 			Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
 			"Obrabex");
 		/// <summary>
-		/// These two dictionaries are static and are read and written without a lock, so they are
+		/// These two dictionaries are static and are read and written under a lock, so they are
 		/// shared by all UsersCache instances.
 		/// </summary>
 		private static readonly Dictionary<Type, XmlSerializer> _serializerCache = new Dictionary<Type, XmlSerializer>();
@@ -557,6 +557,7 @@ namespace Obrabex.Sdx.ZendaVia
 		{
 			XmlSerializer serializer;
 			// Serializers are built once per type and reused.
+			lock (_serializerCache)
 			if (!_serializerCache.TryGetValue(t, out serializer))
 			{
 				serializer = new XmlSerializer(t);
@@ -569,6 +570,7 @@ namespace Obrabex.Sdx.ZendaVia
 		private static object GetLockObjectForType(Type t)
 		{
 			object lockObject;
+			lock (_lockObjects)
 			if (!_lockObjects.TryGetValue(t, out lockObject))
 			{
 				lockObject = new object();
@@ -690,9 +692,9 @@ namespace Obrabex.Sdx.ZendaVia
 			{
 				if( !Items.Contains( contact ) )
 				{
-					// Adds to Items directly, which skips InsertItem and the key dictionary, so
-					// Changed is not raised and these contacts cannot be found by key.
-					Items.Add( contact );
+					// Adds through the base InsertItem, which keeps the key dictionary in step
+					// but does not raise Changed.
+					base.InsertItem( Items.Count, contact );
 					updated = true;
 				}
 				else
@@ -703,7 +705,7 @@ namespace Obrabex.Sdx.ZendaVia
 						// The newer copy wins. A null LastUpdateUtc on either side compares as
 						// false, so the local copy is kept.
 						if( contact.LastUpdateUtc > Items[index].LastUpdateUtc )
-							Items[index] = contact;
+							base.SetItem( index, contact );
 					}
 				}
 			}
@@ -717,7 +719,8 @@ namespace Obrabex.Sdx.ZendaVia
 					removedItems.Add(Items[i]);
 			}
 			foreach (var contact in removedItems)
-				Items.Remove(contact);
+				base.RemoveItem(Items.IndexOf(contact));
+			removedItems.Clear();
 
 			return updated;
 		}
@@ -727,6 +730,7 @@ namespace Obrabex.Sdx.ZendaVia
 			Remove(contact);
 			contact.LastUpdateUtc = DateTime.UtcNow;
 			Add(contact);
+			removedItems.Remove(contact);
 			// A new random version marks that the book has changed.
 			_version = Guid.NewGuid();
 			OnChanged();
