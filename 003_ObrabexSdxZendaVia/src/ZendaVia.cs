@@ -891,23 +891,25 @@ namespace Obrabex.Sdx.ZendaVia
                 // if its still pending
                 if (_pendingSettingsUpload == true)
                 {
+                    _pendingSettingsUpload = false;
+
                     UserSettings userSettings = new UserSettings();
 
                     userSettings.AddressBook = AddressBook;
                     userSettings.UploadServers = UploadServers;
 
                     Version.SettingsVersion = ServiceConnection.SaveUserSettings(userSettings.Serialize());
-
-                    _pendingSettingsUpload = false;
                 }
             }
             catch (System.Net.WebException)
             {
-                // A network failure leaves the flag set, so the next change retries the upload.
+                // A network failure sets the flag again, so the next change retries the upload.
+                _pendingSettingsUpload = true;
                 ConnectionType = ConnectionType.Offline;
             }
             catch (Exception exp)
             {
+                _pendingSettingsUpload = true;
                 Trace.WriteLine("Failed to upload user settings");
                 Trace.WriteLine(exp.ToString());
             }
