@@ -124,6 +124,25 @@ namespace Obrabex.Sdx.Project.Tests
         }
 
         [Fact]
+        public void DamagedFileDataFailsTheExtraction()
+        {
+            byte[] data = new byte[300000];
+            new Random(7).NextBytes(data);
+            string source = MakeFile("random.bin", "");
+            File.WriteAllBytes(source, data);
+            SDXProject project = ProjectFactory.GetNewProject(null);
+            project.AddFile(null, source);
+            string path = WriteContainer(project, Key("k"));
+            byte[] bytes = File.ReadAllBytes(path);
+            bytes[bytes.Length / 2] ^= 0x55;
+            File.WriteAllBytes(path, bytes);
+            IContainerReader reader = ProjectFactory.OpenContainer(path, new Keys(new StorageKey(Key("k"))));
+
+            Assert.Throws<ContainerCorruptedException>(() => new SDXExtractor { Files = reader.Files }.ExtractNodes(new INode[] { reader.Files.RootNode }, Path.Combine(Folder, "out"), null));
+            reader.Close();
+        }
+
+        [Fact]
         public void UdfImageOpensWithThePackageKey()
         {
             SDXProject project = ProjectWithFiles();

@@ -258,7 +258,7 @@ namespace Obrabex.Sdx.Project.Container
 
                 if(resultPathCreated)
                 {
-                    createdPaths.Add(string.Format(@"{0}\{1}", destination, node.Name));
+                    createdPaths.Add(string.Format(@"{0}\{1}", destination, Path.GetFileName(node.Name)));
                 }
 
                 // If user selected cancel all then stop extraction
@@ -268,10 +268,15 @@ namespace Obrabex.Sdx.Project.Container
                     {
                         if (File.Exists(path))
                         {
+                            File.SetAttributes(path, FileAttributes.Normal);
                             File.Delete(path);
                         }
                         else if (Directory.Exists(path))
                         {
+                            foreach (string file in Directory.GetFiles(path, "*", SearchOption.AllDirectories))
+                            {
+                                File.SetAttributes(file, FileAttributes.Normal);
+                            }
                             Directory.Delete(path, true);
                         }
                     }
@@ -300,7 +305,7 @@ namespace Obrabex.Sdx.Project.Container
 
             if (node.Parent != null)
             {
-                destinationFolder = string.Format(@"{0}{1}\", destinationFolder, node.Name);
+                destinationFolder = string.Format(@"{0}{1}\", destinationFolder, Path.GetFileName(node.Name));
                 Directory.CreateDirectory(destinationFolder);
                 result = true;
             }
@@ -346,7 +351,7 @@ namespace Obrabex.Sdx.Project.Container
             }
 
             Directory.CreateDirectory(destination);
-            string outputFileName = Path.Combine(destination, node.Name);
+            string outputFileName = Path.Combine(destination, Path.GetFileName(node.Name));
 
             // Check to see if file exists.
             if (File.Exists(outputFileName))
@@ -395,7 +400,7 @@ namespace Obrabex.Sdx.Project.Container
                                 throw;
                         }
                     }
-                    break;
+                    throw;
                 }
             }
 
@@ -492,7 +497,7 @@ namespace Obrabex.Sdx.Project.Container
             {
                 if (! string.IsNullOrEmpty(parent.Name))
                 {
-                    sb.Append(parent.Name);
+                    sb.Append(Path.GetFileName(parent.Name));
                     sb.Append(@"\");
                 }
             }
