@@ -265,9 +265,10 @@ namespace Obrabex.Sdx.Project
                     }
                     catch (UnauthorizedAccessException e)
                     {
-                        // An access error while counting goes to the resolver, which must then not
-                        // be null; the total is left short by that folder.
-                        conflictResolver.AccessDenied(e.Message);
+                        // An access error while counting goes to the resolver, when there is one;
+                        // the total is left short by that folder.
+                        if (conflictResolver != null)
+                            conflictResolver.AccessDenied(e.Message);
                     }
                 }
                 _progress.SetTotalFiles(totalFiles);  // let progress know what the total is.
@@ -541,6 +542,11 @@ namespace Obrabex.Sdx.Project
                 return null;
             }
 
+            if (newDirNode == null)
+            {
+                return null;
+            }
+
             foreach (INode node in sourceNode.Entries)
             {
                 if (node is IDirectoryNode)
@@ -606,6 +612,8 @@ namespace Obrabex.Sdx.Project
             else
             {
                 IDirectoryNode newDir = NewFolder(root, node.Name, conflictResolver);
+                if (newDir == null)
+                    return;
                 IDirectoryNode dirNode = node.ToDirectory();
                 foreach (var n in dirNode.Entries)
                 {
