@@ -34,6 +34,7 @@ namespace Obrabex.Sdx.Project {
 						_nodeMap.Add( currentPath, currentNode );
 					}
 				}
+				return currentNode;
 			}
 			return _nodeMap[path];
 		}

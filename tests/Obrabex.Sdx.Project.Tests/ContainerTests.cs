@@ -106,6 +106,17 @@ namespace Obrabex.Sdx.Project.Tests
         }
 
         [Fact]
+        public void ZipFolderPathEndingInASeparatorFindsItsFolder()
+        {
+            ZipHelper folders = new ZipHelper(ProjectFactory.GetNewProject(null).RootNode);
+
+            IDirectoryNode inner = folders.GetNode("inner" + Path.DirectorySeparatorChar);
+
+            Assert.Equal("inner", inner.Name);
+            Assert.Equal(inner.NodeId, folders.GetNode("inner").NodeId);
+        }
+
+        [Fact]
         public void ExtractReportsEachFileOnceAndSkipsWhatTheUserKeeps()
         {
             string path = WriteContainer(ProjectWithFiles(), Key("k"));
