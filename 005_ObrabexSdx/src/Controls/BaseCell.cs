@@ -44,8 +44,8 @@ namespace Obrabex.Sdx.Controls
 			_cellContent = new Rectangle(
 				e.ClipRectangle.X + _padding.Left,
 				e.ClipRectangle.Top + _padding.Top,
-				e.ClipRectangle.Width - ( _padding.Size.Width + _padding.Left ),
-				e.ClipRectangle.Height - ( _padding.Size.Height + _padding.Top) );
+				e.ClipRectangle.Width - _padding.Size.Width,
+				e.ClipRectangle.Height - _padding.Size.Height );
 
 			OnPaint( e );
 		}
