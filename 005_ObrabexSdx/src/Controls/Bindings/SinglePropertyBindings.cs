@@ -136,7 +136,7 @@ namespace Obrabex.Sdx.Controls.Bindings
         /// <returns></returns>
         public override BaseCell Bind(BaseCell existing, object source)
         {
-            System.Drawing.Image image = ReadBinding(source) as System.Drawing.Image;
+            System.Drawing.Image image = _img == null ? (ReadBinding(source) as System.Drawing.Image) : _img;
             if (image == null)
                 throw new BindingException(string.Format("Unable to convert property (Type={0}, Path={1}) to {2}",
                     source.GetType(), Binding.Value, typeof(System.Drawing.Image)));
