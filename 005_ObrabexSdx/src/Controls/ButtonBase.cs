@@ -303,6 +303,7 @@ namespace Obrabex.Sdx.Controls
                 {
                     _theme = value;
                     _renderer = CreateRenderer();
+                    _renderer.Enabled = Enabled;
                     Invalidate();
                 }
             }
