@@ -82,6 +82,7 @@ namespace Obrabex.Sdx.Controls.Internal {
             attributes.SetColorMatrix(colorMatrix);
 
             using(var g = Graphics.FromImage(bmp)) {
+                g.CompositingMode = CompositingMode.SourceCopy;
                 g.DrawImage(image, new Rectangle(0, 0, image.Width, image.Height), 0, 0, image.Width, image.Height,
                             GraphicsUnit.Pixel, attributes);
             }

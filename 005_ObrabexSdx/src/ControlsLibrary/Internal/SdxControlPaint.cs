@@ -195,6 +195,7 @@ namespace Obrabex.Sdx.ControlsLibrary.Internal
             attributes.SetColorMatrix(colorMatrix);
             using (Graphics g = Graphics.FromImage(grayImage))
             {
+                g.CompositingMode = CompositingMode.SourceCopy;
                 // The source is drawn pixel for pixel over the clone of the same size, so the
                 // result keeps the original dimensions.
                 g.DrawImage(
