@@ -198,9 +198,10 @@ namespace Obrabex.Sdx.Controls.Internal
             // Focus moves to the row even when GetRow returns null for it.
             this.SetItemFocused(rowIndex);
 
-            // The index is added without a duplicate check, so selecting the same row twice with
-            // preserve stores it twice.
-            _selectedRows.Add(rowIndex);
+            // The index is only added if it is not already stored, so selecting the same row twice
+            // with preserve keeps a single entry.
+            if (!_selectedRows.Contains(rowIndex))
+                _selectedRows.Add(rowIndex);
 
             Row row = _ownerList.GetRow(rowIndex);
             if (row != null)                
@@ -237,7 +238,10 @@ namespace Obrabex.Sdx.Controls.Internal
                 // focused row is deselected so the range shrinks.
                 if (preserve && this.FocusedRow.Selected)
                     if (row.Selected)
+                    {
                         this.FocusedRow.Selected = false;
+                        _selectedRows.Remove(_focusedIndex);
+                    }
 
                 Rectangle rc = row.ClientRectangle;
 
@@ -263,7 +267,10 @@ namespace Obrabex.Sdx.Controls.Internal
             {
                 if (preserve && this.FocusedRow.Selected)
                     if (row.Selected)
+                    {
                         this.FocusedRow.Selected = false;
+                        _selectedRows.Remove(_focusedIndex);
+                    }
 
                 // Going up, the row is selected first and the view then scrolls up by one row if
                 // it sits above the top.
@@ -341,8 +348,11 @@ namespace Obrabex.Sdx.Controls.Internal
                 if (_ownerList.GetRowCount() > index)
                 {
                     Row row = _ownerList.GetRow(index);
-                    row.Selected = false;
-                    _ownerList.InvalidateRow(row);
+                    if (row != null)
+                    {
+                        row.Selected = false;
+                        _ownerList.InvalidateRow(row);
+                    }
                 }
             }
 
