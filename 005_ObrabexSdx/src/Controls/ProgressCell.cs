@@ -156,7 +156,7 @@ namespace Obrabex.Sdx.Controls
 			}
 
 			// Work out how much of the progress bar should be shown
-			var fPos = (float)_value / (_max - _min);
+			var fPos = (_max == _min) ? 0f : (float)(_value - _min) / (_max - _min);
 
 			// At a zero fraction nothing is drawn, not even the grey track or border.
 			if (fPos > 0)
@@ -179,6 +179,8 @@ namespace Obrabex.Sdx.Controls
 
 				//Draw the glass-like effect over the progress bar
 				DrawGlassEffect(g, bounds);
+
+				DrawHighlight(g, bounds);
 
 				// draw border
 				DrawBorder(g, bounds);
