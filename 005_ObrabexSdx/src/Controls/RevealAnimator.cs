@@ -293,7 +293,7 @@ namespace Obrabex.Sdx.Controls
                         case RevealDirection.Down:
                             if (this.Direction == RevealDirection.Up)
                             {
-                                this.Control.Top = _expandedState.ControlPosition.Y + (_expandedState.ControlSize.Height - _expandedState.CurrentOffset);
+                                this.Control.Top = _expandedState.ControlPosition.Y + (_expandedState.ControlSize.Height - Math.Min(_expandedState.CurrentOffset, _expandedState.ControlSize.Height));
                             }
 
                             // Clamped to the captured height so the last step cannot overshoot and
@@ -315,7 +315,7 @@ namespace Obrabex.Sdx.Controls
                         case RevealDirection.Right:
                             if (this.Direction == RevealDirection.Left)
                             {
-                                this.Control.Left = _expandedState.ControlPosition.X + (_expandedState.ControlSize.Width - _expandedState.CurrentOffset);
+                                this.Control.Left = _expandedState.ControlPosition.X + (_expandedState.ControlSize.Width - Math.Min(_expandedState.CurrentOffset, _expandedState.ControlSize.Width));
                             }
 
                             // Same clamp as the vertical case, using the captured width.
