@@ -28,9 +28,9 @@ namespace Obrabex.Sdx.Controls {
                     new Point(this.ClientRectangle.Left + (this.ClientRectangle.Width - 1) / 2,
                         this.ClientRectangle.Top + (this.ClientRectangle.Height - 1) / 2);
 
-                // Both coordinates use Image.Width, so a non-square image is centered vertically
-                // by its width, not its height.
-                var loc = new Point(center.X - this.Image.Width / 2, center.Y - this.Image.Width / 2);
+                // Horizontal offset uses Image.Width and vertical offset uses Image.Height, so a
+                // non-square image is centered on both axes.
+                var loc = new Point(center.X - this.Image.Width / 2, center.Y - this.Image.Height / 2);
 
                 g.DrawImage(this.Image, loc);
             }
