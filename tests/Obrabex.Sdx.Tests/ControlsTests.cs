@@ -16,11 +16,17 @@ namespace Obrabex.Sdx.Tests
     {
         private class ClickableList : SdxListView
         {
-            public void ClickAt(Point point)
+            public void ClickAt(Point point, MouseButtons button = MouseButtons.Left)
             {
-                var args = new MouseEventArgs(MouseButtons.Left, 1, point.X, point.Y, 0);
+                var args = new MouseEventArgs(button, 1, point.X, point.Y, 0);
                 OnMouseDown(args);
                 OnMouseClick(args);
+            }
+
+            public bool Press(Keys keys)
+            {
+                var msg = new Message();
+                return ProcessCmdKey(ref msg, keys);
             }
         }
 
@@ -71,6 +77,50 @@ namespace Obrabex.Sdx.Tests
                 BaseCell linkCell = second.Cells[2];
                 list.ClickAt(new Point(linkCell.ContentRectangle.Left + 5, linkCell.Bounds.Top + linkCell.Bounds.Height / 2));
                 Assert.Equal(new[] { "bravo" }, links);
+            }
+        }
+
+        [Fact]
+        public void ListViewSelectionFollowsRightClicksAndArrowKeysOnly()
+        {
+            using (var form = new Form { Size = new Size(300, 200) })
+            {
+                var list = new ClickableList { Dock = DockStyle.Fill, FullRowSelect = true, MultiSelect = true };
+                list.Columns.Add(new Column("", 30));
+                list.Columns.Add(new Column("Name", 150));
+                form.Controls.Add(list);
+                foreach (string name in new[] { "charlie", "alpha", "bravo" })
+                {
+                    var row = new Row { Height = 24, Tag = name };
+                    row.Cells.Add(1, new TextCell(name));
+                    list.Rows.Add(row);
+                }
+                int selectionChanges = 0;
+                list.RowSelectionChanged += (o, a) => selectionChanges++;
+                form.Show();
+                list.ItemComparer = new ByText();
+                list.Focus();
+                Application.DoEvents();
+
+                Row third = list.Rows[2];
+                list.ClickAt(new Point(third.Bounds.Left + 20, third.Bounds.Top + third.Bounds.Height / 2), MouseButtons.Right);
+                Assert.Equal(1, selectionChanges);
+                Assert.Same(third, list.SelectedItem);
+
+                foreach (Keys key in new[] { Keys.Right, Keys.Delete, Keys.End, Keys.Insert, Keys.D6 })
+                    Assert.False(list.Press(key), key + " is no arrow or page key");
+                Assert.Equal(new[] { 2 }, list.SelectedIndices);
+
+                Assert.True(list.Press(Keys.Shift | Keys.Up));
+                Assert.True(list.Press(Keys.Shift | Keys.Down));
+                Assert.Equal(new[] { 2 }, list.SelectedIndices);
+                Assert.False(list.Rows[1].Selected);
+
+                var added = new Row { Height = 24, Tag = "able", Selected = true };
+                added.Cells.Add(1, new TextCell("able"));
+                list.Rows.Add(added);
+                Assert.Same(added, list.Rows[0]);
+                Assert.Same(added, list.SelectedItem);
             }
         }
 

@@ -368,7 +368,10 @@ namespace Obrabex.Sdx.Controls
                         if (!_multiSelect || !_tableLayout.SelectedIndices.Contains(row.Index))
                         {
                             if (row.Selectable)
+                            {
                                 _tableLayout.SelectRow(row.Index, false);
+                                OnRowSelectionChanged();
+                            }
                         }
                     }
                 }
@@ -487,35 +490,33 @@ namespace Obrabex.Sdx.Controls
         {
             if (Focused)
             {
-                // The arrow and page keys are tested as bit masks, and Keys values overlap. For
-                // example, Down (0x28) contains the bits of Up (0x26) and Next (0x22), so Down is
-                // caught by the Up test first. The branch order therefore decides which action
-                // runs.
+                // The arrow and page keys are compared on the key code alone, with the modifier
+                // bits masked off.
                 bool shift = (keyData & Keys.Shift) == Keys.Shift;
                 bool alt = (keyData & Keys.Alt) == Keys.Alt;
 
                 // Alt combinations are left to the base handler so menu accelerators still work.
                 if (!alt)
                 {
-                    if ((keyData & Keys.Up) == Keys.Up)
+                    if ((keyData & Keys.KeyCode) == Keys.Up)
                     {
                         _tableLayout.SelectPreviousRow(shift);
                         OnRowSelectionChanged();
                         return true;
                     }
-                    else if ((keyData & Keys.Down) == Keys.Down)
+                    else if ((keyData & Keys.KeyCode) == Keys.Down)
                     {
                         _tableLayout.SelectNextRow(shift);
                         OnRowSelectionChanged();
                         return true;
                     }
-                    else if ((keyData & Keys.Next) == Keys.Next)
+                    else if ((keyData & Keys.KeyCode) == Keys.Next)
                     {
                         _tableLayout.ScollDownPage();
                         OnRowSelectionChanged();
                         return true;
                     }
-                    else if ((keyData & Keys.Prior) == Keys.Prior)
+                    else if ((keyData & Keys.KeyCode) == Keys.Prior)
                     {
                         _tableLayout.ScrollUpPage();
                         OnRowSelectionChanged();
@@ -855,18 +856,18 @@ namespace Obrabex.Sdx.Controls
         {
             e.Row.MouseEnter += RowMouseEnter;
             e.Row.MouseLeave += RowMouseLeave;
-            // Runs before each row is inserted, so with a comparer set the rows are re-sorted on
-            // every add. That costs a full sort per row.
-            this.Sort();
         }
 
         protected virtual void OnAfterRowAdded(object sender, RowChangeEventArgs e)
         {
+            // Runs after each row is inserted, so with a comparer set the rows are re-sorted on
+            // every add. That costs a full sort per row.
+            this.Sort();
             // A row that arrives already marked Selected becomes a single selection, replacing any
-            // existing one.
+            // existing one, at the place the sort gave it.
             if (e.Row.Selected)
             {
-                _tableLayout.SelectRow(e.ItemIndex, false);
+                _tableLayout.SelectRow(_rows.IndexOf(e.Row), false);
                 OnRowSelectionChanged();
             }
             CalculateLayout();
