@@ -431,6 +431,7 @@ namespace Obrabex.Sdx.Controls
         /// </summary>
         private void UpdateIcon(bool showInTaskbar)
         {
+            lock (_iconLock)
             if (!DesignMode)
             {
                 // 0x01 is NIF_MESSAGE, which routes mouse activity to WM_TRAY_MESSAGE on the
@@ -454,13 +455,15 @@ namespace Obrabex.Sdx.Controls
                 data.uID = _id;
                 data.hIcon = IntPtr.Zero;
                 data.szTip = null;
+                Icon shownIcon = null;
 
                 if (_icon != null)
                 {
                     // 0x02 is NIF_ICON. When an overlay is set, the handle comes from a newly
                     // composited icon.
                     data.uFlags |= 0x02;
-                    data.hIcon = GetIconWithOverlay().Handle;
+                    shownIcon = GetIconWithOverlay();
+                    data.hIcon = shownIcon.Handle;
                 }
 
                 if (!String.IsNullOrEmpty(_toolTipText))
@@ -498,6 +501,11 @@ namespace Obrabex.Sdx.Controls
                     // Clearing the flag makes the next show add the entry again.
                     NativeMethods.Shell_NotifyIcon(2, data);
                     _iconAdded = false;
+                }
+
+                if (shownIcon != null && shownIcon != _icon)
+                {
+                    shownIcon.Dispose();
                 }
             }
         }
@@ -583,7 +591,13 @@ namespace Obrabex.Sdx.Controls
 
                         if (ContextMenuStrip != null)
                         {
-                            ShowContextMenu(ContextMenuStrip);
+                            CancelEventArgs menuArgs = new CancelEventArgs();
+                            OnBeforeShowContextMenu(menuArgs);
+
+                            if (!menuArgs.Cancel)
+                            {
+                                ShowContextMenu(ContextMenuStrip);
+                            }
                         }
 
                         return;
@@ -606,13 +620,16 @@ namespace Obrabex.Sdx.Controls
         /// </summary>
         internal void SetAnimationFrame(Bitmap frame)
         {
-            if (_icon != null)
+            lock (_iconLock)
             {
-                _icon.Dispose();
-            }
+                if (_icon != null)
+                {
+                    _icon.Dispose();
+                }
 
-            _icon = ConvertToIcon(frame);
-            UpdateIcon(_visible);
+                _icon = ConvertToIcon(frame);
+                UpdateIcon(_visible);
+            }
         }
 
         public Form ToolTipForm
@@ -1002,7 +1019,11 @@ namespace Obrabex.Sdx.Controls
                     _toolTipWindow.Dispose();
                 }
 
+                ClearAnimation();
+                _trackMouseTimer.Dispose();
+                _fadeInTimer.Dispose();
                 UpdateIcon(false);
+                _window.DestroyHandle();
             }
 
             base.Dispose(disposing);
