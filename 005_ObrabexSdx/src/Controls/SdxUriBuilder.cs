@@ -207,7 +207,8 @@ namespace Obrabex.Sdx.Controls
                 // value must not be null. URIChanged fires once, even if nothing differs.
                 this._schema = value.Scheme;
                 this._port = value.Port;
-                this._path = value.PathAndQuery;
+                this._path = value.AbsolutePath;
+                this._query = value.Query.Replace("?", string.Empty);
                 this._hostName = value.Host;
 
                 _changed = true;
@@ -222,7 +223,7 @@ namespace Obrabex.Sdx.Controls
             {
                 this.Host = uri.Host;
                 this.Schema = uri.Scheme;
-                this.Path = uri.AbsolutePath;
+                this.Path = Uri.UnescapeDataString(uri.AbsolutePath);
                 this.Port = uri.Port;
                 // System.UriBuilder adds its own "?" in front of Query, so the "?" from Uri.Query
                 // is stripped to avoid "??".
