@@ -277,7 +277,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
             Exception error = _error;
             // If the form takes the error, it stays open, is passed as the result and the error is
             // cleared. Otherwise the form closes and the error reaches Completed.
-            if (_error != null && _progress.CanShowErrors)
+            if (_error != null && _progress != null && _progress.CanShowErrors)
             {
                 if (_progress.HandleError(_error))
                 {
