@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Obrabex.Sdx.Common;
 using Obrabex.Sdx.Controls;
 using Obrabex.Sdx.Controls.SharedUI;
 using Obrabex.Sdx.Controls.Wizard;
@@ -200,6 +201,39 @@ namespace Obrabex.Sdx.Tests
 
                 Assert.False(File.Exists(file));
                 Assert.False(Directory.Exists(Path.Combine(folder, "sub")));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void SecureEraseStopsWhenCancelled()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "sdxerase-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            var files = new[] { "a.txt", "b.txt" }.Select(n => Path.Combine(folder, n)).ToList();
+            files.ForEach(f => File.WriteAllText(f, "private"));
+            try
+            {
+                var sd = new SecureDelete(4096);
+                var reached = new System.Threading.ManualResetEvent(false);
+                var cancelled = new System.Threading.ManualResetEvent(false);
+                // Holds the erase at its first file until Cancel has been clicked.
+                sd.OnBeginFileDelete += f => { reached.Set(); cancelled.WaitOne(5000); };
+                using (var dialog = new SecureEraseProgressDialog(sd, files))
+                {
+                    dialog.Show();
+                    Dialogs.Pump(() => reached.WaitOne(0));
+                    Dialogs.FindButton(dialog, b => b.Name == "buttonCancel").PerformClick();
+                    cancelled.Set();
+                    Dialogs.Pump(() => !dialog.Visible);
+
+                    Assert.Equal(DialogResult.Cancel, dialog.DialogResult);
+                }
+
+                Assert.True(files.All(File.Exists));
             }
             finally
             {

@@ -12,12 +12,13 @@ namespace Obrabex.Sdx.Controls.SharedUI
 {
 	/// <summary>
 	/// Runs SecureDelete over the given paths on a background worker as soon as it is shown. It
-	/// then closes with OK, or with Cancel when the user cancels from the error prompt.
+	/// then closes with OK, with Cancel when the user cancels, or with Abort when the erase fails.
 	/// </summary>
 	public class SecureEraseProgressDialog : Form
 	{
 		private readonly SecureDelete _secureDelete;
 		private bool _skipAllOpenFiles;
+		private volatile bool _cancelRequested;
 		private readonly IList<string> _items;
 
 
@@ -45,7 +46,15 @@ namespace Obrabex.Sdx.Controls.SharedUI
 
 		private void sd_OnBeginFileDelete(string filename)
 		{
+			if (_cancelRequested)
+				throw new OperationCanceledException();
 			this.Invoke(() => SetFileText(filename));
+		}
+
+
+		private void buttonCancel_Click(object sender, EventArgs e)
+		{
+			_cancelRequested = true;
 		}
 
 
@@ -121,6 +130,7 @@ namespace Obrabex.Sdx.Controls.SharedUI
 			base.OnShown(e);
 			// Reset on every showing so a skip-all choice does not carry over.
 			_skipAllOpenFiles = false;
+			_cancelRequested = false;
 
 			var bw = new BackgroundWorker();
 			bw.DoWork += (o, a) => _secureDelete.Delete(_items);
@@ -129,6 +139,10 @@ namespace Obrabex.Sdx.Controls.SharedUI
 				if (a.Error is OperationCanceledException)
 				{
 					DialogResult = DialogResult.Cancel;
+				}
+				else if (a.Error != null)
+				{
+					DialogResult = DialogResult.Abort;
 				}
 				else
 				{
@@ -217,7 +231,8 @@ namespace Obrabex.Sdx.Controls.SharedUI
 			//
 			this.buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.buttonCancel.BackColor = SystemColors.Control;
-			this.buttonCancel.DialogResult = DialogResult.Cancel;
+			this.buttonCancel.DialogResult = DialogResult.None;
+			this.buttonCancel.Click += buttonCancel_Click;
 			this.buttonCancel.Location = new Point(335, 10);
 			this.buttonCancel.Name = "buttonCancel";
 			this.buttonCancel.Size = new Size(86, 30);
