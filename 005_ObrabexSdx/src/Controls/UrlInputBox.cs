@@ -84,8 +84,10 @@ public class UrlInputBox : RichTextBox
                 // None.
                 if (BorderStyle == BorderStyle.None)
                 {
-                    Graphics graphics = Graphics.FromHwnd(this.Handle);
-                    graphics.DrawRectangle(Pens.LightGray, 0, 0, Width - 1, Height - 1);
+                    using (Graphics graphics = Graphics.FromHwnd(this.Handle))
+                    {
+                        graphics.DrawRectangle(Pens.LightGray, 0, 0, Width - 1, Height - 1);
+                    }
                 }
                 break;
         }
