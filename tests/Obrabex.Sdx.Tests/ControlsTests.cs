@@ -31,6 +31,18 @@ namespace Obrabex.Sdx.Tests
             }
         }
 
+        private class RefusesToCancel : PageElement
+        {
+            public RefusesToCancel(WizardPage page) : base(page)
+            {
+            }
+
+            protected override void OnCancel(WorkFlowElementCancelEventArgs args)
+            {
+                args.CloseWizard = false;
+            }
+        }
+
         private class ByText : IComparer<Row>
         {
             public int Compare(Row x, Row y)
@@ -157,6 +169,24 @@ namespace Obrabex.Sdx.Tests
                 next.PerformClick();
                 Assert.Equal(DialogResult.OK, wizard.DialogResult);
                 Assert.False(wizard.Visible);
+            }
+        }
+
+        [Fact]
+        public void WizardStaysOpenWhenThePageRefusesCancel()
+        {
+            using (var wizard = new WizardForm())
+            {
+                var flow = new WorkFlow();
+                flow.Elements.Add(new RefusesToCancel(new WizardPage()));
+                wizard.Show();
+                wizard.LoadWorkFlow(flow);
+
+                Dialogs.FindButton(wizard, b => b.Name == "buttonCancel").PerformClick();
+                Application.DoEvents();
+
+                Assert.Equal(DialogResult.None, wizard.DialogResult);
+                Assert.True(wizard.Visible);
             }
         }
 

@@ -271,7 +271,7 @@ namespace Obrabex.Sdx.Controls.Wizard
             // 
             this.buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.buttonCancel.BackColor = SystemColors.Control;
-            this.buttonCancel.DialogResult = DialogResult.Cancel;
+            this.buttonCancel.DialogResult = DialogResult.None;
             this.buttonCancel.Location = new Point(471, 12);
             this.buttonCancel.Margin = new Padding(3, 12, 10, 3);
             this.buttonCancel.Name = "buttonCancel";
@@ -350,6 +350,9 @@ namespace Obrabex.Sdx.Controls.Wizard
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
             this.CancelButton = this.buttonCancel;
+            // CancelButton gives a button without a result the Cancel result; take it off again
+            // so that only buttonCancel_Click decides whether the wizard closes.
+            this.buttonCancel.DialogResult = DialogResult.None;
             this.ClientSize = new Size(567, 444);
             this.Controls.Add(this.PanelPage);
             this.Controls.Add(this.DialogHeader);
