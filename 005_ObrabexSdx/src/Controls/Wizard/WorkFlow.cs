@@ -119,7 +119,12 @@ namespace Obrabex.Sdx.Controls.Wizard
 
         internal void BeforeUnload(CancelEventArgs args)
         {
-            this.OnUnloaded(args);
+            this.OnBeforeUnload(args);
+        }
+
+        // Derived workflows may set args.Cancel to keep the wizard from unloading.
+        protected virtual void OnBeforeUnload(CancelEventArgs args)
+        {
         }
 
         internal void WorkFlowLoaded(WizardForm wizard)
