@@ -122,20 +122,20 @@ namespace Obrabex.Sdx.ControlsLibrary
             // When the user is not signed in, the address book list is emptied and its buttons are
             // disabled. _clientService is set to null, so AddContactToAddressBook does nothing
             // until the list is drawn again while signed in.
-            if (!_clientService.Session.IsUserSignedIn())
-            {
-                listViewObrabexContacts.Enabled = false;
-                lblWarning.Visible = true;
-                listViewObrabexContacts.Items.Clear();
-                buttonAdd.Enabled = false;
-                buttonEdit.Enabled = false;
-                buttonDelete.Enabled = false;
-                _clientService = null;
-                return;
-            }
-
             try
             {
+                if (!_clientService.Session.IsUserSignedIn())
+                {
+                    listViewObrabexContacts.Enabled = false;
+                    lblWarning.Visible = true;
+                    listViewObrabexContacts.Items.Clear();
+                    buttonAdd.Enabled = false;
+                    buttonEdit.Enabled = false;
+                    buttonDelete.Enabled = false;
+                    _clientService = null;
+                    return;
+                }
+
                 _clientService = TrayServiceFactory.CreateService();
                 lblWarning.Visible = false;
                 listViewObrabexContacts.Enabled = true;
@@ -323,7 +323,9 @@ namespace Obrabex.Sdx.ControlsLibrary
             // contact with a single address uses its primary address.
             RecipientInfo recipientInfo = contact.AddressList.Count > 1
                                               ? SelectContactEmail(contact)
-                                              : new RecipientInfo(contact.PrimaryAddress.EmailAddress, contact.ToString());
+                                              : contact.PrimaryAddress != null
+                                                  ? new RecipientInfo(contact.PrimaryAddress.EmailAddress, contact.ToString())
+                                                  : null;
 
             // Skip the recipient when the user cancelled, or when the same address is already in
             // the box, so no duplicates are added.
@@ -461,13 +463,14 @@ namespace Obrabex.Sdx.ControlsLibrary
 
             pbProgressIndicator.Visible = true;
             listViewGalContacts.Items.Clear();
+            string searchText = textBoxGalSearch.Text;
 
             // The search runs on a pool thread. Each item is added through FormsHelper.Invoke, and
             // the sort and hiding of the progress indicator happen only after every result has
             // been posted.
             ThreadPool.QueueUserWorkItem(delegate
             {
-                foreach (SdxContact contact in MicrosoftContacts.SearchGALContacts(textBoxGalSearch.Text))
+                foreach (SdxContact contact in MicrosoftContacts.SearchGALContacts(searchText))
                 {
                     ListViewItem lvi = new ListViewItem(contact.ToString()) { Tag = contact };
                     lvi.SubItems.Add(contact.Email);
