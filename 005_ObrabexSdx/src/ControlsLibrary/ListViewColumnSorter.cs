@@ -125,7 +125,7 @@ namespace Obrabex.Sdx.ControlsLibrary
                     }
                     else
                     {
-                        return GetCompareResult(1);
+                        return DateTime.TryParse(listviewY.SubItems[m_columnToSort].Text, out Y) ? GetCompareResult(1) : 0;
                     }
                 }
                 else
