@@ -281,7 +281,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 
             // Listeners of BeforeNodeDelete can cancel the deletion by setting Cancel on the event
             // arguments.
-            if (OnBeforeNodeDelete())
+            if (OnBeforeNodeDelete(node))
             {
                 // The parent is kept before Remove, because a removed node no longer has a parent
                 // to select or report.
@@ -305,9 +305,9 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             }
         }
 
-        private bool OnBeforeNodeDelete()
+        private bool OnBeforeNodeDelete(TreeNode node)
         {
-            var eventargs = new ContainerTreeBeforeNodeDelete(SelectedNode, CurrentNode);
+            var eventargs = new ContainerTreeBeforeNodeDelete(node, GetDirectoryNode(node));
             if (BeforeNodeDelete != null)
             {
                 BeforeNodeDelete(this, eventargs);
@@ -338,7 +338,11 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                         destination.Nodes.Add(newTreeNode);
                         
                         //Delete old node
-                        DeleteFolder(sourceDir.NodeId);
+                        foreach (var oldTreeNode in Nodes.Find(sourceDir.NodeId.ToString(), true))
+                        {
+                            if (oldTreeNode != newTreeNode)
+                                oldTreeNode.Remove();
+                        }
                     }
                     else
                     {
@@ -673,7 +677,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         public FileConflictResult FolderExists(string folderName)
         {
             if (m_foldersSessionResult != FileConflictResult.None)
-                return FileConflictResult.Skip;
+                return m_foldersSessionResult;
 
             LastOperationResult = ShowFolderResolverDialog(folderName);
             return LastOperationResult;
