@@ -95,9 +95,24 @@ namespace Obrabex.Sdx.Tests
             }
         }
 
+        [Fact]
+        public void ExtractProgressCopesWithLessThanOneBytePerSecond()
+        {
+            var progress = new ExportProgress(null);
+            progress.UpdateProgress(new ExtractProgressInfo { Operation = ExtractOperation.ExtractStart, TotalBytes = 1 });
+            System.Threading.Thread.Sleep(1100);
+            var info = new ExtractProgressInfo { Operation = ExtractOperation.ExtractProgress, BytesDone = 1, Node = ProjectFactory.GetNewProject(null).RootNode };
+
+            progress.UpdateProgress(info);
+            progress.UpdateProgress(info);
+
+            Assert.False(info.Cancel);
+        }
+
         public void Dispose()
         {
-            Directory.Delete(_folder, true);
+            if (Directory.Exists(_folder))
+                Directory.Delete(_folder, true);
         }
     }
 }

@@ -87,8 +87,8 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             {
                 // Worked example: 50,000,000 bytes done in 10 s gives 5,000,000 bytes per second,
                 // so 150,000,000 bytes still to go estimates 30 s. The speed is truncated to an
-                // int, so a rate below one byte per second becomes zero.
-                int speedBytesPerSec = (int) (done/elapsed.TotalSeconds);
+                // int, and a rate below one byte per second is counted as one byte per second.
+                int speedBytesPerSec = Math.Max(1, (int) (done/elapsed.TotalSeconds));
 
                 long estimatedSecondsRemaining = (_totalBytes - _bytesDone)/speedBytesPerSec;
 
