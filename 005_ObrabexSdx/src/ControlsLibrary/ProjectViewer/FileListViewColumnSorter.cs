@@ -109,9 +109,9 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 		static int SortByDateTime(string x, string y)
 		{
 			DateTime dtX;
-			// Text that fails to parse sorts first when on the left and last when on the right.
+			// Text that fails to parse sorts before any date, and two such texts compare equal.
 			if (!DateTime.TryParse(x, out dtX))
-				return -1;
+				return DateTime.TryParse(y, out dtX) ? -1 : 0;
 
 			DateTime dtY;
 			if (DateTime.TryParse(y, out dtY))
