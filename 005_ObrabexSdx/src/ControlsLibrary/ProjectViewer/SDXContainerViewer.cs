@@ -392,7 +392,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             ExportDirectory = dialog.SelectedPath;
             var extract = new Extract(FileExtractor.ExtractNodes);
 
-            extract.BeginInvoke(nodes, ExportDirectory, new ExportProgress(this), new AsyncCallback(ExtractOperationComplete), null);
+            extract.BeginInvoke(nodes, ExportDirectory, new ExportProgress(this), new AsyncCallback(ExtractOperationComplete), extract);
         }
 
         /// <summary>
@@ -402,6 +402,17 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         private void ExtractOperationComplete(IAsyncResult ar)
         {
             FormsHelper.Invoke(this, () => Cursor = Cursors.Default);
+
+            try
+            {
+                ((Extract)ar.AsyncState).EndInvoke(ar);
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine("Failed to extract files");
+                Trace.WriteLine(ex.ToString());
+                return;
+            }
 
             // A file path opens Explorer with that file selected; otherwise Explorer opens rooted
             // at the folder.
@@ -418,7 +429,17 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             var exportProgress = openNodeContainer.OpenNode;
             // EndInvoke is called before anything touches the UI, so an extraction exception is
             // raised here and the launch below never runs.
-            exportProgress.EndInvoke(ar);
+            try
+            {
+                exportProgress.EndInvoke(ar);
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine("Failed to extract file for opening");
+                Trace.WriteLine(ex.ToString());
+                FormsHelper.Invoke(this, () => Cursor = Cursors.Default);
+                return;
+            }
 
             FormsHelper.Invoke(this, delegate()
             {
