@@ -123,8 +123,8 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 				foreach (INode node in dirNode.Entries)
 				{
 					string path = string.IsNullOrEmpty(basePath)
-					           	? dirNode.Name
-					           	: string.Format("{0}\\{1}", basePath, dirNode.Name);
+					           	? SDXProject.Sanitize(dirNode.Name)
+					           	: string.Format("{0}\\{1}", basePath, SDXProject.Sanitize(dirNode.Name));
 
 					AddNode(node, path);
 				}
@@ -139,8 +139,8 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 				IFileNode fileNode = items[index].Node as IFileNode;
 				if (fileNode != null)
 				{
-					// Throws if the file has no recorded length.
-					long length = fileNode.LengthUncompressed.Value;
+					// A file with no recorded length is reported as size zero, as in its descriptor.
+					long length = fileNode.LengthUncompressed ?? 0;
 					COMStream comStream = new COMStream(fileNode.FindStream(null).Open(_containerStream, true), length);
 					return comStream;
 				}
