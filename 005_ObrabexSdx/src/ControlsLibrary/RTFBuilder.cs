@@ -20,21 +20,21 @@ namespace Obrabex.Sdx.ControlsLibrary
 			entry.start = charPos;
 
 			if (entry.Selected)
-				m_buffer.Append("\\Highlight1");
+				m_buffer.Append("\\highlight1");
 			else
-				m_buffer.Append("\\Highlight0");
+				m_buffer.Append("\\highlight0");
 
 			switch (entry.Resolved)
 			{
 				case ItemEntry.Status.Resolved:
-					m_buffer.Append("\\ul " + entry.Value + "\\ul0\\Highlight0; ");
+					m_buffer.Append("\\ul " + entry.Value + "\\ul0\\highlight0; ");
 					break;
 				case ItemEntry.Status.Error:
-					m_buffer.Append(@"\ulc1\ulwave " + entry.Value + "\\ul0\\Highlight0; ");
+					m_buffer.Append(@"\ulc1\ulwave " + entry.Value + "\\ul0\\highlight0; ");
 					break;
 				case ItemEntry.Status.Unresolved:
 				default:
-					m_buffer.Append("\\ul0" + entry.Value + "; ");
+					m_buffer.Append("\\ul0 " + entry.Value + "; ");
 					break;
 			}
 
