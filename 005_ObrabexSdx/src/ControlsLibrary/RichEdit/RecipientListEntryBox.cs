@@ -202,13 +202,14 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
             }
             else
             {
+                List<RecipientInfo> matchedItems = new List<RecipientInfo>();
                 foreach (RecipientInfo newItem in newRecipients)
                 {
                     // Address compared ignoring case, display name compared exactly, so renaming a
                     // recipient counts as a change.
                     RecipientInfo matched = recipients.Find((m) =>
                     {
-                        return (String.Compare(m.Filter, newItem.Filter, System.StringComparison.InvariantCultureIgnoreCase) == 0 && 
+                        return (!matchedItems.Contains(m) && String.Compare(m.Filter, newItem.Filter, System.StringComparison.InvariantCultureIgnoreCase) == 0 && 
                         String.Compare(m.DisplayName, newItem.DisplayName) == 0);
                     });
 
@@ -217,6 +218,7 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
                         isChanged = true;
                         break;
                     }
+                    matchedItems.Add(matched);
                 }
             }
 
