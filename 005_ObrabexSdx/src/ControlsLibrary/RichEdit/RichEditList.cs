@@ -178,6 +178,7 @@ public class RichEditList : RichEditWithOle
                 if( !remove.Any() )
                 {
                     if( _volatileEntries.Any() ) _timer.Start();
+                    _internalProcessing--;
                     return;
                 }
             }
@@ -473,9 +474,9 @@ public class RichEditList : RichEditWithOle
         ITextFont cf = range.Font.Duplicate;
         if( cf.Underline != (int)formattingOptions.Underline ) cf.Underline = (int)formattingOptions.Underline;
         if( formattingOptions.TextColor != Color.Empty )
-            cf.ForeColor = formattingOptions.TextColor.R << 16 | formattingOptions.TextColor.G << 8 | formattingOptions.TextColor.B;
+            cf.ForeColor = formattingOptions.TextColor.B << 16 | formattingOptions.TextColor.G << 8 | formattingOptions.TextColor.R;
         if( formattingOptions.BackgroundColor != Color.Empty )
-            cf.BackColor = formattingOptions.BackgroundColor.R << 16 | formattingOptions.BackgroundColor.G << 8 | formattingOptions.BackgroundColor.B;
+            cf.BackColor = formattingOptions.BackgroundColor.B << 16 | formattingOptions.BackgroundColor.G << 8 | formattingOptions.BackgroundColor.R;
         if( formattingOptions.Bold != ( cf.Bold != 0 ) || !isValidBool( cf.Bold ) )
             cf.Bold = formattingOptions.Bold ? TomTrue : TomFalse;
         if( formattingOptions.Italic != ( cf.Italic != 0 ) || !isValidBool( cf.Italic ) )
