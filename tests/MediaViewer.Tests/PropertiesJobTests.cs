@@ -119,6 +119,22 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
+        public void AuditEventsScrolledBackOverTwoPagesKeepTheirRows()
+        {
+            StoredPackage package = new ServerFolder(null).ReadPackage(QuarterlyReport);
+            package.MediaInfo.Events = Enumerable.Range(0, 120).Select(i => new Event { EventCode = 1, TimeUtc = DateTime.UtcNow.AddMinutes(-i), Inserts = new[] { "Alice Archer", "alice@example.com" }, Extra = new EventExtra[0] }).ToArray();
+            new ServerFolder(null).WritePackage(package);
+            Open(QuarterlyReport);
+
+            var events = Tray.Field<AuditEventCache>(Field<AuditEventsListView>("AuditEvents"), "_eventCache");
+            events.Reset();
+            AuditEventRow later = events[60];
+            events.CacheHint(10, 60);
+            Assert.Same(later, events[60]);
+            Assert.Equal(120, events.TotalRows);
+        }
+
+        [Fact]
         public void ShowPasswordsReadsTheOfflineRecordWithThePackageKey()
         {
             StoredPackage package = new ServerFolder(null).ReadPackage(QuarterlyReport);

@@ -72,6 +72,12 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
             // do-while, so at least one page is fetched; pages continue while offset < end.
             do
             {
+                if (_cache.ContainsKey(offset))
+                {
+                    offset += PAGE_SIZE;
+                    continue;
+                }
+
                 Query query = new Query
                                   {
                                       Paging = new Paging(offset, PAGE_SIZE),
