@@ -437,7 +437,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                 case DateCondition.Is:
                     // "Is" spans the whole picked day. For 5 March, NotBefore is 5 March 00:00 and
                     // NotAfter is 6 March 00:00.
-                    match.NotAfter = dateValue.Value.Date.Add(TimeSpan.FromDays(1));
+                    match.NotAfter = dateValue.Value.Date.Add(TimeSpan.FromDays(1)).ToUniversalTime();
                     match.NotBefore = dateValue.Value.Date.ToUniversalTime();
                     return new Expression(Operator.AND, match);
                 case DateCondition.IsAfter:
@@ -501,10 +501,11 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                     tagSearch.Text += (c as StringFreeTextClause).Value;
                 }
             }
-            else if (c.Name.Equals("BurningUtc"))
+            else if (c.Name.Equals("BurningUtc") || c.Name.Equals("NotAfterUtc") || c.Name.Equals("NotBeforeUtc"))
             {
                 if (c is DateRangeClause)
                 {
+                    dateSearchField.SelectedIndex = (int)(DateSearchField)Enum.Parse(typeof(DateSearchField), c.Name);
                     // The condition comes from the folder, not from the clause. Is and IsAfter
                     // restore NotBefore and IsBefore restores NotAfter, mirroring how
                     // GetFileDateExpression filled them.
