@@ -26,7 +26,14 @@ namespace Obrabex.Sdx.PackageLibrary
             int x;
             // Find the first uncached row from the page start. If every row up to endIndex is
             // already cached, no fetch is needed.
-            for (x = pageStart; x < endIndex && _map.ContainsKey(x); x++) { }
+            Dictionary<int, MediaInfo> map;
+            Query filter;
+            lock(_mapLock)
+            {
+                map = _map;
+                filter = _filter;
+                for (x = pageStart; x < endIndex && map.ContainsKey(x); x++) { }
+            }
             if (x == endIndex)
             {
                 return;
@@ -41,8 +48,8 @@ namespace Obrabex.Sdx.PackageLibrary
                 // consecutive pages come from the same date-bounded set.
                 Query search = new Query()
                 {
-                    Expression = _filter.Expression,
-                    SortOrder = _filter.SortOrder,
+                    Expression = filter.Expression,
+                    SortOrder = filter.SortOrder,
                     Paging = new Paging(pageStart, PageSize)
                 };
                 // Search the package manager for packages matching this hint. If there's some latency
@@ -58,6 +65,10 @@ namespace Obrabex.Sdx.PackageLibrary
                 {
                     lock(_mapLock)
                     {
+                        if (map != _map)
+                        {
+                            return;
+                        }
                         // Rows are keyed by their absolute index, so page 200 fills keys 200 to
                         // 299.
                         for (int mapIndex = 0; mapIndex < ssr.Data.Length; mapIndex++)
@@ -76,7 +87,10 @@ namespace Obrabex.Sdx.PackageLibrary
         {
             // Replace the map so that rows from the previous filter are never served. The count
             // stays 0 for a null filter or a signed-out user.
-            _map = new Dictionary<int, MediaInfo>();
+            lock(_mapLock)
+            {
+                _map = new Dictionary<int, MediaInfo>();
+            }
             _rowCount = 0;
 
             if (search == null)
@@ -115,6 +129,10 @@ namespace Obrabex.Sdx.PackageLibrary
 
             _filter.SortOrder = search.SortOrder;
             _filter.Paging = search.Paging;
+            lock(_mapLock)
+            {
+                _map = new Dictionary<int, MediaInfo>();
+            }
         }
         }
 
@@ -123,9 +141,22 @@ namespace Obrabex.Sdx.PackageLibrary
         try
         {
             // Load the page holding this row on demand. Any failure, including a row missing after
-            // the fetch, is reported in a dialog, and the method returns null.
+            // the fetch, is reported in a dialog, and the method returns null. A row whose fetch
+            // was dropped for a new filter is also null, without a dialog.
+            Dictionary<int, MediaInfo> map;
+            lock(_mapLock)
+            {
+                map = _map;
+            }
             CacheHint(index, index + 1);
-            return _map[index];
+            lock(_mapLock)
+            {
+                if (map != _map)
+                {
+                    return null;
+                }
+                return _map[index];
+            }
         }
         catch(Exception ex)
         {
