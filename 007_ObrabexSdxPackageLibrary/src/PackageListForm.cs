@@ -43,6 +43,11 @@ namespace Obrabex.Sdx.PackageLibrary
         /// after a new empty search, and FillPackageList then does nothing.
         /// </summary>
         private SearchContext _lastSearch;
+        /// <summary>
+        /// A query requested while the worker was busy. It is started when the running query
+        /// completes.
+        /// </summary>
+        private SearchContext _pendingSearch;
 
         public PackageListForm()
         {
@@ -172,6 +177,7 @@ namespace Obrabex.Sdx.PackageLibrary
                 this.toolStripLabelDetails.Visible = false;
                 // This cancels any running package query, so its completion does not redraw search
                 // results over the outbox. DoWork checks cancellation only after SetQuery.
+                this._pendingSearch = null;
                 this.PopulateListWorker.CancelAsync();
                 this.SetViewType(args.Type);
             }
@@ -185,6 +191,8 @@ namespace Obrabex.Sdx.PackageLibrary
                     this.itemList.SetQuery(null);
                     this.itemList.VirtualListSize = 0;
                     this._lastSearch = null;
+                    this._pendingSearch = null;
+                    this.PopulateListWorker.CancelAsync();
                     this.toolStripLabelDetails.Visible = true;
                     this.toolStripLabelDetails.Text = AppProperties.Resources.NewSeach;
                 }
@@ -351,8 +359,8 @@ namespace Obrabex.Sdx.PackageLibrary
 
         /// <summary>
         /// Starts an asynchronous load of the list for a query, and does nothing for a null
-        /// context. If the worker is already busy, the request is dropped, but the list still shows
-        /// busy until the running query completes.
+        /// context. If the worker is already busy, the running query is cancelled and this request
+        /// is started when it completes.
         /// </summary>
         private void FillPackageList(SearchContext context)
         {
@@ -361,6 +369,7 @@ namespace Obrabex.Sdx.PackageLibrary
                 return;
             }
 
+            this._lastSearch = context;
             this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
             this.toolStripLabelDetails.Visible = true;
             this.toolStripLabelDetails.Text = AppProperties.Resources.Searching;  
@@ -369,6 +378,11 @@ namespace Obrabex.Sdx.PackageLibrary
             if (!this.PopulateListWorker.IsBusy)
             {
                 this.PopulateListWorker.RunWorkerAsync(context);
+            }
+            else
+            {
+                this._pendingSearch = context;
+                this.PopulateListWorker.CancelAsync();
             }
         }
 
@@ -491,6 +505,8 @@ namespace Obrabex.Sdx.PackageLibrary
                 this.itemList.SetQuery(null);
                 this.itemList.VirtualListSize = 0;
                 this._lastSearch = null;
+                this._pendingSearch = null;
+                this.PopulateListWorker.CancelAsync();
                 this.toolStripLabelDetails.Visible = true;
                 this.toolStripLabelDetails.Text = AppProperties.Resources.NewSeach;
             }
@@ -804,7 +820,8 @@ namespace Obrabex.Sdx.PackageLibrary
             this.toolStripButtonPause.Enabled = pauseButtonEnabled;
             this.toolStripButtonStart.Enabled = startButtonEnabled;
             this.toolStripButtonRemove.Enabled = removeButtonEnabled;
-            this.toolStripButtonRecreate.Enabled = recreateButtonEnabled;
+            var selectedItem = this.GetSelectedItem();
+            this.toolStripButtonRecreate.Enabled = recreateButtonEnabled && selectedItem != null && selectedItem.DEMType != DEMType.lockedFLE;
         }
 
         private void ButtonStart_Click(object sender, EventArgs e)
@@ -894,8 +911,8 @@ namespace Obrabex.Sdx.PackageLibrary
         }
 
         /// <summary>
-        /// This runs on the worker thread. SetQuery and _lastSearch are set here, and the
-        /// completion handler reads _lastSearch for the status text.
+        /// This runs on the worker thread. SetQuery is set here, and the context is passed as the
+        /// result, which the completion handler reads for the status text.
         /// </summary>
         private void PopulateListWorker_DoWork(object sender, DoWorkEventArgs e)
         {
@@ -903,7 +920,7 @@ namespace Obrabex.Sdx.PackageLibrary
 
             this.itemList.SetQuery(context.SearchQuery);
 
-            this._lastSearch = context;
+            e.Result = context;
 
             if (this.PopulateListWorker.CancellationPending)
             {
@@ -913,10 +930,19 @@ namespace Obrabex.Sdx.PackageLibrary
 
         private void PopulateListWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            if (this._pendingSearch != null)
+            {
+                var next = this._pendingSearch;
+                this._pendingSearch = null;
+                this.PopulateListWorker.RunWorkerAsync(next);
+                return;
+            }
+
             this.Cursor = Cursors.Default;
 
             if (e.Cancelled)
             {
+                itemList.Enabled = true;
                 return;
             }
 
@@ -925,7 +951,7 @@ namespace Obrabex.Sdx.PackageLibrary
                 //if we are virtual we need to redraw
                 itemList.UpdateUI();
                 this.toolStripLabelDetails.Visible = true;
-                this.toolStripLabelDetails.Text = string.Format("{0} ({1})", this._lastSearch.Description, itemList.VirtualListSize);
+                this.toolStripLabelDetails.Text = string.Format("{0} ({1})", ((SearchContext)e.Result).Description, itemList.VirtualListSize);
             }
             else
             {
@@ -945,8 +971,8 @@ namespace Obrabex.Sdx.PackageLibrary
                 this.itemList.Rows.Clear();
                 this.itemList.Rows.Add(r);
             }
-            // The list is re-enabled after success or error. A cancelled run returns early and
-            // leaves it disabled.
+            // The list is re-enabled after success or error. A cancelled run re-enables it before
+            // returning.
             itemList.Enabled = true;
         }
 
@@ -1023,6 +1049,7 @@ namespace Obrabex.Sdx.PackageLibrary
             if (disposing && (components != null))
             {
                 components.Dispose();
+                this._taskUiTimer.Dispose();
                 SystemTrayMonitor.Login -= this.OnTrayLoginEvent;
             }
         }

@@ -61,6 +61,12 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Assert.Equal("Pending requests (1)", _form.FolderMenu().GetNode(MenuFolderType.Access).Text);
             Tray.Pump(() => _form.FolderMenu().Outbox.Text != "Outbox");
             Assert.Equal("Outbox (1)", _form.FolderMenu().Outbox.Text);
+
+            // A folder chosen while another still loads is the one listed, and so is the outbox.
+            _form.FolderMenu().SelectItem(_form.FolderMenu().GetNode(MenuFolderType.Today));
+            Assert.Equal("Revoked (1)", Select("Revoked").Details());
+            _form.FolderMenu().SelectItem(_form.FolderMenu().GetNode(MenuFolderType.Today));
+            Assert.True(Select("Outbox").List().Enabled);
         }
 
         [Fact]
@@ -156,6 +162,9 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
             Tray.Invoke(_form, "UpdateTasks");
             Tray.Field<ToolStripButton>(_form, "toolStripButtonStart").PerformClick();
             Tray.Field<ToolStripButton>(_form, "toolStripButtonRemove").PerformClick();
+            list.SelectedIndices.Add(0);
+            Tray.Invoke(_form, "UpdateTasks");
+            Assert.False(Tray.Field<ToolStripButton>(_form, "toolStripButtonRecreate").Enabled);
 
             Assert.Equal(new[] { waiting.Task.Id + " " + TaskControlType.Pause, paused.Task.Id + " " + TaskControlType.Resume, paused.Task.Id + " " + TaskControlType.Cancel }, _tray.TaskControls);
         }
