@@ -53,7 +53,7 @@ namespace Obrabex.Sdx.PackageLibrary
         }
 
         /// <summary>
-        /// Splits on '&amp;' and the first '=' only, with no unescaping. Example: "?id=a=b&amp;x"
+        /// Splits on '&amp;' and the first '=' only, then unescapes names and values. Example: "?id=a=b&amp;x"
         /// gives "id" with "a=b", and "" with "x".
         /// </summary>
         private static Dictionary<string, string> ParseQueryString(string query)
@@ -90,12 +90,12 @@ namespace Obrabex.Sdx.PackageLibrary
                     string fieldValue = string.Empty;
                     if (nameEndPos >= 0)
                     {
-                        fieldName = query.Substring(nameStartPos, nameEndPos - nameStartPos);
-                        fieldValue = query.Substring(nameEndPos + 1, pos - nameEndPos - 1);
+                        fieldName = Uri.UnescapeDataString(query.Substring(nameStartPos, nameEndPos - nameStartPos));
+                        fieldValue = Uri.UnescapeDataString(query.Substring(nameEndPos + 1, pos - nameEndPos - 1));
                     }
                     else
                     {
-                        fieldValue = query.Substring(nameStartPos, pos - nameStartPos);
+                        fieldValue = Uri.UnescapeDataString(query.Substring(nameStartPos, pos - nameStartPos));
                     }
                     // Add throws on a repeated name, and two pieces without '=' share the empty
                     // name.
