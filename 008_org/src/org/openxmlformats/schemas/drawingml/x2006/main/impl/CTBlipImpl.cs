@@ -1598,9 +1598,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
 			}
 		}
 		
-		// When no extension list exists, one is created before the throw below. Each call
-		// therefore leaves an extension-list child in place even though the argument is never
-		// copied in.
+		// When no extension list exists, one is created, and the argument is then copied into
+		// the child at index 0.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.NameSig("setExtLst", "(Lorg.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList;)V")]
 		public virtual void setExtLst(object @object) {
@@ -1613,8 +1612,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
 				if (target == null) {
 					target = IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(EXTLST_QNAME), typeof(CTBlipImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				// Reached on every call, whether the child was found or just added.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				// Copies the argument into the child, whether it was found or just added.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)@object);
 			}
 		}
 		
@@ -1841,8 +1840,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
 			}
 		}
 		
-		// When the attribute is absent it is added before the throw below, so a call leaves the
-		// attribute present even though the value is never stored.
+		// Creates the attribute when it is absent, then copies the typed value in.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.NameSig("xsetCstate", "(Lorg.openxmlformats.schemas.drawingml.x2006.main.STBlipCompression;)V")]
 		public virtual void xsetCstate(object stbc) {
@@ -1853,8 +1851,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
 				if (target == null) {
 					target = IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CSTATE_QNAME), typeof(CTBlipImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STBlipCompression");
 				}
-				// Reached on every call after the lookup or add.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STBlipCompression");
+				// Copies the value in after the lookup or add.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stbc);
 			}
 		}
 		
