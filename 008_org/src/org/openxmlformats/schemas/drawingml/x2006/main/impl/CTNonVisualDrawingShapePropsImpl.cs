@@ -87,9 +87,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					targetTyped = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(spLocksQName), typeof(CTNonVisualDrawingShapePropsImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTShapeLocking");
 				}
-				// The method always ends by throwing here, even after the child above has been
-				// found or created, so callers get no return from a set.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTShapeLocking");
+				// The given value is copied into the child found or created above.
+				((global::org.apache.xmlbeans.XmlObject)targetTyped).set((global::org.apache.xmlbeans.XmlObject)ctsl);
 			}
 		}
 
@@ -157,9 +156,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					targetTyped = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstQName), typeof(CTNonVisualDrawingShapePropsImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				// As with setSpLocks, this throw is reached on every call, after any extLst child
-				// has been added.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				// As with setSpLocks, the given value is copied into the found or added extLst child.
+				((global::org.apache.xmlbeans.XmlObject)targetTyped).set((global::org.apache.xmlbeans.XmlObject)ctoael);
 			}
 		}
 
