@@ -82,9 +82,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					targetTyped = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(grpSpLocksQName), typeof(CTNonVisualGroupDrawingShapePropsImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTGroupLocking");
 				}
-				// Thrown on every call after the lookup or append above; the method never returns
-				// normally.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTGroupLocking");
+				// Copies the supplied value into the child found or appended above.
+				((global::org.apache.xmlbeans.XmlObject)targetTyped).set((global::org.apache.xmlbeans.XmlObject)ctgl);
 			}
 		}
 
@@ -152,8 +151,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					targetTyped = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstQName), typeof(CTNonVisualGroupDrawingShapePropsImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				// Reached on every call, after any extLst child has been created.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				// Copies the supplied value into the extLst child found or created above.
+				((global::org.apache.xmlbeans.XmlObject)targetTyped).set((global::org.apache.xmlbeans.XmlObject)ctoael);
 			}
 		}
 
