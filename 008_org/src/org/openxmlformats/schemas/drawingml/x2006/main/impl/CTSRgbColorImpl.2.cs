@@ -87,7 +87,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 
 		/// <summary>
-		/// Replaces the gray child at index i; a valid index still ends in a class-not-found error.
+		/// Replaces the gray child at index i.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.NameSig("setGrayArray", "(ILorg.openxmlformats.schemas.drawingml.x2006.main.CTGrayscaleTransform;)V")]
@@ -102,10 +102,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				// The index is checked before this throw, so an out-of-range i gives
-				// IndexOutOfBoundsException; only a valid slot reaches the class-not-found error,
-				// and the existing child is never overwritten.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTGrayscaleTransform");
+				// The index is checked first, so an out-of-range i gives
+				// IndexOutOfBoundsException; a valid slot is overwritten with the value.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctgt);
 			}
 		}
 
@@ -331,9 +330,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				// The index is checked first; a valid index still ends in this class-not-found
-				// error and the child is unchanged.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTFixedPercentage");
+				// The index is checked first; the child at a valid index is overwritten.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctfp);
 			}
 		}
 
@@ -446,8 +444,8 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				// Reached only with a valid index; the stored child is left unchanged.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPositivePercentage");
+				// Reached only with a valid index; the stored child is overwritten.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctpp);
 			}
 		}
 

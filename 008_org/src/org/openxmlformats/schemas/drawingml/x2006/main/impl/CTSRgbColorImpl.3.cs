@@ -75,7 +75,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					throw new IndexOutOfBoundsException();
 				}
 
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPositiveFixedAngle");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctpfa);
 			}
 			finally
 			{
@@ -270,7 +270,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					throw new IndexOutOfBoundsException();
 				}
 
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTAngle");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)cta);
 			}
 			finally
 			{
@@ -454,7 +454,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					Throwable.__n350b49d78442d68bfb57f494();
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPositivePercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctpp);
 			}
 			finally
 			{
@@ -637,7 +637,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 					throw new IndexOutOfBoundsException();
 				}
 
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

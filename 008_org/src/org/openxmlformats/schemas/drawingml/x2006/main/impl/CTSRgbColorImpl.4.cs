@@ -28,7 +28,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -274,7 +274,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -499,7 +499,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -718,7 +718,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -937,7 +937,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

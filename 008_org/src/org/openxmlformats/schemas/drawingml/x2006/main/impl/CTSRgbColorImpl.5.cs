@@ -228,7 +228,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 
 		/// <summary>
 		/// The index is checked first, so an index out of range raises IndexOutOfBoundsException. A
-		/// valid index always ends in NoClassDefFoundError, so no child is ever replaced.
+		/// valid index replaces the child there.
 		/// </summary>
 		public virtual void setRedArray(int i, object ctp)
 		{
@@ -245,7 +245,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -459,8 +459,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 
 		/// <summary>
-		/// A bad index raises IndexOutOfBoundsException; a good one always ends in
-		/// NoClassDefFoundError.
+		/// A bad index raises IndexOutOfBoundsException; a good one replaces the child there.
 		/// </summary>
 		public virtual void setRedOffArray(int i, object ctp)
 		{
@@ -477,7 +476,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -690,7 +689,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 
 		/// <summary>
-		/// Bounds are checked before the unconditional NoClassDefFoundError.
+		/// Bounds are checked before the child is replaced.
 		/// </summary>
 		public virtual void setRedModArray(int i, object ctp)
 		{
@@ -707,7 +706,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -920,8 +919,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		}
 
 		/// <summary>
-		/// A bad index raises IndexOutOfBoundsException first; otherwise the method always throws
-		/// NoClassDefFoundError.
+		/// A bad index raises IndexOutOfBoundsException first; otherwise the child is replaced.
 		/// </summary>
 		public virtual void setGreenArray(int i, object ctp)
 		{
@@ -938,7 +936,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

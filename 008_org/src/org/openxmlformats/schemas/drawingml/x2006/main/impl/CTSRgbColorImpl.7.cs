@@ -103,7 +103,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 }
                 else
                 {
-                    throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+                    ((org.apache.xmlbeans.XmlObject)ctpercentage).set((org.apache.xmlbeans.XmlObject)ctp);
                 }
             }
         }

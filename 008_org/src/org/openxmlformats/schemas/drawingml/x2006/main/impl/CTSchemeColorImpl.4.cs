@@ -32,7 +32,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -280,7 +280,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -509,7 +509,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -735,7 +735,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{
@@ -959,7 +959,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

@@ -146,7 +146,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				object obj = ByteCodeHelper.DynamicCast(get_store().find_element_user(jxn, i), typeof(CTSchemeColorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
 				if (obj == null)
 					throw new IndexOutOfBoundsException();
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 		
@@ -263,7 +263,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				object obj = ByteCodeHelper.DynamicCast(get_store().find_element_user(jxo, i), typeof(CTSchemeColorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
 				if (obj == null)
 					throw new IndexOutOfBoundsException();
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 		
@@ -376,7 +376,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				object obj = ByteCodeHelper.DynamicCast(get_store().find_element_user(jxp, i), typeof(CTSchemeColorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
 				if (obj == null)
 					throw new IndexOutOfBoundsException();
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 		
@@ -488,7 +488,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				object obj = ByteCodeHelper.DynamicCast(get_store().find_element_user(jxq, i), typeof(CTSchemeColorImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
 				if (obj == null)
 					throw new IndexOutOfBoundsException();
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 		

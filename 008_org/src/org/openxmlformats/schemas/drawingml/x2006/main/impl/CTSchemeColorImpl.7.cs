@@ -183,7 +183,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

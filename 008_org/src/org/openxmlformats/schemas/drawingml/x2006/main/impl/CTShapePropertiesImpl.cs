@@ -171,8 +171,7 @@ target = ByteCodeHelper.DynamicCast(
 ((org.apache.xmlbeans.impl.values.XmlObjectBase)this).get_store()
 .add_element_user(custGeomQName), typeof(CTShapePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTCustomGeometry2D");
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTCustomGeometry2D"
-);
+((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctcgd);
 }
 }
 
@@ -429,8 +428,7 @@ target = ByteCodeHelper.DynamicCast(((org.apache.xmlbeans.impl.values.XmlObjectB
 .add_element_user(gradFillQName), typeof(CTShapePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTGradientFillProperties"
 );
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTGradientFillProperties"
-);
+((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctgfp);
 }
 }
 
@@ -768,8 +766,7 @@ target = ByteCodeHelper.DynamicCast(((org.apache.xmlbeans.impl.values.XmlObjectB
 .add_element_user(effectLstQName), typeof(CTShapePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTEffectList"
 );
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTEffectList"
-);
+((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctel);
 }
 }
 
@@ -1057,8 +1054,7 @@ target = ByteCodeHelper.DynamicCast(((org.apache.xmlbeans.impl.values.XmlObjectB
 .add_element_user(extLstQName), typeof(CTShapePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList"
 );
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList"
-);
+((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctoael);
 }
 }
 
@@ -1165,8 +1161,7 @@ target = ByteCodeHelper.DynamicCast(((org.apache.xmlbeans.impl.values.XmlObjectB
 .add_attribute_user(bwModeQName), typeof(CTShapePropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.STBlackWhiteMode"
 );
 }
-throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.STBlackWhiteMode"
-);
+((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stbwm);
 }
 }
 
