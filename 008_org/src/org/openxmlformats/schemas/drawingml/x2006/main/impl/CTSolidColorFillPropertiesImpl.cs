@@ -91,7 +91,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     // is appended only when none is present.
                     global::System.Object target_3 = CastToSchemaType(get_store().find_element_user(ScrgbClrName, 0), "org.openxmlformats.schemas.drawingml.x2006.main.CTScRgbColor");
                     if(target_3 == null) target_3 = CastToSchemaType(get_store().add_element_user(ScrgbClrName), "org.openxmlformats.schemas.drawingml.x2006.main.CTScRgbColor");
-                    throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTScRgbColor");
+                    ((global::org.apache.xmlbeans.XmlObject)target_3).set((global::org.apache.xmlbeans.XmlObject)ctsrc);
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     // Reuses the first hslClr child and appends one only when none exists.
                     global::System.Object target_11 = CastToSchemaType(get_store().find_element_user(HslClrName, 0), "org.openxmlformats.schemas.drawingml.x2006.main.CTHslColor");
                     if(target_11 == null) target_11 = CastToSchemaType(get_store().add_element_user(HslClrName), "org.openxmlformats.schemas.drawingml.x2006.main.CTHslColor");
-                    throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTHslColor");
+                    ((global::org.apache.xmlbeans.XmlObject)target_11).set((global::org.apache.xmlbeans.XmlObject)cthc);
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     // Reuses the first sysClr child and appends one only when none exists.
                     global::System.Object target_16 = CastToSchemaType(get_store().find_element_user(SysClrName, 0), "org.openxmlformats.schemas.drawingml.x2006.main.CTSystemColor");
                     if(target_16 == null) target_16 = CastToSchemaType(get_store().add_element_user(SysClrName), "org.openxmlformats.schemas.drawingml.x2006.main.CTSystemColor");
-                    throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTSystemColor");
+                    ((global::org.apache.xmlbeans.XmlObject)target_16).set((global::org.apache.xmlbeans.XmlObject)ctsc);
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                     // Reuses the first prstClr child and appends one only when none exists.
                     global::System.Object target_24 = CastToSchemaType(get_store().find_element_user(PrstClrName, 0), "org.openxmlformats.schemas.drawingml.x2006.main.CTPresetColor");
                     if(target_24 == null) target_24 = CastToSchemaType(get_store().add_element_user(PrstClrName), "org.openxmlformats.schemas.drawingml.x2006.main.CTPresetColor");
-                    throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPresetColor");
+                    ((global::org.apache.xmlbeans.XmlObject)target_24).set((global::org.apache.xmlbeans.XmlObject)ctpc);
                 }
             }
         }
