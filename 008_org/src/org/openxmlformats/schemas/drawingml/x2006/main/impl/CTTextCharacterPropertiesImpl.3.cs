@@ -69,7 +69,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         if (element == null) {
           element = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(kbg), typeof(CTTextCharacterPropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTextUnderlineFillGroupWrapper");
         }
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTextUnderlineFillGroupWrapper");
+        ((global::org.apache.xmlbeans.XmlObject)element).set((global::org.apache.xmlbeans.XmlObject)cttufgw);
       } finally {
         if (lockObject != null)
           Monitor.Exit(lockObject);
@@ -475,7 +475,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         if (element == null) {
           element = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(kbl), typeof(CTTextCharacterPropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTHyperlink");
         }
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTHyperlink");
+        ((global::org.apache.xmlbeans.XmlObject)element).set((global::org.apache.xmlbeans.XmlObject)cth);
       } finally {
         if (lockObject != null)
           Monitor.Exit(lockObject);
@@ -562,7 +562,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl {
         if (element == null) {
           element = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(kbm), typeof(CTTextCharacterPropertiesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTHyperlink");
         }
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTHyperlink");
+        ((global::org.apache.xmlbeans.XmlObject)element).set((global::org.apache.xmlbeans.XmlObject)cth);
       } finally {
         if (lockObject != null)
           Monitor.Exit(lockObject);
