@@ -96,7 +96,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					background = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((this).get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl.BgQName), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTBackground");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTBackground");
+				((global::org.apache.xmlbeans.XmlObject)background).set((global::org.apache.xmlbeans.XmlObject)ctb);
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					customerDataList = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((this).get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl.CustDataLstQName), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTCustomerDataList");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTCustomerDataList");
+				((global::org.apache.xmlbeans.XmlObject)customerDataList).set((global::org.apache.xmlbeans.XmlObject)ctcdl);
 			}
 		}
 
@@ -287,7 +287,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					controlList = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((this).get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl.ControlsQName), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTControlList");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTControlList");
+				((global::org.apache.xmlbeans.XmlObject)controlList).set((global::org.apache.xmlbeans.XmlObject)ctcl);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					extensionList = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((this).get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl.ExtLstQName), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTCommonSlideDataImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionList");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionList");
+				((global::org.apache.xmlbeans.XmlObject)extensionList).set((global::org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 
