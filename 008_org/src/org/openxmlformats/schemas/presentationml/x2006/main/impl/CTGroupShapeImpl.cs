@@ -69,7 +69,7 @@ public class CTGroupShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexConten
             {
                 target = (CTGroupShapeNonVisual)get_store().add_element_user(CTGroupShapeImpl.NvGrpSpPrName);
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTGroupShapeNonVisual");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctgsnv);
         }
     }
     
@@ -478,7 +478,7 @@ public class CTGroupShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexConten
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTGraphicalObjectFrame");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctgof);
         }
     }
     
@@ -594,7 +594,7 @@ public class CTGroupShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexConten
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTConnector");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctc);
         }
     }
     
@@ -711,7 +711,7 @@ public class CTGroupShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexConten
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTPicture");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctp);
         }
     }
     
@@ -802,7 +802,7 @@ public class CTGroupShapeImpl : org.apache.xmlbeans.impl.values.XmlComplexConten
             {
                 target = (CTExtensionListModify)get_store().add_element_user(CTGroupShapeImpl.ExtLstName);
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctelm);
         }
     }
     

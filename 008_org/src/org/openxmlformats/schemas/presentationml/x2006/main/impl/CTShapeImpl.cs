@@ -61,7 +61,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl {
 				if (target == null) {
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(NVSPPR_QNAME), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTShapeImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTShapeNonVisual");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTShapeNonVisual");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsnv);
 			}
 		}
 		
@@ -274,7 +274,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl {
 				if (target == null) {
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(EXTLST_QNAME), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTShapeImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctelm);
 			}
 		}
 		

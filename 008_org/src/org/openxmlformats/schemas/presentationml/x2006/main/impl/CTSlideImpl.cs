@@ -528,7 +528,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_element_user(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTSlideImpl.ExtLstQName), typeof(global::org.openxmlformats.schemas.presentationml.x2006.main.impl.CTSlideImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctelm);
 			}
 			finally
 			{

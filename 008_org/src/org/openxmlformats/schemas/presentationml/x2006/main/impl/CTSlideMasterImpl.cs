@@ -1029,7 +1029,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main.impl
 				{
 					obj3 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTSlideMasterImpl.extLstName), typeof(CTSlideMasterImpl).TypeHandle, "org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.presentationml.x2006.main.CTExtensionListModify");
+				((global::org.apache.xmlbeans.XmlObject)obj3).set((global::org.apache.xmlbeans.XmlObject)ctelm);
 			}
 			finally
 			{
