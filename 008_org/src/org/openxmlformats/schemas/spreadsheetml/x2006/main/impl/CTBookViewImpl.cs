@@ -105,7 +105,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTBookViewImpl.ExtLstQName), typeof(CTBookViewImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.NameSigAttribute("addNewExtLst", "()Lorg.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList;")]
@@ -225,7 +225,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTBookViewImpl.VisibilityQName), typeof(CTBookViewImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STVisibility");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STVisibility");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)stv);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
