@@ -211,8 +211,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
         [global::IKVM.Attributes.NameSigAttribute("setExtLst", "(Lorg.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList;)V")]
         public virtual void setExtLst(object ctel)
         {
-            // The cast result is discarded; it only checks the argument's type before the lock,
-            // and nothing is stored from ctel.
+            // The cast result is discarded; it only checks the argument's type before the lock.
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(ctel, typeof(CTCalcChainImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
             object obj = this.monitor();
 
@@ -222,10 +221,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 object localCTExtensionList2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(base.get_store().find_element_user(EXTLST_QNAME, 0), typeof(CTCalcChainImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                 if (localCTExtensionList2 == null)
                     localCTExtensionList2 = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(base.get_store().add_element_user(EXTLST_QNAME), typeof(CTCalcChainImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
-                // Always thrown, even after a matching element was found or added. A missing
-                // extLst child is still created by the add above before this throw, so a failed
-                // call can leave an empty extLst behind.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                // Copies the content of ctel into the found or added extLst element.
+                ((org.apache.xmlbeans.XmlObject)localCTExtensionList2).set((org.apache.xmlbeans.XmlObject)ctel);
             }
         }
 
