@@ -1786,7 +1786,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 object target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_element_user(extLstQName, 0), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTDialogsheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                 if (target == null)
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(extLstQName), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTDialogsheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctel);
             }
             finally
             {

@@ -520,7 +520,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                         target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(EXTLST), typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSheetViewImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                     }
 
-                    throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctel);
                 }
             }
         }
@@ -1891,7 +1891,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                         target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(VIEW), typeof(org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTSheetViewImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetViewType");
                     }
 
-                    throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STSheetViewType");
+                    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)view);
                 }
             }
         }

@@ -802,7 +802,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     target = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(extLstName), typeof(CTStylesheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
             }
         }
 

@@ -310,7 +310,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     z = (global::System.Object)get_store().add_element_user(extLstQName);
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)z).set((global::org.apache.xmlbeans.XmlObject)ctel);
             }
         }
 
@@ -646,7 +646,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     z = (global::System.Object)get_store().add_attribute_user(totalsRowFunctionQName);
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STTotalsRowFunction");
+                ((global::org.apache.xmlbeans.XmlObject)z).set((global::org.apache.xmlbeans.XmlObject)sttrf);
             }
         }
 
@@ -898,7 +898,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     z = (global::System.Object)get_store().add_attribute_user(headerRowDxfIdQName);
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STDxfId");
+                ((global::org.apache.xmlbeans.XmlObject)z).set((global::org.apache.xmlbeans.XmlObject)stdi);
             }
         }
 
@@ -984,7 +984,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     z = (global::System.Object)get_store().add_attribute_user(dataDxfIdQName);
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STDxfId");
+                ((global::org.apache.xmlbeans.XmlObject)z).set((global::org.apache.xmlbeans.XmlObject)stdi);
             }
         }
 
@@ -1071,7 +1071,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
                 {
                     z = (global::System.Object)get_store().add_attribute_user(totalsRowDxfIdQName);
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STDxfId");
+                ((global::org.apache.xmlbeans.XmlObject)z).set((global::org.apache.xmlbeans.XmlObject)stdi);
             }
         }
 

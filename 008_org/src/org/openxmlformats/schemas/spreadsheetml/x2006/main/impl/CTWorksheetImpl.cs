@@ -856,7 +856,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(AUTOFILTER), typeof(CTWorksheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTAutoFilter");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTAutoFilter");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctaf);
 			}
 		}
 
@@ -920,7 +920,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(SORTSTATE), typeof(CTWorksheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSortState");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSortState");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctss);
 			}
 		}
 
@@ -2581,7 +2581,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(EXTLST), typeof(CTWorksheetImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 

@@ -200,7 +200,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(CTXmlCellPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctel);
 			}
 			finally
 			{

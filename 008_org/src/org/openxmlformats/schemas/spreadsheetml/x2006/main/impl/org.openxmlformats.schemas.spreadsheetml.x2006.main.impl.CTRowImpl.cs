@@ -169,7 +169,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					target = ByteCodeHelper.DynamicCast(get_store().add_element_user(EXTLST_QNAME), typeof(CTRowImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctel);
 			}
 		}
 

@@ -1968,7 +1968,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					target = IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_element_user(EXTLST), typeof(CTWorkbookImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctel);
 			}
 			finally
 			{
