@@ -66,7 +66,7 @@ public virtual void setExtLst(object ctel)
         {
             ctel_target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstQName), typeof(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.impl.CTXmlColumnPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
         }
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+        ((global::org.apache.xmlbeans.XmlObject)ctel_target).set((global::org.apache.xmlbeans.XmlObject)ctel);
     }
 }
 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
