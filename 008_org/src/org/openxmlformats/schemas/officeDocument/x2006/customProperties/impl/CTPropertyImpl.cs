@@ -234,7 +234,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVector)get_store().add_element_user(VectorQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVector");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctv);
 		}
 		finally
 		{
@@ -325,7 +325,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTArray)get_store().add_element_user(ArrayQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTArray");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cta);
 		}
 		finally
 		{
@@ -624,7 +624,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTEmpty)get_store().add_element_user(EmptyQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTEmpty");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cte);
 		}
 		finally
 		{
@@ -711,7 +711,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTNull)get_store().add_element_user(NullQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTNull");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctn);
 		}
 		finally
 		{
@@ -2794,7 +2794,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy)get_store().add_element_user(CyQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stc);
 		}
 		finally
 		{
@@ -2901,7 +2901,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError)get_store().add_element_user(ErrorQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ste);
 		}
 		finally
 		{
@@ -3380,7 +3380,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVstream)get_store().add_element_user(VstreamQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVstream");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctv);
 		}
 		finally
 		{
@@ -3571,7 +3571,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTCf)get_store().add_element_user(CfQName);
 			}
 
-			throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTCf");
+			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctc);
 		}
 		finally
 		{

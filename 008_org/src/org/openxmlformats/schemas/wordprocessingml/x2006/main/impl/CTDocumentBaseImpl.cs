@@ -97,7 +97,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                                                                         typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTDocumentBaseImpl).TypeHandle, 
                                                                         "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBackground");
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBackground");
+                ((global::org.apache.xmlbeans.XmlObject)b).set((global::org.apache.xmlbeans.XmlObject)ctb);
             }
         }
         
