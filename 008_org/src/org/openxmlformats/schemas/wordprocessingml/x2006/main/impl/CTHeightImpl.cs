@@ -168,7 +168,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 object sTHeightRule = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(HRuleQName), typeof(CTHeightImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STHeightRule");
                 if (sTHeightRule == null)
                     sTHeightRule = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(HRuleQName), typeof(CTHeightImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STHeightRule");
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STHeightRule");
+                ((org.apache.xmlbeans.XmlObject)sTHeightRule).@set((org.apache.xmlbeans.XmlObject)sthr);
             }
         }
 
