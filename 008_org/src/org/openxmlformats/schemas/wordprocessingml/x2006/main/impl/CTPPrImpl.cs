@@ -200,8 +200,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Counting needs no CTPPrChange cast, so this works even though setPPrChange
-				// cannot.
+				// Counting needs no CTPPrChange cast.
 				return get_store().count_elements(pPrChangeQName) != 0;
 			}
 		}
@@ -221,11 +220,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					ctPPrChange = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_element_user(pPrChangeQName), typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTPPrImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPPrChange");
 				}
-				// Every path through this method ends here, so no value is ever stored: the
-				// argument is only type-checked first, then a pPrChange element is found or
-				// appended, and the throw follows. A call that finds no existing element still
-				// leaves a new, empty pPrChange in the store.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPPrChange");
+				// The argument is type-checked first, then the first pPrChange element is found or
+				// appended, and its content is replaced with the argument's.
+				((global::org.apache.xmlbeans.XmlObject)ctPPrChange).set((global::org.apache.xmlbeans.XmlObject)ctppc);
 			}
 		}
 		
