@@ -113,11 +113,8 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ALIGNMENT_QNAME), typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment");
 				}
-				// The store lookup and the attribute creation above run before this throw, so a
-				// call leaves an empty "alignment" attribute in the document whenever none was
-				// present, and the passed value is never written. Callers that need to set
-				// alignment must use setAlignment with an enum value instead.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabAlignment");
+				// The passed value is copied into the found or newly added "alignment" attribute.
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stpta);
 			}
 		}
 
@@ -198,10 +195,8 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(RELATIVE_TO_QNAME), typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo");
 				}
-				// As with xsetAlignment, the missing "relativeTo" attribute is added to the store
-				// before this throw, so a failed call still changes the document by leaving an
-				// attribute with no value. Use setRelativeTo to change this value.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabRelativeTo");
+				// As with xsetAlignment, the passed value is copied into the "relativeTo" attribute.
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stptrt);
 			}
 		}
 
@@ -282,10 +277,8 @@ namespace  org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(LEADER_QNAME), typeof(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.impl.CTPTabImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader");
 				}
-				// The "leader" attribute is created before this throw when absent, so the document
-				// is altered even though the call fails and the argument is discarded. Use
-				// setLeader to change this value.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STPTabLeader");
+				// The passed value is copied into the found or newly added "leader" attribute.
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stptl);
 			}
 		}
 
