@@ -123,7 +123,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					existing = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTPictureImpl.PROP_CONTROL), typeof(CTPictureImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTControl");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTControl");
+				((org.apache.xmlbeans.XmlObject)existing).set((org.apache.xmlbeans.XmlObject)control);
 			}
 		}
 
