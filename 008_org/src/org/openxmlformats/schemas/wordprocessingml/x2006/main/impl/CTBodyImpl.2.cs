@@ -69,7 +69,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					// the lock still held. The finally block releases it.
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctpe);
 			}
 			finally
 			{
@@ -296,7 +296,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctps);
 			}
 			finally
 			{
@@ -513,7 +513,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

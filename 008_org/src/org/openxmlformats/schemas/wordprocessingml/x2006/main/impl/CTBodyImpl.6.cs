@@ -485,16 +485,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				Monitor.Enter(obj);
 				flag = true;
 				this.check_orphaned();
-				// The element at i is looked up before the throw, so an index with no element at
-				// that position gives IndexOutOfRangeException instead of NoClassDefFoundError.
+				// The element at i is looked up first, so an index with no element at that
+				// position gives IndexOutOfBoundsException.
 				object obj2 = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(CTBodyImpl.mjw, i), typeof(CTBodyImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
 				if (obj2 == null)
 				{
 					throw new IndexOutOfRangeException();
 				}
-				// Reached only when an element exists at i, and it is never overwritten: the
-				// method always ends in an exception.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+				// Reached only when an element exists at i, which is overwritten.
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctomp);
 			}
 			finally
 			{
@@ -709,9 +708,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new IndexOutOfRangeException();
 				}
-				// Reached only once a CTOMath exists at index i. The existing element is left
-				// unchanged, because every path ends in an exception.
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+				// Reached only once a CTOMath exists at index i, which is overwritten.
+				((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)ctom);
 			}
 			finally
 			{

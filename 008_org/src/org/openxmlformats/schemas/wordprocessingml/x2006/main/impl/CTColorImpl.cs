@@ -179,7 +179,7 @@ public class CTColorImpl : global::org.apache.xmlbeans.impl.values.XmlComplexCon
             {
                 target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTColorImpl.themeColorQName), typeof(CTColorImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
             }
-            throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
+            ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttc);
         }
     }
     

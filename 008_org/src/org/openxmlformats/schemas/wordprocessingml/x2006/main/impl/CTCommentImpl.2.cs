@@ -57,16 +57,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null from the lookup means no mlj child exists at position i. The index check
 				// runs before anything else, so a bad index is reported as
-				// IndexOutOfBoundsException and not as the class error.
+				// IndexOutOfBoundsException.
 				object proofErr = ByteCodeHelper.DynamicCast(get_store().find_element_user(mlj, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
 				if (proofErr == null)
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				// Once the index is valid, this overload always throws NoClassDefFoundError, so no
-				// element is ever replaced through it. The flag stays false, and the finally block
-				// releases the lock.
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				// Once the index is valid, the element there is replaced. The flag stays false, and
+				// the finally block releases the lock.
+				((org.apache.xmlbeans.XmlObject)proofErr).set((org.apache.xmlbeans.XmlObject)ctpe);
 			}
 			finally
 			{
@@ -285,9 +284,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				// As with the other typed single-element setters, a valid index ends in
-				// NoClassDefFoundError and the element is left unchanged.
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				// As with the other typed single-element setters, the element at a valid index is
+				// replaced.
+				((org.apache.xmlbeans.XmlObject)permStart).set((org.apache.xmlbeans.XmlObject)ctps);
 			}
 			finally
 			{
@@ -490,13 +489,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The index is validated first, so an out-of-range i gives
-				// IndexOutOfBoundsException. Any valid i gives NoClassDefFoundError.
+				// IndexOutOfBoundsException. Any valid i has its element replaced.
 				object perm = ByteCodeHelper.DynamicCast(get_store().find_element_user(mll, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
 				if (perm == null)
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				((org.apache.xmlbeans.XmlObject)perm).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 			finally
 			{

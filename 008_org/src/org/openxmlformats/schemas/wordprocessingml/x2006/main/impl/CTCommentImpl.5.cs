@@ -278,7 +278,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)ctomp);
 			}
 		}
 
@@ -393,7 +393,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)ctom);
 			}
 		}
 

@@ -45,7 +45,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new java.lang.IndexOutOfBoundsException();
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctpe);
 			}
 		}
 
@@ -165,7 +165,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new java.lang.IndexOutOfBoundsException();
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctps);
 			}
 		}
 
@@ -278,7 +278,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new java.lang.IndexOutOfBoundsException();
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 

@@ -273,8 +273,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
 				// The index is checked first, so an out-of-range i gives IndexOutOfBoundsException
-				// and an in-range i gives this error; no child is ever replaced.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+				// and an in-range i has its child replaced.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctomp);
 			}
 		}
 		
@@ -397,9 +397,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				// An out-of-range i fails above with IndexOutOfBoundsException; any valid i ends
-				// here, leaving the existing child unchanged.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+				// An out-of-range i fails above with IndexOutOfBoundsException; any valid i has
+				// its child replaced here.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctom);
 			}
 		}
 		

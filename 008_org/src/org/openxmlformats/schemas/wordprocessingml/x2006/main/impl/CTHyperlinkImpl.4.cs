@@ -329,10 +329,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
         object ctomPara = get_store().find_element_user(msk, i);
         if (ctomPara == null)
           throw new IndexOutOfBoundsException();
-        // The index is checked before the throw, so an out-of-range index reports
-        // IndexOutOfBoundsException and a valid one always ends in NoClassDefFoundError, leaving
-        // the element unchanged.
-        throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+        // The index is checked first, so an out-of-range index reports
+        // IndexOutOfBoundsException and a valid one has its element replaced.
+        ((org.apache.xmlbeans.XmlObject)ctomPara).set((org.apache.xmlbeans.XmlObject)ctomp);
       }
     }
     
@@ -434,9 +433,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
         object ctom1 = get_store().find_element_user(msl, i);
         if (ctom1 == null)
           throw new IndexOutOfBoundsException();
-        // A valid index still ends here with NoClassDefFoundError; the stored element is not
-        // replaced.
-        throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+        // A valid index ends here; the stored element is replaced.
+        ((org.apache.xmlbeans.XmlObject)ctom1).set((org.apache.xmlbeans.XmlObject)ctom);
       }
     }
     

@@ -44,7 +44,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				}
 				else
 				{
-					throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSimpleField");
+					((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsf);
 				}
 			}
 		}

@@ -63,7 +63,7 @@ public partial class CTPImpl : XmlComplexContentImpl, XmlTokenSource, XmlObject,
                 if (target == null) {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSimpleField");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsf);
             }
         }
         

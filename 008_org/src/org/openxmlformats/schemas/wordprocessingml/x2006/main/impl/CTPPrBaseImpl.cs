@@ -2093,7 +2093,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(TEXTDIRECTION), typeof(CTPPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cttd);
 			}
 		}
 

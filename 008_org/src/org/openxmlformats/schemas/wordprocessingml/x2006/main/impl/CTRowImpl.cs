@@ -25,7 +25,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtCell");
+				ctsdtCellImpl.set((global::org.apache.xmlbeans.XmlObject) ctsc);
 			}
 		}
 		
@@ -157,7 +157,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				ctproofErrImpl.set((global::org.apache.xmlbeans.XmlObject) ctpe);
 			}
 		}
 		
@@ -277,7 +277,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				ctpermStartImpl.set((global::org.apache.xmlbeans.XmlObject) ctps);
 			}
 		}
 		
@@ -390,7 +390,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				ctpermImpl.set((global::org.apache.xmlbeans.XmlObject) ctp);
 			}
 		}
 		

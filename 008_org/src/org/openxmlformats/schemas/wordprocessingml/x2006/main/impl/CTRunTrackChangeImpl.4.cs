@@ -387,9 +387,8 @@ org.apache.xmlbeans.XmlTokenSource
           throw new global::java.lang.IndexOutOfBoundsException();
         }
         // Reached only when an element exists at index i: an out-of-range index raises
-        // IndexOutOfBoundsException instead, so callers see a different error depending on whether
-        // the slot exists. The value is never replaced.
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+        // IndexOutOfBoundsException instead. The value is replaced.
+        ((global::org.apache.xmlbeans.XmlObject)ctomathPara).set((global::org.apache.xmlbeans.XmlObject)ctomp);
       }
     }
     
@@ -508,9 +507,8 @@ org.apache.xmlbeans.XmlTokenSource
           throw new global::java.lang.IndexOutOfBoundsException();
         }
         // Same ordering as the math paragraph setter: a missing index throws
-        // IndexOutOfBoundsException, any existing index throws NoClassDefFoundError, and nothing
-        // is written.
-        throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+        // IndexOutOfBoundsException, any existing index has its element replaced.
+        ((global::org.apache.xmlbeans.XmlObject)ctoMath).set((global::org.apache.xmlbeans.XmlObject)ctom);
       }
     }
     

@@ -648,7 +648,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new IndexOutOfBoundsException();
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctpe);
             }
         }
 
@@ -758,7 +758,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new IndexOutOfBoundsException();
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctps);
             }
         }
 
@@ -868,7 +868,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new IndexOutOfBoundsException();
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctp);
             }
         }
 
@@ -3002,7 +3002,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new IndexOutOfBoundsException();
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctomp);
             }
         }
 
@@ -3111,7 +3111,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new IndexOutOfBoundsException();
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+                ((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)ctom);
             }
         }
 

@@ -1973,7 +1973,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				((org.apache.xmlbeans.XmlObject)ctProofErr).set((org.apache.xmlbeans.XmlObject)ctpe);
 			}
 		}
 
@@ -2068,7 +2068,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				((org.apache.xmlbeans.XmlObject)ctPermStart).set((org.apache.xmlbeans.XmlObject)ctps);
 			}
 		}
 
@@ -2163,7 +2163,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				((org.apache.xmlbeans.XmlObject)ctPerm).set((org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 
@@ -2623,7 +2623,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+				((org.apache.xmlbeans.XmlObject)ctOMathPara).set((org.apache.xmlbeans.XmlObject)ctomp);
 			}
 		}
 
@@ -2718,7 +2718,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				{
 					throw new IndexOutOfBoundsException();
 				}
-				throw new NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+				((org.apache.xmlbeans.XmlObject)ctoMath).set((org.apache.xmlbeans.XmlObject)ctom);
 			}
 		}
 

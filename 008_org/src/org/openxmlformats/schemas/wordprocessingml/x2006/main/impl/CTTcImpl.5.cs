@@ -342,10 +342,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 				    throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				// Always throws after the index check, so an out-of-range index reports
-				// IndexOutOfBoundsException while a valid index reports NoClassDefFoundError and
-				// leaves the element unchanged.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+				// After the index check an out-of-range index reports IndexOutOfBoundsException
+				// while a valid index has its element replaced.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctomp);
 			}
 		}
 		
@@ -466,9 +465,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				    throw new global::java.lang.IndexOutOfBoundsException();
 				}
 				// Like setOMathParaArray(int, object): a bad index raises
-				// IndexOutOfBoundsException first, otherwise NoClassDefFoundError; nothing is
-				// written.
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+				// IndexOutOfBoundsException first, otherwise the element is replaced.
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctom);
 			}
 		}
 		

@@ -130,7 +130,7 @@ public partial class CTTcImpl : XmlComplexContentImpl, CTTc
             {
                 throw new java.lang.IndexOutOfBoundsException();
             }
-            throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+            ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctpe);
         }
     }
 
@@ -246,7 +246,7 @@ public partial class CTTcImpl : XmlComplexContentImpl, CTTc
             {
                 throw new java.lang.IndexOutOfBoundsException();
             }
-            throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+            ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctps);
         }
     }
 
@@ -362,7 +362,7 @@ public partial class CTTcImpl : XmlComplexContentImpl, CTTc
             {
                 throw new java.lang.IndexOutOfBoundsException();
             }
-            throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+            ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctp);
         }
     }
 

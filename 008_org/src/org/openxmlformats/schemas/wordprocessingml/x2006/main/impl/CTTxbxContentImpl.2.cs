@@ -48,7 +48,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTProofErr");
+				((global::org.apache.xmlbeans.XmlObject)proofErr).set((global::org.apache.xmlbeans.XmlObject)ctpe);
 			}
 		}
 
@@ -162,7 +162,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+				((global::org.apache.xmlbeans.XmlObject)permStart).set((global::org.apache.xmlbeans.XmlObject)ctps);
 			}
 		}
 
@@ -276,7 +276,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+				((global::org.apache.xmlbeans.XmlObject)perm).set((global::org.apache.xmlbeans.XmlObject)ctp);
 			}
 		}
 

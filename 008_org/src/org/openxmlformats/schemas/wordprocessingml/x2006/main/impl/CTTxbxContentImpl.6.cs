@@ -274,23 +274,20 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
         [NameSig("setOMathParaArray", "(ILorg.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara;)V")]
         public virtual void setOMathParaArray(int i, object ctomp)
         {
-            // The argument is checked for type before locking, even though the value itself is
-            // never written.
+            // The argument is checked for type before locking.
             global::IKVM.Runtime.ByteCodeHelper.DynamicCast(ctomp, typeof(CTTxbxContentImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
             lock (monitor())
             {
                 check_orphaned();
                 // Looking up the current element first makes an out-of-range index report
-                // IndexOutOfBoundsException rather than the class error below.
+                // IndexOutOfBoundsException.
                 object existing = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTTxbxContentImpl.nus, i), typeof(CTTxbxContentImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
                 if (existing == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
-                // Reaching this line means the index was valid, yet the replacement is never
-                // applied: the method always throws, either out-of-range or this error, and never
-                // changes the store.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMathPara");
+                // Reaching this line means the index was valid, and the element is replaced.
+                ((global::org.apache.xmlbeans.XmlObject)existing).set((global::org.apache.xmlbeans.XmlObject)ctomp);
             }
         }
 
@@ -410,9 +407,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
                 }
-                // Whether or not the index exists, this method always throws; an out-of-range
-                // index yields IndexOutOfBoundsException first, any other index yields this error.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.math.CTOMath");
+                // An out-of-range index yields IndexOutOfBoundsException first; any other index has
+                // its element replaced.
+                ((global::org.apache.xmlbeans.XmlObject)existing).set((global::org.apache.xmlbeans.XmlObject)ctom);
             }
         }
 

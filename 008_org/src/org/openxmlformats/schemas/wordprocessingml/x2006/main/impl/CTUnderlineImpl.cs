@@ -518,7 +518,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     stThemeColor = ByteCodeHelper.DynamicCast(((org.apache.xmlbeans.impl.values.TypeStore)this.get_store()).add_attribute_user(CTUnderlineImpl.themeColorQName), typeof(CTUnderlineImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.STThemeColor");
+                ((org.apache.xmlbeans.XmlObject)stThemeColor).set((org.apache.xmlbeans.XmlObject)sttc);
             }
             finally
             {
