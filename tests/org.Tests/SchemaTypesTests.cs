@@ -89,6 +89,23 @@ namespace org.Tests
         }
 
         [Fact]
+        public void TypedSettersCopyTheGivenValueIn()
+        {
+            sml.WorksheetDocument sheet = sml.WorksheetDocument.Factory.parse("<worksheet xmlns='" + S + "'><sheetViews>" +
+                "<sheetView workbookViewId='0'><extLst><ext uri='{X}'/></extLst></sheetView><sheetView workbookViewId='1'/></sheetViews></worksheet>");
+            sml.CTSheetView[] views = sheet.getWorksheet().getSheetViews().getSheetViewArray();
+            ((sml.impl.CTSheetViewImpl)views[1]).setExtLst(((sml.impl.CTSheetViewImpl)views[0]).getExtLst());
+            Assert.Contains("<sheetView workbookViewId=\"1\"><extLst><ext uri=\"{X}\" /></extLst></sheetView>", sheet.xmlText());
+
+            SchemaType group = XmlBeans.typeForClass((java.lang.Class)typeof(vml.CTGroup));
+            const string V = "xmlns:v='urn:schemas-microsoft-com:vml' xmlns:o='urn:schemas-microsoft-com:office:office'";
+            vml.impl.CTGroupImpl from = (vml.impl.CTGroupImpl)XmlBeans.getContextTypeLoader().parse("<v:group " + V + " o:oned='t'/>", group, null);
+            vml.impl.CTGroupImpl to = (vml.impl.CTGroupImpl)XmlBeans.getContextTypeLoader().parse("<v:group " + V + "/>", group, null);
+            to.xsetOned(from.xgetOned());
+            Assert.Equal("<v:group xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" o:oned=\"t\" />", to.xmlText());
+        }
+
+        [Fact]
         public void TypesWithoutImplClassNameNewNodesAsTheirSchemaDoes()
         {
             sml.CTSheet sheet = sml.CTSheet.Factory.newInstance();

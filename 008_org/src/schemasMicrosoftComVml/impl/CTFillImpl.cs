@@ -318,7 +318,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(global::schemasMicrosoftComVml.impl.CTFillImpl.typeAttribute), typeof(global::schemasMicrosoftComVml.impl.CTFillImpl).TypeHandle, "schemasMicrosoftComVml.STFillType");
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STFillType");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)stft);
 			}
 		}
 		
@@ -1231,7 +1231,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(global::schemasMicrosoftComVml.impl.CTFillImpl.aspectAttribute), typeof(global::schemasMicrosoftComVml.impl.CTFillImpl).TypeHandle, "schemasMicrosoftComVml.STImageAspect");
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STImageAspect");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)stia);
 			}
 		}
 		
@@ -1893,7 +1893,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(global::schemasMicrosoftComVml.impl.CTFillImpl.detectmouseclickAttribute), typeof(global::schemasMicrosoftComVml.impl.CTFillImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((org.apache.xmlbeans.XmlObject)obj).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 		

@@ -205,7 +205,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(oib), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComVml.STEditAs");
 				}
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STEditAs");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)stea);
 			}
 		}
 

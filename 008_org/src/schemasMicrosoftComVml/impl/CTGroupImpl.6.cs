@@ -273,7 +273,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ohd), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 		
@@ -435,7 +435,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ohf), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 		
@@ -515,7 +515,7 @@ namespace schemasMicrosoftComVml.impl
 				{
 					obj = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(ohg), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 		

@@ -96,7 +96,7 @@ namespace schemasMicrosoftComVml.impl
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ohh), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
 
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace schemasMicrosoftComVml.impl
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ohi), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
 
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace schemasMicrosoftComVml.impl
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ohj), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
 
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -389,7 +389,7 @@ namespace schemasMicrosoftComVml.impl
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ohk), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
 
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -486,7 +486,7 @@ namespace schemasMicrosoftComVml.impl
 					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ohl), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
 
-				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 

@@ -322,7 +322,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue == null)) {
                     simpleValue = ((object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(oho), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse"));
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)simpleValue).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
             finally {
                 if ((flag == false)) {
@@ -477,7 +477,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue == null)) {
                     simpleValue = ((object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(ohp), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse"));
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)simpleValue).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
             finally {
                 if ((flag == false)) {
@@ -633,7 +633,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((simpleValue == null)) {
                     simpleValue = ((object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(ohq), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse"));
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)simpleValue).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
             finally {
                 if ((flag == false)) {

@@ -1398,7 +1398,7 @@ namespace schemasMicrosoftComVml.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)get_store().add_attribute_user(ExtrusionokQName), typeof(CTPathImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
         }
         

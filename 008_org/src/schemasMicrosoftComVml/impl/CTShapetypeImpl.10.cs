@@ -783,7 +783,7 @@ namespace schemasMicrosoftComVml.impl
 					o = (object) IKVM.Runtime.ByteCodeHelper.DynamicCast((object) this.get_store().add_attribute_user(oqb), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse")
 					;
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((org.apache.xmlbeans.XmlObject)o).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 			finally
 			{
@@ -991,7 +991,7 @@ namespace schemasMicrosoftComVml.impl
 					o = (object) IKVM.Runtime.ByteCodeHelper.DynamicCast((object) this.get_store().add_attribute_user(oqc), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse")
 					;
 				}
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				((org.apache.xmlbeans.XmlObject)o).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 			finally
 			{

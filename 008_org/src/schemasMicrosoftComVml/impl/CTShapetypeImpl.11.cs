@@ -102,14 +102,11 @@ namespace schemasMicrosoftComVml.impl
 				object x = ByteCodeHelper.DynamicCast((object)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)this).get_store().find_attribute_user(CTShapetypeImpl.oqe), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				if (x == null)
 				{
-					// When the attribute is absent it is added to the store before the throw
-					// below, so a failed call can still leave an empty attribute in the document.
+					// When the attribute is absent it is added to the store.
 					x = ByteCodeHelper.DynamicCast((object)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)this).get_store().add_attribute_user(CTShapetypeImpl.oqe), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				// Every path through this method ends here, so the call always fails after the
-				// lookup and possible add above; the attribute may already have been created empty
-				// by that add.
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				// The value is copied into the attribute found or added above.
+				((org.apache.xmlbeans.XmlObject)x).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -200,7 +197,7 @@ namespace schemasMicrosoftComVml.impl
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void xsetCliptowrap(object sttf)
 		{
-			// Type check only; the cast result is discarded and the throw below always follows.
+			// Type check only; the cast result is discarded.
 			ByteCodeHelper.DynamicCast(sttf, typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 			lock(this.monitor())
 			{
@@ -210,9 +207,8 @@ namespace schemasMicrosoftComVml.impl
 				{
 					x = ByteCodeHelper.DynamicCast((object)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)this).get_store().add_attribute_user(CTShapetypeImpl.oqf), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				// Every path ends in this throw, as in xsetPreferrelative; an attribute added just
-				// above stays in the store after the failure.
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				// As in xsetPreferrelative, the value is copied into the attribute.
+				((org.apache.xmlbeans.XmlObject)x).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 
@@ -300,7 +296,7 @@ namespace schemasMicrosoftComVml.impl
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void xsetClip(object sttf)
 		{
-			// Type check only; the cast result is discarded and the method always throws below.
+			// Type check only; the cast result is discarded.
 			ByteCodeHelper.DynamicCast(sttf, typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 			lock(this.monitor())
 			{
@@ -310,9 +306,8 @@ namespace schemasMicrosoftComVml.impl
 				{
 					x = ByteCodeHelper.DynamicCast((object)((global::org.apache.xmlbeans.impl.values.XmlObjectBase)this).get_store().add_attribute_user(CTShapetypeImpl.oqg), typeof(CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
 				}
-				// Always reached, so xsetClip never stores the value, though the add above may
-				// already have created the attribute.
-				throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+				// The value is copied into the attribute found or added above.
+				((org.apache.xmlbeans.XmlObject)x).set((org.apache.xmlbeans.XmlObject)sttf);
 			}
 		}
 

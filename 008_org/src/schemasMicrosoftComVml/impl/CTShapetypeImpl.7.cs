@@ -54,7 +54,7 @@ namespace schemasMicrosoftComVml.impl {
     if (target == null) {
      target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(oov), typeof(schemasMicrosoftComVml.impl.CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
     }
-    throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
    }
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,7 +122,7 @@ namespace schemasMicrosoftComVml.impl {
     if (target == null) {
      target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(oow), typeof(schemasMicrosoftComVml.impl.CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
     }
-    throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
    }
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -185,7 +185,7 @@ namespace schemasMicrosoftComVml.impl {
     if (target == null) {
      target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(oox), typeof(schemasMicrosoftComVml.impl.CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
     }
-    throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
    }
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -397,7 +397,7 @@ namespace schemasMicrosoftComVml.impl {
     if (target == null) {
      target = IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_attribute_user(opa), typeof(schemasMicrosoftComVml.impl.CTShapetypeImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
     }
-    throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+    ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
    }
   }
   [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -105,7 +105,7 @@ namespace schemasMicrosoftComVml.impl
                         "schemasMicrosoftComOfficeOffice.STTrueFalse"
                         );
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 
@@ -204,7 +204,7 @@ namespace schemasMicrosoftComVml.impl
                         "schemasMicrosoftComOfficeOffice.STTrueFalse"
                         );
                 }
-                throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((global::org.apache.xmlbeans.XmlObject)obj).set((global::org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 

@@ -826,7 +826,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(oqv);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeLineStyle");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsls);
             }
         }
 
@@ -1029,7 +1029,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(oqy);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeEndCap");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsec);
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(ora);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STFillType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stft);
             }
         }
 
@@ -1290,7 +1290,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orc);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STImageAspect");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stia);
             }
         }
 
@@ -1553,7 +1553,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orh);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsat);
             }
         }
 
@@ -1617,7 +1617,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orj);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowWidth");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsaw);
             }
         }
 
@@ -1681,7 +1681,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(ork);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowLength");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsal);
             }
         }
 
@@ -1744,7 +1744,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orl);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowType");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsat);
             }
         }
 
@@ -1807,7 +1807,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orm);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowWidth");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsaw);
             }
         }
 
@@ -1870,7 +1870,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orn);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComVml.STStrokeArrowLength");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)stsal);
             }
         }
 
@@ -2133,7 +2133,7 @@ namespace schemasMicrosoftComVml.impl {
                 if ((target == null)) {
                     target = (object)get_store().add_attribute_user(orr);
                 }
-                throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)sttf);
             }
         }
 

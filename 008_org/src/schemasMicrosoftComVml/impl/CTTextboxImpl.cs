@@ -825,11 +825,9 @@ namespace schemasMicrosoftComVml.impl
                 {
                     obj2 = ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(singleclickQName), typeof(CTTextboxImpl).TypeHandle, "schemasMicrosoftComOfficeOffice.STTrueFalse");
                 }
-                // Every path through this method ends in this throw after the attribute has been
-                // found or added, so the flag is never set. The finally block is therefore what
-                // releases the lock. An attribute added just above stays on the element even
-                // though the call fails.
-                throw new NoClassDefFoundError("schemasMicrosoftComOfficeOffice.STTrueFalse");
+                // The flag is copied into the attribute found or added above. The finally block
+                // releases the lock.
+                ((org.apache.xmlbeans.XmlObject)obj2).set((org.apache.xmlbeans.XmlObject)sttf);
             }
             finally
             {
