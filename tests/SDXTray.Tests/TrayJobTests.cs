@@ -219,9 +219,13 @@ namespace Obrabex.SystemTray.Tests
             _fx.SignIn();
             string file = Path.Combine(TrayFixture.BaseDir, "plugin.txt");
             File.WriteAllText(file, "from the plug-in");
+            // The message's body, whose kept Content-Type header is folded onto a line starting with a space.
+            string body = Path.Combine(TrayFixture.BaseDir, "messagebody.eml");
+            File.WriteAllText(body, "MIME-Version: 1.0\r\nContent-Type: multipart/mixed;\r\n boundary=\"b1\"\r\nSubject: Figures\r\n\r\n--b1\r\n");
             var package = new SwitchPackage();
             package.AddRecipient("bob@example.com", "Bob Baker");
             package.AddFile(file);
+            package.AddFile(body);
             // The user picks the e-mail attachment and takes each other page's choice as it stands to Finish.
             Func<Control, IEnumerable<Control>> all = null;
             all = c => c.Controls.Cast<Control>().SelectMany(x => all(x).Concat(new[] { x }));
@@ -254,6 +258,7 @@ namespace Obrabex.SystemTray.Tests
             string label = TrayFixture.Ipc.ServiceConnection.FindMedia(id, MediaInfoComponents.ContainerInfo).Contents.MediaLabel;
             Assert.Equal("Secure-Package-" + label + ".switch", Path.GetFileName(package.GetContainerPath()));
             Assert.True(File.Exists(Path.Combine(TrayFixture.BaseDir, "Secure-Package-" + label + ".switch")));
+            Assert.Contains("multipart/mixed;" + Environment.NewLine + " boundary=\"b1\"", File.ReadAllText(body));
         }
 
         [Fact]

@@ -745,8 +745,8 @@ namespace Obrabex.SystemTray.Com
                         }
 
                         // The line is non-empty here because blank lines break above. Only
-                        // tab-indented continuations of a kept header survive.
-                        if (content && line[0] == '\t')
+                        // tab- or space-indented continuations of a kept header survive.
+                        if (content && (line[0] == '\t' || line[0] == ' '))
                         {
                             sw.WriteLine(line);
                         }
@@ -759,8 +759,8 @@ namespace Obrabex.SystemTray.Com
                         }
                         else
                         {
-                            // Any other header, or a continuation starting with a space, stops
-                            // keeping lines, so tab continuations that follow it are dropped.
+                            // Any other header stops keeping lines, so continuations that
+                            // follow it are dropped.
                             content = false;
                         }
 
