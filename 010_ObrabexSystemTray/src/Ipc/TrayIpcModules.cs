@@ -7,6 +7,7 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Ipc;
 using System.Runtime.Serialization.Formatters;
+using System.Security.Principal;
 
 #endregion
 
@@ -108,6 +109,7 @@ namespace Obrabex.SystemTray.Ipc
             properties["portName"] = ipcChannelName;
             properties["name"] = ipcChannelName;
             properties["secure"] = true;
+            properties["authorizedGroup"] = WindowsIdentity.GetCurrent().Name;
             properties["exclusiveAddressUse"] = false; // allow more than one listener on a port.
 
             // Both ways: the login callbacks of registered programs go out on it (Mono's own client
