@@ -74,24 +74,31 @@ namespace Obrabex.SystemTray
             int spinLockStatus = Interlocked.CompareExchange(ref _spinLock, 1, 0);
             if (spinLockStatus == 0)
             {
-                if (ShouldRun())
+                try
                 {
-                    if (_action())
+                    if (ShouldRun())
                     {
-                        Stop();
-                    }
-                    else
-                    {
+                        // An attempt that throws counts as failed too, so the next one waits its interval.
                         _lastAttempt = DateTime.Now;
-                        if (_current < _intervals.Length - 1)
+                        if (_action())
                         {
-                            _current++;
+                            Stop();
+                        }
+                        else
+                        {
+                            _lastAttempt = DateTime.Now;
+                            if (_current < _intervals.Length - 1)
+                            {
+                                _current++;
+                            }
                         }
                     }
                 }
-
-                // reset spin-lock
-                _spinLock = 0;
+                finally
+                {
+                    // reset spin-lock
+                    _spinLock = 0;
+                }
             }
         }
 

@@ -262,6 +262,25 @@ namespace Obrabex.SystemTray.Tests
         }
 
         [Fact]
+        public void AReconnectAttemptThatThrowsIsMadeAgain()
+        {
+            int attempts = 0;
+            var timer = new RetryTimer(() =>
+                {
+                    if (++attempts == 1)
+                    {
+                        throw new IOException("The server did not answer.");
+                    }
+                    return true;
+                }, new[] { TimeSpan.Zero });
+
+            timer.Start();
+
+            Assert.True(TrayFixture.WaitFor(() => attempts == 2));
+            timer.Stop();
+        }
+
+        [Fact]
         public void UninstallStopsTheRunningTray()
         {
             // A process named as the tray is under Windows.
