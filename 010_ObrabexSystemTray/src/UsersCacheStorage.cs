@@ -116,11 +116,14 @@ namespace Obrabex.SystemTray
 
         private static XmlSerializer GetSerializer(Type type)
         {
-            if (!_serializers.ContainsKey(type))
+            lock (_syncLock)
             {
-                _serializers.Add(type, new XmlSerializer(type));
+                if (!_serializers.ContainsKey(type))
+                {
+                    _serializers.Add(type, new XmlSerializer(type));
+                }
+                return _serializers[type];
             }
-            return _serializers[type];
         }
 
         /// <summary>
@@ -135,8 +138,8 @@ namespace Obrabex.SystemTray
                 {
                     _lockObjects.Add(filename, new Object());
                 }
+                return _lockObjects[filename];
             }
-            return _lockObjects[filename];
         }
         private static Stream GetStream(FileStream fileStream, SecretStream secretStream, SecretProtection protection)
         {
