@@ -162,13 +162,13 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 			// Draw Outlook Addin checkbox
 			if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + @"\SwitchOutlook.dll"))
 			{
-				// This opens the machine hive for writing even though it only reads. CreateSubKey
-				// also creates the Obrabex key if it is absent.
-				using (RegistryKey key = Registry.LocalMachine.OpenSubKey("Software", true))
+				// The keys are opened read-only, so reading the setting does not create the
+				// Obrabex key.
+				using (RegistryKey key = Registry.LocalMachine.OpenSubKey("Software"))
 				{
 					if (key != null)
 					{
-						using (RegistryKey soft = key.CreateSubKey("Obrabex"))
+						using (RegistryKey soft = key.OpenSubKey("Obrabex"))
 						{
 							if (soft != null)
 							{

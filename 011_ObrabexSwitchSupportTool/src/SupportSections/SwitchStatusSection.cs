@@ -6,6 +6,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.ServiceProcess;
 using System.IO;
+using System.Security;
 using Obrabex.Sdx.ClientServer.CommonData;
 using Obrabex.Sdx.Common;
 using Microsoft.Win32;
@@ -33,8 +34,18 @@ namespace Obrabex.Switch.SupportTool.SupportSections
             // beside this executable.
             checkBoxOutlookAddin.Visible = labelRestart.Visible = File.Exists(AppDomain.CurrentDomain.BaseDirectory + @"\SwitchOutlook.dll");
             // Setting Checked here raises CheckedChanged, which writes the current value back to
-            // the registry on construction.
-            checkBoxOutlookAddin.Checked = IsOutlookAddinEnabled();
+            // the registry on construction. A user without the rights to write it still gets the
+            // section, showing the value read.
+            try
+            {
+                checkBoxOutlookAddin.Checked = IsOutlookAddinEnabled();
+            }
+            catch (SecurityException)
+            {
+            }
+            catch (UnauthorizedAccessException)
+            {
+            }
         }
 
         /// <summary>
@@ -134,9 +145,9 @@ namespace Obrabex.Switch.SupportTool.SupportSections
                 if (controller != null)
                 {
                     controller.Start();
-                    // WaitForStatus has no timeout here, so the UI thread blocks until the service
-                    // reports Running.
-                    controller.WaitForStatus(ServiceControllerStatus.Running);
+                    // WaitForStatus is bounded, so the UI thread blocks only until the service
+                    // reports Running or the wait times out.
+                    controller.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                 }
             }
             catch(Exception ex)
@@ -252,17 +263,17 @@ namespace Obrabex.Switch.SupportTool.SupportSections
 
         private static bool IsOutlookAddinEnabled()
         {
-            // The key is opened writable and CreateSubKey is used, so simply reading the setting
-            // can create the Obrabex\Switch keys.
-            using (RegistryKey rootKey = Registry.LocalMachine.OpenSubKey(@"Software", true))
+            // The keys are opened read-only, so simply reading the setting does not create the
+            // Obrabex\Switch keys.
+            using (RegistryKey rootKey = Registry.LocalMachine.OpenSubKey(@"Software"))
             {
                 if (rootKey != null)
                 {
-                    using (RegistryKey key = rootKey.CreateSubKey(@"Obrabex"))
+                    using (RegistryKey key = rootKey.OpenSubKey(@"Obrabex"))
                     {
                         if (key != null)
                         {
-                            using (RegistryKey subKey = key.CreateSubKey(@"Switch"))
+                            using (RegistryKey subKey = key.OpenSubKey(@"Switch"))
                             {
                                 if (subKey != null)
                                 {
