@@ -53,7 +53,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
 
             Report(CreateState.Finalizing, null, 0, 0);
             Project.Container.SDXParameters = container.SDXParameters;
-            var entropy = (SecretSerializer)TrayServiceFactory.CreateService().Session.GetUserEntropy();
+            var entropy = TrayServiceFactory.CreateService().Session.GetUserEntropy();
             Project.UpdateMediaContents(Project.Container, entropy.Secret);
             Project.BurningUtc = DateTime.UtcNow;
             Project.ContainerSettings.Complete = true;
@@ -62,7 +62,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
         private Secret CreatePackageKey()
         {
             ITrayServices services = TrayServiceFactory.CreateService();
-            return ((SecretSerializer)services.KeyManager.CreateTemporaryKey(_keyIdentifier, SectorEncryptionAlgorithm.Rijndael)).Secret;
+            return services.KeyManager.CreateTemporaryKey(_keyIdentifier, SectorEncryptionAlgorithm.Rijndael).Secret;
         }
 
         /// <summary>

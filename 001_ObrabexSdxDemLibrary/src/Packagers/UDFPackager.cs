@@ -38,9 +38,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
         public UDFPackager(SDXProject project, string baseTempLocation, IActiveDemResolver demResolver)
             : base(project, demResolver)
         {
-            _tempPath = new StringBuilder(baseTempLocation);
-            // An empty or null base location falls back to the system temp folder; the assignment
-            // on the line above is always replaced here.
+            // An empty or null base location falls back to the system temp folder.
             _tempPath = string.IsNullOrEmpty(baseTempLocation) ? new StringBuilder(Path.GetTempPath()) : new StringBuilder(baseTempLocation);
             // Later paths are built by plain concatenation onto this value, so it must end with a
             // backslash.
@@ -216,7 +214,7 @@ namespace Obrabex.Sdx.DemLibrary.Packagers
             }
 
             ITrayServices services = TrayServiceFactory.CreateService();
-            return ((SecretSerializer)services.KeyManager.CreateTemporaryKey(_keyIdentifier, encryptAlgorithm)).Secret;
+            return services.KeyManager.CreateTemporaryKey(_keyIdentifier, encryptAlgorithm).Secret;
         }
 
         private unsafe bool _recorderControl_OnEncryptBuffer(byte* buffer, uint size)

@@ -3,7 +3,6 @@ using System.IO;
 using Obrabex.Sdx.DemLibrary.Packagers;
 using Obrabex.Sdx.DemLibrary.Properties;
 using Obrabex.Sdx.Project;
-using Obrabex.Common.Crypto;
 using Obrabex.Sdx.ClientServer.CSLib;
 using Obrabex.Sdx.Common;
 
@@ -82,10 +81,7 @@ namespace Obrabex.Sdx.DemLibrary.Tasks
             };
             // The session's user entropy is unwrapped into a Secret that UpdateMediaContents
             // uses along with the container parameters.
-            SecretSerializer entropy = trayServices.Session.GetUserEntropy();
-            SecretSerializer serialEntropy = (SecretSerializer)entropy;
-            Secret ent = serialEntropy.Secret;
-            p.UpdateMediaContents(p.Container, ent);
+            p.UpdateMediaContents(p.Container, trayServices.Session.GetUserEntropy().Secret);
         }
 
         /// <summary>
