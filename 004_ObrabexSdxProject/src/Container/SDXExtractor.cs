@@ -356,7 +356,7 @@ namespace Obrabex.Sdx.Project.Container
             // Check to see if file exists.
             if (File.Exists(outputFileName))
             {
-                FileConflictResult result = extractProgressWrapper.FileExists(node, new FileInfo(outputFileName.ToString()));
+                FileConflictResult result = extractProgressWrapper.FileExists(node, new FileInfo(outputFileName));
                 switch (result)
                 {
                     case FileConflictResult.Ignore:
@@ -385,7 +385,7 @@ namespace Obrabex.Sdx.Project.Container
                 {
                     if (ex is IOException || ex is UnauthorizedAccessException)
                     {
-                        FileConflictResult result = extractProgressWrapper.IOException(outputFileName.ToString(), ex);
+                        FileConflictResult result = extractProgressWrapper.IOException(outputFileName, ex);
                         switch (result)
                         {
                             case FileConflictResult.Retry:
