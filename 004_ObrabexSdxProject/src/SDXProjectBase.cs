@@ -648,15 +648,15 @@ namespace Obrabex.Sdx.Project
             }, null);
             // Counts come from the tree walk while TotalSize comes from the running total, so the
             // two can disagree if that total drifted.
-            var projectSummary2 = new SDXProjectSummary
+            var projectSummary = new SDXProjectSummary
             {
                 FileCount = filecount,
                 FolderCount = foldercount,
                 TotalSize = Size,
             };
-            _mediaInfo.Contents.Summary = projectSummary2.ToArray();
+            _mediaInfo.Contents.Summary = projectSummary.ToArray();
             // Convert.ToInt32 throws OverflowException when the file count is above int.MaxValue.
-            _mediaInfo.Contents.FilesCount = (int?)Convert.ToInt32(FileCount);
+            _mediaInfo.Contents.FilesCount = Convert.ToInt32(FileCount);
             _mediaInfo.Contents.TotalSize = Size;
             _mediaInfo.Contents.MediaSize = _containerSettings.Length;
 
