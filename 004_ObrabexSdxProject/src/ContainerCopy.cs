@@ -121,13 +121,13 @@ namespace Obrabex.Sdx.Project {
 													IFileNode zipSource = currDir.CreateFile( System.IO.Path.GetFileName( fileName ) );
 													zipSource.LengthUncompressed = entry.Size;
 
-													SourceFileInfo zipMateInfo = new SourceFileInfo() {
+													SourceFileInfo zipEntryInfo = new SourceFileInfo() {
 														FileType = "INTERNALZIP",
 														SourceLocation = String.Format( "{0}|{1}", file.SourceLocation, entry.Name )
 													};
 
-													zipSource.Extra = zipMateInfo.ToArray();
-													zipSource.AddStream( null, zipMateInfo.SourceLocation,
+													zipSource.Extra = zipEntryInfo.ToArray();
+													zipSource.AddStream( null, zipEntryInfo.SourceLocation,
 														destination.Container.DefaultContentsAlgorithm, 1 );
 												}
 											}
