@@ -726,7 +726,7 @@ namespace Obrabex.Sdx.Controls
                 // taskbar rectangle, falling back to the primary screen. It is queried on every
                 // read.
                 NativeMethods.APPBARDATA data = new NativeMethods.APPBARDATA();
-                NativeMethods.SHAppBarMessage(5, ref data);
+                NativeMethods.SHAppBarMessage(ControlsLibrary.ToolBox.ABM_GETTASKBARPOS, ref data);
 
                 Screen result = Screen.PrimaryScreen;
 
@@ -749,7 +749,7 @@ namespace Obrabex.Sdx.Controls
             get
             {
                 NativeMethods.APPBARDATA data = new NativeMethods.APPBARDATA();
-                NativeMethods.SHAppBarMessage(5, ref data);
+                NativeMethods.SHAppBarMessage(ControlsLibrary.ToolBox.ABM_GETTASKBARPOS, ref data);
 
                 return (TaskBarPosition)data.uEdge;
             }
@@ -760,7 +760,7 @@ namespace Obrabex.Sdx.Controls
             get
             {
                 NativeMethods.APPBARDATA data = new NativeMethods.APPBARDATA();
-                NativeMethods.SHAppBarMessage(5, ref data);
+                NativeMethods.SHAppBarMessage(ControlsLibrary.ToolBox.ABM_GETTASKBARPOS, ref data);
 
                 return new Size(data.rc.Width, data.rc.Height);
             }
