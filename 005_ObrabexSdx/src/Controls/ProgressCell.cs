@@ -127,9 +127,8 @@ namespace Obrabex.Sdx.Controls
 			if( Visible )
 			{
 				// The bar is inset 3 pixels inside the padding on every side.
-				Rectangle barRectangle = e.ClipRectangle;
-				barRectangle = new Rectangle(
-						barRectangle.X + Padding.Left + 3, 
+				Rectangle barRectangle = new Rectangle(
+						e.ClipRectangle.X + Padding.Left + 3, 
 						e.ClipRectangle.Y + Padding.Top + 3,
 						e.ClipRectangle.Width - ( Padding.Left + Padding.Right ) - 6,
 						e.ClipRectangle.Height - ( Padding.Top + Padding.Bottom) - 6 );

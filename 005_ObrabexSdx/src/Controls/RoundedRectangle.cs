@@ -77,7 +77,7 @@ namespace Obrabex.Sdx.Controls
             //
             // Top
             //
-            if (((int)(RectangleCorners.TopLeft) & (int)corners) == (int)RectangleCorners.TopLeft)
+            if ((RectangleCorners.TopLeft & corners) == RectangleCorners.TopLeft)
             {   // Top left arc                
                 // GDI+ angles run clockwise from the positive x axis, so 180 to 270 degrees is the
                 // upper-left quarter.
@@ -95,7 +95,7 @@ namespace Obrabex.Sdx.Controls
             p.AddLine(xr, y, xwr, y);
             // The masked bit must equal the flag, so other bits in corners do not matter. All (15)
             // has every bit set.
-            if (((int)(RectangleCorners.TopRight) & (int)corners) == (int)RectangleCorners.TopRight)
+            if ((RectangleCorners.TopRight & corners) == RectangleCorners.TopRight)
             {   // Top right arc                
                 p.AddArc(xwrtw, y, wr, hr, 270, 90);
             }
@@ -109,7 +109,7 @@ namespace Obrabex.Sdx.Controls
             // Right
             //
             p.AddLine(xw, yr, xw, yhr);
-            if (((int)(RectangleCorners.BottomRight) & (int)corners) == (int)RectangleCorners.BottomRight)
+            if ((RectangleCorners.BottomRight & corners) == RectangleCorners.BottomRight)
             {   // Bottom right arc
                 p.AddArc(xwrtw, yhrth, wr, hr, 0, 90);
             }
@@ -123,7 +123,7 @@ namespace Obrabex.Sdx.Controls
             // Bottom
             //
             p.AddLine(xwr, yh, xr, yh);
-            if (((int)(RectangleCorners.BottomLeft) & (int)corners) == (int)RectangleCorners.BottomLeft)
+            if ((RectangleCorners.BottomLeft & corners) == RectangleCorners.BottomLeft)
             {   // Bottom left arc
                 p.AddArc(x, yhrth, wr, hr, 90, 90);
             }

@@ -536,7 +536,7 @@ namespace Obrabex.Sdx.Controls
                     {
                         using (Bitmap bmp = new Bitmap(img.Width, img.Height))
                         {
-                            using (Graphics g = Graphics.FromImage((Image)bmp))
+                            using (Graphics g = Graphics.FromImage(bmp))
                             {
                                 g.DrawImage(img, 0, 0, img.Width, img.Height);
 
