@@ -82,7 +82,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         {
             TimeSpan elapsed = TimeSpan.FromMilliseconds(_timer.ElapsedMilliseconds);
 
-            long done = (long) _bytesDone;
+            long done = _bytesDone;
             if (done > 0 && elapsed != TimeSpan.Zero)
             {
                 // Worked example: 50,000,000 bytes done in 10 s gives 5,000,000 bytes per second,

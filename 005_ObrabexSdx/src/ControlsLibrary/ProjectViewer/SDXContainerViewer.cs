@@ -273,7 +273,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                     // the file that was clicked is launched afterwards by its node id.
                     if (FileExtractor.HasDependentFiles())
                     {
-                        nodes.Add((ConSDK.INode)_files.RootNode);
+                        nodes.Add(_files.RootNode);
                         oc.BeginInvoke(nodes.ToArray(), new ExportProgress(this), new AsyncCallback(OpenOperationComplete), new OpenNodeContainer(oc, n.NodeId));
                     }
                     else
@@ -281,7 +281,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                         foreach (ListViewItem item in FileList.SelectedItems)
                         {
                             if (item.Tag != null && item.Tag as ConSDK.IFileNode != null)
-                                nodes.Add((ConSDK.INode)(item.Tag as ConSDK.IFileNode));
+                                nodes.Add(item.Tag as ConSDK.IFileNode);
                         }
 
                         var iNodes = new List<ConSDK.INode>();
@@ -319,17 +319,17 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                                 switch (taskWarining)
                                 {
                                     case 101:
-                                        iNodes.Add((ConSDK.INode)fileNode.Parent);
+                                        iNodes.Add(fileNode.Parent);
                                         break;
                                     case 102:
-                                        iNodes.Add((ConSDK.INode)fileNode);
+                                        iNodes.Add(fileNode);
                                         break;
                                     default:
                                         break;
                                 }
                             }
                             else
-                                iNodes.Add((ConSDK.INode)fileNode);
+                                iNodes.Add(fileNode);
                         }
                         // Only n's id travels in the state, so only the first selected file is
                         // launched, even when several were extracted.
