@@ -154,7 +154,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                 {
                     if (n.ToDirectory() != null)
                     {
-                        treeNode.IsVitrual = true;
+                        treeNode.IsVirtual = true;
                         treeNode.Nodes.Add("dummynode");
                         break;
                     }
@@ -186,10 +186,10 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             // Same rule as for dropped folders: a virtual destination loads the moved folder
             // itself on its first expand, so a node is only added to a destination that is already
             // expanded.
-            if (!destination.IsVitrual)
+            if (!destination.IsVirtual)
             {
                 var newNode = CreateTreeNode(dir);
-                newNode.IsVitrual = false;
+                newNode.IsVirtual = false;
                 ParseNewNodes(newNode, dir);
 
                 destination.Nodes.Add(newNode);
@@ -206,10 +206,10 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 
             // Only an already loaded destination gets a new tree node; a virtual one picks up the
             // copy when it is first expanded.
-            if (!destination.IsVitrual)
+            if (!destination.IsVirtual)
             {
                 var newNode = CreateTreeNode(dir);
-                newNode.IsVitrual = false;
+                newNode.IsVirtual = false;
                 ParseNewNodes(newNode, dir);
 
                 destination.Nodes.Add(newNode);
@@ -253,7 +253,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                                // A virtual destination has not loaded its children yet; the new
                                // folders already exist in the container and will appear when it is
                                // expanded. Adding them now would put them next to the placeholder.
-                               if (!destination.IsVitrual)
+                               if (!destination.IsVirtual)
                                {
                                    //If symbol, dont update the tree. Just leaving it collapsed will get it add new nodes as they
                                    //have just been added to the file system
@@ -261,7 +261,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                                    {
                                        //Otherwise, update the tree
                                        var newNode = CreateTreeNode(dir);
-                                       newNode.IsVitrual = false;
+                                       newNode.IsVirtual = false;
                                        ParseNewNodes(newNode, dir);
                                        destination.Nodes.Add(newNode);
                                    }
@@ -371,7 +371,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
         {
             var selectedNode = e.Node as ContainerTreeNode;
-            if (selectedNode != null && selectedNode.IsVitrual)
+            if (selectedNode != null && selectedNode.IsVirtual)
             {
                 // A virtual node holds only the placeholder child added by ParseNewNodes, so
                 // removing FirstNode drops that placeholder before the real subfolders are loaded.
@@ -380,7 +380,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 
                 var dirNode = GetDirectoryNode(selectedNode);
                 ParseNewNodes(e.Node, dirNode.ToDirectory());
-                selectedNode.IsVitrual = false;
+                selectedNode.IsVirtual = false;
             }
         }
 
@@ -574,7 +574,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         /// True while the node holds only a placeholder child and its real subfolders have not been
         /// loaded.
         /// </summary>
-        public bool IsVitrual { get; set; }
+        public bool IsVirtual { get; set; }
         
     }
 

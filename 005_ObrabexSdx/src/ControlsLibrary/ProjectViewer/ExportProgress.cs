@@ -103,11 +103,11 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         private void ShowProgressDialog()
         {
             double secondsSoFar = _timer.Elapsed.TotalSeconds;
-            long estTimeRemining = GetEstimatedRemaining();
+            long estTimeRemaining = GetEstimatedRemaining();
 
             // The dialog is queued at most once per export. The remaining-time estimate is also 0
             // when nothing is left, so a very short extract never shows the dialog.
-            if (!_progressShowing && secondsSoFar > 1 /*enough time to calculate a progress*/ && estTimeRemining > 0)
+            if (!_progressShowing && secondsSoFar > 1 /*enough time to calculate a progress*/ && estTimeRemaining > 0)
             {
                 //we want to show progress:
                 _progressShowing = true;

@@ -216,9 +216,9 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
             if (executables.Contains(n.Name))
                 return true;
 
-            foreach (string executableStudic in checkForExecutables)
+            foreach (string extension in checkForExecutables)
             {
-                if (n.Name.EndsWith(executableStudic))
+                if (n.Name.EndsWith(extension))
                     return true;
             }
 
@@ -304,7 +304,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                                                         new TaskDialogButton(101, string.Format("Export all files from this folder and run {0}", fileNode.Name)),
                                                         new TaskDialogButton(102, string.Format("Run {0} file only", fileNode.Name))
                                                     };
-                                var taskWarining = ObrabexTasks.ShowTaskMessage(
+                                var choice = ObrabexTasks.ShowTaskMessage(
                                     TaskDialogIcon.Information,
                                     string.Format(Resources.FileDependsTitle, fileNode.Name),
                                     Resources.FileDependsMsg,
@@ -316,7 +316,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                                     true);
                                 // 101 extracts the whole parent folder and 102 only the file;
                                 // closing the dialog adds nothing for this file.
-                                switch (taskWarining)
+                                switch (choice)
                                 {
                                     case 101:
                                         iNodes.Add(fileNode.Parent);
@@ -476,13 +476,13 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         {
             if (!FileExtractor.CanExtract()) return;
 
-            List<ConSDK.INode> nodessss = new List<ConSDK.INode>();
+            List<ConSDK.INode> nodes = new List<ConSDK.INode>();
            
                  if (FileList.Focused)
                 {
                     foreach (ListViewItem item in FileList.SelectedItems)
                     {
-                        nodessss.Add(item.Tag as ConSDK.INode);
+                        nodes.Add(item.Tag as ConSDK.INode);
                     }
 
                 }
@@ -491,7 +491,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                 {
                     case ProjectType.Container:
                     {
-                            dataObject = new SDXDataObject(_files.GetContainerStream(), nodessss.ToArray());
+                            dataObject = new SDXDataObject(_files.GetContainerStream(), nodes.ToArray());
                             // false means the data is not kept on the clipboard after this process
                             // exits.
                             Clipboard.SetDataObject(dataObject, false);
@@ -500,7 +500,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
                     case ProjectType.Msg:
                     {
                          // Sets the Clipboard to the DataObject.
-                            dataObject = new SDXDataObject(_files.GetContainerStream(), nodessss.ToArray());
+                            dataObject = new SDXDataObject(_files.GetContainerStream(), nodes.ToArray());
                             Clipboard.SetDataObject(dataObject, false);
                            break;
                     }
