@@ -161,9 +161,7 @@ namespace Obrabex.Sdx.ControlsLibrary
                     // Only the item whose Guid matches the previously selected contact is selected
                     // again. After a reload, that keeps the selection on the same contact even if
                     // the list order has changed.
-                    Guid contactsGuide = selectedItem.Guid;
-
-                    if (contactsGuide == contact.Guid)
+                    if (selectedItem.Guid == contact.Guid)
                         item.Selected = true;
 
                     listViewObrabexContacts.Items.Add(item);
