@@ -310,13 +310,13 @@ namespace Obrabex.Sdx.Creator
             loginForm.DoLogin += (o, a) =>
             {
                 loginForm.ShowProgress();
-                BackgroundWorker _bw0 = new BackgroundWorker();
+                BackgroundWorker signInWorker = new BackgroundWorker();
                 // The password is copied and protected on the UI thread before the background
                 // sign-in, so the worker only handles the protected bytes.
                 byte[] pw = a.Password.Copy().Protect(SecretProtection.Dxapi).DataToArray();
 
-                _bw0.DoWork += (o1, a1) => { TrayServiceFactory.CreateService().Session.SignIn(a.UserId, pw); };
-                _bw0.RunWorkerCompleted += (o2, a2) =>
+                signInWorker.DoWork += (o1, a1) => { TrayServiceFactory.CreateService().Session.SignIn(a.UserId, pw); };
+                signInWorker.RunWorkerCompleted += (o2, a2) =>
                 {
                     // Only authentication failures show their message to the user; any other error
                     // shows "Internal Error".
@@ -334,7 +334,7 @@ namespace Obrabex.Sdx.Creator
                         loginForm.ShowDetails("Internal Error", false);
                     }
                 };
-                _bw0.RunWorkerAsync();
+                signInWorker.RunWorkerAsync();
             };
 
             loginForm.Show();
@@ -363,15 +363,15 @@ namespace Obrabex.Sdx.Creator
         private static SDXProject CreateProject(IEnumerable<string> files)
         {
 
-            UserAccountInfo _acctInfo = null;
+            UserAccountInfo accountInfo = null;
             ITrayServices svcs = TrayServiceFactory.CreateService();
 
             if (svcs.Session.IsUserSignedIn())
             {
-                _acctInfo = svcs.Session.GetUserAccountInfo();
+                accountInfo = svcs.Session.GetUserAccountInfo();
             }
 
-            SDXProject project = ProjectFactory.GetNewProject(_acctInfo);
+            SDXProject project = ProjectFactory.GetNewProject(accountInfo);
             FileConflictResolver resolver = new FileConflictResolver();
 
             foreach (string path in files)
@@ -391,17 +391,17 @@ namespace Obrabex.Sdx.Creator
 
         private void OpenCreatorForm()
         {
-            UserAccountInfo _acctInfo = null;
+            UserAccountInfo accountInfo = null;
             ITrayServices svcs = TrayServiceFactory.CreateService();
 
             if (svcs.Session.IsUserSignedIn())
             {
                 // Uses svcs.UserAccountInfo here, whereas CreateProject calls
                 // Session.GetUserAccountInfo().
-                _acctInfo = svcs.UserAccountInfo;
+                accountInfo = svcs.UserAccountInfo;
             }
 
-            OpenCreatorForm(ProjectFactory.GetNewProject(_acctInfo));
+            OpenCreatorForm(ProjectFactory.GetNewProject(accountInfo));
         }
 
         private void OpenComposeForm()
