@@ -241,9 +241,8 @@ namespace Obrabex.Sdx.Creator
                 }
                 else if (e.Error is WebException)
                 {
-                    WebException ex = e.Error as WebException;
-                    WebExceptionHandler webEx = new WebExceptionHandler(ex);
-                    webEx.Handle();
+                    WebExceptionHandler handler = new WebExceptionHandler(e.Error as WebException);
+                    handler.Handle();
 
                     ExitThread();
                 }
