@@ -6,6 +6,7 @@ using System.Text;
 using Obrabex.Sdx.Controls;
 using Obrabex.Sdx.PackageLibrary.Properties;
 using Obrabex.Sdx.ClientServer.CommonData.Search;
+using Obrabex.Sdx.ClientServer.CSLib.cp.v1;
 
 using Obrabex.Sdx.PackageLibrary.Controls;
 
@@ -134,7 +135,7 @@ namespace Obrabex.Sdx.PackageLibrary
                     break;
 
                 case MenuFolderType.Expired:
-                    query.Expression.Add(new IntMatchClause("Status", 4));
+                    query.Expression.Add(new IntMatchClause("Status", (int)MediaStatus.Expired));
                     break;
 
                 case MenuFolderType.Last30Days:
@@ -143,7 +144,7 @@ namespace Obrabex.Sdx.PackageLibrary
                     break;
 
                 case MenuFolderType.Revoked:
-                    query.Expression.Add(new IntMatchClause("Status", 5));
+                    query.Expression.Add(new IntMatchClause("Status", (int)MediaStatus.Revoked));
                     break;
 
             }
