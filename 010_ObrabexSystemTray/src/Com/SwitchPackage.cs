@@ -624,7 +624,7 @@ namespace Obrabex.SystemTray.Com
                         // cache is filled at this point.
                         if (Project.ContainerSettings.Complete)
                         {
-                            DemTextParameters demText = GetDemText();
+                            GetDemText();
                             return CreateResult.Created;
                         }
                         return CreateResult.Cancelled;

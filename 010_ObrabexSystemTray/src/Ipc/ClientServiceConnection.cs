@@ -56,8 +56,7 @@ namespace Obrabex.SystemTray.Ipc
 
         public MediaInfo FindMedia(MediaId id, MediaInfoComponents components)
         {
-            MediaInfo info = SessionManager.Current.Session.FindMedia(id, components);
-            return info;
+            return SessionManager.Current.Session.FindMedia(id, components);
         }
 
         public Guid SendAccessRequest(MediaId mid, string message, bool notifyOnDecision)
