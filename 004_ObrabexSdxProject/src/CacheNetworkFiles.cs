@@ -52,7 +52,7 @@ namespace Obrabex.Sdx.Project
                 file.Extra = source.ToArray();
                 bytesDone += file.LengthUncompressed ?? 0;
                 done++;
-                if (progress != null && progress.UpdateProgess(done, bytesDone))
+                if (progress != null && progress.UpdateProgress(done, bytesDone))
                     break;
             }
             if (progress != null)

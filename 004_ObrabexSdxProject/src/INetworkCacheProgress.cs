@@ -7,7 +7,7 @@ namespace Obrabex.Sdx.Project
         /// <summary>
         /// Returns true to stop the caching.
         /// </summary>
-        bool UpdateProgess(int done, long bytesComplete);
+        bool UpdateProgress(int done, long bytesComplete);
 
         void Complete();
     }

@@ -32,7 +32,7 @@ namespace Obrabex.Sdx.DemLibrary.Tasks
 
 		public void Complete() {}
 
-		public bool UpdateProgess(int done, long bytesComplete)
+		public bool UpdateProgress(int done, long bytesComplete)
 		{
 			// The 0.002 factors cancel out; this is bytes done over total bytes, e.g. 50 MB of 200
 			// MB gives 25 percent.

@@ -512,7 +512,7 @@ namespace Obrabex.Sdx.Controls
                     }
                     else if ((keyData & Keys.KeyCode) == Keys.Next)
                     {
-                        _tableLayout.ScollDownPage();
+                        _tableLayout.ScrollDownPage();
                         OnRowSelectionChanged();
                         return true;
                     }

@@ -282,7 +282,7 @@ namespace Obrabex.Sdx.Controls.Internal
             }
         }
 
-        public void ScollDownPage()
+        public void ScrollDownPage()
         {
             int initialFocused = _focusedIndex;
 
