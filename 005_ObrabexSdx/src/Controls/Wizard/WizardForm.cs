@@ -271,7 +271,7 @@ namespace Obrabex.Sdx.Controls.Wizard
             // 
             this.buttonCancel.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.buttonCancel.BackColor = SystemColors.Control;
-            this.buttonCancel.DialogResult = DialogResult.None;
+            this.buttonCancel.DialogResult = DialogResult.Cancel;
             this.buttonCancel.Location = new Point(471, 12);
             this.buttonCancel.Margin = new Padding(3, 12, 10, 3);
             this.buttonCancel.Name = "buttonCancel";
@@ -350,8 +350,8 @@ namespace Obrabex.Sdx.Controls.Wizard
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.White;
             this.CancelButton = this.buttonCancel;
-            // CancelButton gives a button without a result the Cancel result; take it off again
-            // so that only buttonCancel_Click decides whether the wizard closes.
+            // The button's Cancel result would close the wizard before buttonCancel_Click asks the
+            // page, so it is taken off once the form has made the button its CancelButton.
             this.buttonCancel.DialogResult = DialogResult.None;
             this.ClientSize = new Size(567, 444);
             this.Controls.Add(this.PanelPage);
