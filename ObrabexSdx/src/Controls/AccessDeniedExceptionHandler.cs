@@ -54,8 +54,8 @@ public class AccessDeniedExceptionHandler : UiExceptionHandler<AccessDeniedExcep
             messageDialog.ShowDialog(parent);
         }
 
-        // Only id 1 retries; any other button or closing the dialog gives Exit.
-        if (messageDialog.TaskDialogResult == 1)
+        // Only Retry retries; any other button or closing the dialog gives Exit.
+        if (messageDialog.TaskDialogResult == (int)SdxTaskButtons.Retry)
         {
             return ExceptionHandlerResult.Retry;
         }

@@ -52,12 +52,12 @@ public class AccessPackageExceptionHandler : UiExceptionHandler<AccessPackageExc
             // Replaces the text from GetMessage; an empty media label is shown as "No Label".
             messageDialog.Content = String.Format(Resources.mountNotLoggedIn, String.IsNullOrEmpty(_request.MediaLabel) ? "No Label" : _request.MediaLabel);
         
-        // Id 2 is the one tested below; 1001 and closing the dialog both lead to Exit.
-        messageDialog.Buttons.Add(new TaskDialogButton(2, "Sign in"));
-        messageDialog.Buttons.Add(new TaskDialogButton(1001, "Close this window"));
+        // Sign in is the one tested below; Close and closing the dialog both lead to Exit.
+        messageDialog.Buttons.Add(new TaskDialogButton((int)SdxTaskButtons.SignIn, "Sign in"));
+        messageDialog.Buttons.Add(new TaskDialogButton((int)TaskSimpleButtons.Close, "Close this window"));
         messageDialog.ShowDialog();
 
-        if (messageDialog.TaskDialogResult == 2)
+        if (messageDialog.TaskDialogResult == (int)SdxTaskButtons.SignIn)
         {
             // Retry only when sign-in actually left a signed-in user; a cancelled or failed
             // sign-in gives Exit.
