@@ -426,12 +426,12 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
         private void OpenOperationComplete(IAsyncResult ar)
         {
             var openNodeContainer = (OpenNodeContainer)ar.AsyncState;
-            var exportProgress = openNodeContainer.OpenNode;
+            var openNode = openNodeContainer.OpenNode;
             // EndInvoke is called before anything touches the UI, so an extraction exception is
             // raised here and the launch below never runs.
             try
             {
-                exportProgress.EndInvoke(ar);
+                openNode.EndInvoke(ar);
             }
             catch (Exception ex)
             {
