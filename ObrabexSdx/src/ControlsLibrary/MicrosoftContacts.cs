@@ -29,10 +29,10 @@ namespace Obrabex.Sdx.ControlsLibrary
         /// <summary>
         /// True once the available resources (GAL, Outlook) have been checked
         /// </summary>
-        static bool _gotWhatsAvaliable;
+        static bool _gotWhatsAvailable;
 
-        static bool _outlookAvaliable;
-        static bool _GALAvaliable;
+        static bool _outlookAvailable;
+        static bool _GALAvailable;
         static Application _outlookApp;
         static ContactCollection OutlookContacts;
 
@@ -45,7 +45,7 @@ namespace Obrabex.Sdx.ControlsLibrary
             get
             {
                 BuildWhatsAvailable();
-                return _outlookAvaliable;
+                return _outlookAvailable;
             }
         }
 
@@ -58,7 +58,7 @@ namespace Obrabex.Sdx.ControlsLibrary
             get
             {
                 BuildWhatsAvailable();
-                return _GALAvaliable;
+                return _GALAvailable;
             }
         }
 
@@ -87,15 +87,15 @@ namespace Obrabex.Sdx.ControlsLibrary
         {
             // The flag is checked again inside the lock. A thread that waited there then skips the
             // checks another thread already ran. The flag is set only after both checks finish.
-            if (_gotWhatsAvaliable == false)
+            if (_gotWhatsAvailable == false)
             {
                 lock (_lock)
                 {
-                    if (_gotWhatsAvaliable == false)
+                    if (_gotWhatsAvailable == false)
                     {
                         IsGALAvailable();
                         IsOutlookAvailable();
-                        _gotWhatsAvaliable = true;
+                        _gotWhatsAvailable = true;
                     }
                 }
             }
@@ -109,11 +109,11 @@ namespace Obrabex.Sdx.ControlsLibrary
                 // Reading the search root makes the searcher resolve the default domain. Any
                 // exception on the way marks the GAL as unavailable.
                 var path = searcher.SearchRoot.Path;
-                _GALAvaliable =  true;
+                _GALAvailable =  true;
             }
             catch
             {
-                _GALAvaliable = false;
+                _GALAvailable = false;
             }
         }
 
@@ -233,7 +233,7 @@ namespace Obrabex.Sdx.ControlsLibrary
         {
             try
             {
-                _outlookAvaliable = false;
+                _outlookAvailable = false;
                 // When the user setting disables Outlook, no COM instance is created and Outlook
                 // stays unavailable.
                 if (SdxUserSettings.DisableClientOutlook)
@@ -242,11 +242,11 @@ namespace Obrabex.Sdx.ControlsLibrary
                 // Fails when Outlook cannot be started through COM, for example when it is not
                 // installed. That failure leaves Outlook marked unavailable.
                 _outlookApp = new ApplicationClass();
-                _outlookAvaliable = true;
+                _outlookAvailable = true;
             }
             catch
             {
-                _outlookAvaliable = false;
+                _outlookAvailable = false;
             }
         }
 

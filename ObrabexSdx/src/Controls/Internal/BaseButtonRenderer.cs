@@ -19,7 +19,7 @@ namespace Obrabex.Sdx.Controls.Internal
         /// Milliseconds between fade steps.
         /// </summary>
         protected int _animateDelay = 20;
-        protected float _opactity;
+        protected float _opacity;
         /// <summary>
         /// Tracks only the fade loop. It is separate from the MouseOver property, which drives
         /// drawing.
@@ -87,14 +87,14 @@ namespace Obrabex.Sdx.Controls.Internal
             // Fades in from 0 in steps of 0.1, one every 20 ms, ending near 0.5 after about five
             // steps.
             _mouseOver = true;
-            _opactity = 0;
+            _opacity = 0;
             ThreadPool.QueueUserWorkItem(
                 o =>
                     {
                         // Stops early once the mouse leaves and clears _mouseOver.
-                        while (_opactity < 0.5 && _mouseOver)
+                        while (_opacity < 0.5 && _mouseOver)
                         {
-                            _opactity += 0.1f;
+                            _opacity += 0.1f;
                             _button.Invalidate();
                             Thread.Sleep(_animateDelay);
                         }
@@ -108,7 +108,7 @@ namespace Obrabex.Sdx.Controls.Internal
         {
             // No fade out: opacity drops to 0 at once.
             _mouseOver = false;
-            _opactity = 0;
+            _opacity = 0;
         }
 
         /// <summary>
@@ -189,13 +189,13 @@ namespace Obrabex.Sdx.Controls.Internal
         /// </summary>
         public float Opacity
         {
-            get { return _opactity; }
+            get { return _opacity; }
             set
             {
                 // Has no side effects, and no repaint is requested.
-                if (_opactity != value)
+                if (_opacity != value)
                 {
-                    _opactity = value;
+                    _opacity = value;
                 }
             }
         }

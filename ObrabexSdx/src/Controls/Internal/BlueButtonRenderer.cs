@@ -19,7 +19,7 @@ namespace Obrabex.Sdx.Controls.Internal {
 
         protected override void DrawMouseOverButton(Graphics g, Rectangle clipRectangle) {
             // The hover highlight fades in with the animated opacity.
-            DrawingHelper.DrawGlassEffect(g, clipRectangle, Color.FromArgb((int)(255 * _opactity), Color.White), Color.FromArgb(0, Color.White));
+            DrawingHelper.DrawGlassEffect(g, clipRectangle, Color.FromArgb((int)(255 * _opacity), Color.White), Color.FromArgb(0, Color.White));
         }
 
         protected override void DrawPushedButton(Graphics g, Rectangle clipRectangle) {

@@ -12,11 +12,11 @@ namespace Obrabex.Sdx.Controls.Internal {
         }
 
         protected override void DrawMouseOverButton(Graphics g, Rectangle clipRectangle) {
-            DrawCircle(g, clipRectangle, Color.FromArgb((int)(255 * _opactity), 228, 239, 244), Color.Gray);
+            DrawCircle(g, clipRectangle, Color.FromArgb((int)(255 * _opacity), 228, 239, 244), Color.Gray);
         }
 
         protected override void DrawPushedButton(Graphics g, Rectangle clipRectangle) {
-            _opactity = 1.0f;
+            _opacity = 1.0f;
             DrawCircle(g, clipRectangle, Color.FromArgb(214, 231, 238), Color.Gray);
         }
 

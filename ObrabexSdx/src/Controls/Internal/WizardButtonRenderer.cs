@@ -15,8 +15,8 @@ namespace Obrabex.Sdx.Controls.Internal {
         }
 
         protected override void DrawMouseOverButton(System.Drawing.Graphics g, Rectangle clipRectangle) {
-            // Background alpha follows the hover fade; at _opactity 0.5 it is 127.
-            DrawBackground(g, clipRectangle, Color.FromArgb((int)(255 * _opactity), _backgroundColor));
+            // Background alpha follows the hover fade; at _opacity 0.5 it is 127.
+            DrawBackground(g, clipRectangle, Color.FromArgb((int)(255 * _opacity), _backgroundColor));
             DrawingHelper.DrawGlassEffect(g, clipRectangle, Color.FromArgb(245, Color.White), Color.FromArgb(100, Color.White));
             DrawBorder(g, clipRectangle);
         }
@@ -24,7 +24,7 @@ namespace Obrabex.Sdx.Controls.Internal {
         protected override void DrawPushedButton(System.Drawing.Graphics g, Rectangle clipRectangle) {
             // Pressing jumps straight to full opacity so the border and any later hover draw start
             // fully visible.
-            _opactity = 1.0f;
+            _opacity = 1.0f;
             DrawBackground(g, clipRectangle, _backgroundPressedColor);
             DrawingHelper.DrawGlassEffect(g, clipRectangle);
             DrawBorder(g, clipRectangle);
@@ -53,7 +53,7 @@ namespace Obrabex.Sdx.Controls.Internal {
             var oldMode = g.SmoothingMode;
             g.SmoothingMode = SmoothingMode.AntiAlias;
            
-            var alpha = (int)(this._opactity * 255.0f);
+            var alpha = (int)(this._opacity * 255.0f);
             // Border alpha is capped at 200 so even at full opacity the border stays partly
             // see-through.
             if(alpha > 200)
