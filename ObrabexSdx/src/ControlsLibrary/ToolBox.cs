@@ -152,21 +152,18 @@ namespace Obrabex.Sdx.ControlsLibrary
 		{
 			// An angle of 90 runs the gradient from top to bottom. The caller owns the brush and
 			// must dispose it.
-			LinearGradientBrush brush = new LinearGradientBrush(rcBounds, ObrabexColourPalette.TopGradientColour, ObrabexColourPalette.BottomGradientColor, 90);
-			return brush;
+			return new LinearGradientBrush(rcBounds, ObrabexColourPalette.TopGradientColour, ObrabexColourPalette.BottomGradientColor, 90);
 		}
 
 		public static LinearGradientBrush GetTabBrush(Rectangle rcBounds)
 		{
-			LinearGradientBrush brush = new LinearGradientBrush(rcBounds, Color.White, Color.FromArgb(220, 231, 244), 90);
-			return brush;
+			return new LinearGradientBrush(rcBounds, Color.White, Color.FromArgb(220, 231, 244), 90);
 		}
 
 		public static LinearGradientBrush GetHoverTabBrush(Rectangle rcBounds)
 		{
 			// Both ends have alpha 50, so the hover overlay lets the tab underneath show through.
-			LinearGradientBrush brush = new LinearGradientBrush(rcBounds, Color.FromArgb(50, 255, 255, 255), Color.FromArgb(50, 220, 231, 244), 90);
-			return brush;
+			return new LinearGradientBrush(rcBounds, Color.FromArgb(50, 255, 255, 255), Color.FromArgb(50, 220, 231, 244), 90);
 		}
 
 		/// <summary>

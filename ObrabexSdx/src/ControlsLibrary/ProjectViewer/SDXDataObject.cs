@@ -141,8 +141,7 @@ namespace Obrabex.Sdx.ControlsLibrary.ProjectViewer
 				{
 					// A file with no recorded length is reported as size zero, as in its descriptor.
 					long length = fileNode.LengthUncompressed ?? 0;
-					COMStream comStream = new COMStream(fileNode.FindStream(null).Open(_containerStream, true), length);
-					return comStream;
+					return new COMStream(fileNode.FindStream(null).Open(_containerStream, true), length);
 				}
 			}
 			return null;

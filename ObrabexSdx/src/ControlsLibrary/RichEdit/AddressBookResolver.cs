@@ -135,8 +135,7 @@ namespace Obrabex.Sdx.ControlsLibrary.RichEdit
 
         public FormattingOptions GetDefaultFormatting()
         {
-            FormattingOptions fo = new FormattingOptions();
-            return fo;
+            return new FormattingOptions();
         }
 
         #endregion
