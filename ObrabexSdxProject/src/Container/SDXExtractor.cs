@@ -122,6 +122,10 @@ namespace Obrabex.Sdx.Project.Container
             {
                 if (Directory.Exists(_tempContainerPath))
                 {
+                    foreach (string file in Directory.GetFiles(_tempContainerPath, "*", SearchOption.AllDirectories))
+                    {
+                        File.SetAttributes(file, FileAttributes.Normal);
+                    }
                     Directory.Delete(_tempContainerPath, true);
                 }
             }
