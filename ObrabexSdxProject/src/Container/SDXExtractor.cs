@@ -309,6 +309,9 @@ namespace Obrabex.Sdx.Project.Container
 
             if (node.Parent != null)
             {
+                // A folder named .. would put what it holds beside the destination.
+                if (Path.GetFileName(node.Name) == "..")
+                    throw new Obrabex.Sdx.Container.ContainerCorruptedException("A folder of the container is named ..");
                 destinationFolder = string.Format(@"{0}{1}\", destinationFolder, Path.GetFileName(node.Name));
                 Directory.CreateDirectory(destinationFolder);
                 result = true;
@@ -501,6 +504,8 @@ namespace Obrabex.Sdx.Project.Container
             {
                 if (! string.IsNullOrEmpty(parent.Name))
                 {
+                    if (Path.GetFileName(parent.Name) == "..")
+                        throw new Obrabex.Sdx.Container.ContainerCorruptedException("A folder of the container is named ..");
                     sb.Append(Path.GetFileName(parent.Name));
                     sb.Append(@"\");
                 }
