@@ -830,7 +830,7 @@ namespace Obrabex.Sdx.Project
             get { return _demMechanism; }
             // The setter also copies the id and type into _mediaInfo, which must be set; null
             // resets them to empty and None.
-            set { OnDemMachanismChanged(value); }
+            set { OnDemMechanismChanged(value); }
         }
 
         private void DebugDumpTree()
@@ -853,7 +853,7 @@ namespace Obrabex.Sdx.Project
             }
         }
 
-        private void OnDemMachanismChanged(DataExchangeMechanism dem)
+        private void OnDemMechanismChanged(DataExchangeMechanism dem)
         {
             _demMechanism = dem;
             if (dem != null)

@@ -68,7 +68,7 @@ namespace Obrabex.Sdx.Project.Container
         /// </summary>
         public SDXExtractor()
         {
-            _tempContainerPath = GetTemoraryContainerPath();
+            _tempContainerPath = GetTemporaryContainerPath();
         }
 
         /// <summary>
@@ -514,10 +514,10 @@ namespace Obrabex.Sdx.Project.Container
         }
         
         /// <summary>
-        /// Gets the temorary container path.
+        /// Gets the temporary container path.
         /// </summary>
         /// <returns></returns>
-        private static string GetTemoraryContainerPath()
+        private static string GetTemporaryContainerPath()
         {
             return string.Format("{0}{1}", Path.GetTempPath(), Path.GetRandomFileName());
         }
