@@ -184,24 +184,24 @@ namespace Obrabex.Sdx.DemLibrary.Pages
                 saveFileDialog.Filter = "Obrabex Switch Container (*.switch) | *.switch";
 
                 // get users MyDocuments - default to this location
-                string demilitarisedPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                string initialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
 
                 try
                 {
                     // if the text box holds a rooted path, use it
                     if (Path.IsPathRooted(this.fileName.Text))
                     {
-                        demilitarisedPath = Path.GetFullPath(this.fileName.Text);
+                        initialDirectory = Path.GetFullPath(this.fileName.Text);
                     }
                 }
                 catch (ArgumentException)
                 {
                     // if not set a blank path
-                    demilitarisedPath = string.Empty;
+                    initialDirectory = string.Empty;
                 }
 
                 // set save directory
-                saveFileDialog.InitialDirectory = demilitarisedPath;
+                saveFileDialog.InitialDirectory = initialDirectory;
 
                 // set file name
                 saveFileDialog.FileName = Path.GetFileName(this.fileName.Text);
