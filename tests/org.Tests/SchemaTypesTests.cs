@@ -6,6 +6,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using org.apache.xmlbeans;
 using Xunit;
+using dml = org.openxmlformats.schemas.drawingml.x2006.main;
 using ep = org.openxmlformats.schemas.officeDocument.x2006.extendedProperties;
 using pml = org.openxmlformats.schemas.presentationml.x2006.main;
 using sml = org.openxmlformats.schemas.spreadsheetml.x2006.main;
@@ -103,6 +104,10 @@ namespace org.Tests
             vml.impl.CTGroupImpl to = (vml.impl.CTGroupImpl)XmlBeans.getContextTypeLoader().parse("<v:group " + V + "/>", group, null);
             to.xsetOned(from.xgetOned());
             Assert.Equal("<v:group xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:o=\"urn:schemas-microsoft-com:office:office\" o:oned=\"t\" />", to.xmlText());
+            const string A = "xmlns:a='http://schemas.openxmlformats.org/drawingml/2006/main'";
+            dml.impl.CTSchemeColorImpl color = (dml.impl.CTSchemeColorImpl)XmlBeans.getContextTypeLoader().parse("<a:schemeClr " + A + " val='accent1'><a:blueOff val='1000'/></a:schemeClr>", XmlBeans.typeForClass((java.lang.Class)typeof(dml.CTSchemeColor)), null);
+            color.setBlueOffArray(0, XmlBeans.getContextTypeLoader().parse("<a:blueOff " + A + " val='50000'/>", XmlBeans.typeForClass((java.lang.Class)typeof(dml.CTPercentage)), null));
+            Assert.Matches("<a:blueOff [^>]*val=\"50000\" /></a:schemeClr>$", color.xmlText());
         }
 
         [Fact]

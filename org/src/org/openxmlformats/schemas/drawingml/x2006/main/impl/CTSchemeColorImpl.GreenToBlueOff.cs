@@ -137,8 +137,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				}
 				else
 				{
-					global::java.lang.NoClassDefFoundError error = new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
-					throw error;
+					ctPercentage.set((global::org.apache.xmlbeans.XmlObject)ctp);
 				}
 			}
 		}
@@ -278,8 +277,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				}
 				else
 				{
-					global::java.lang.NoClassDefFoundError error = new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
-					throw error;
+					ctPercentage.set((global::org.apache.xmlbeans.XmlObject)ctp);
 				}
 			}
 		}
@@ -415,8 +413,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				}
 				else
 				{
-					global::java.lang.NoClassDefFoundError error = new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
-					throw error;
+					ctPercentage.set((global::org.apache.xmlbeans.XmlObject)ctp);
 				}
 			}
 		}
@@ -551,8 +548,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				}
 				else
 				{
-					global::java.lang.NoClassDefFoundError error = new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTPercentage");
-					throw error;
+					ctPercentage.set((global::org.apache.xmlbeans.XmlObject)ctp);
 				}
 			}
 		}
