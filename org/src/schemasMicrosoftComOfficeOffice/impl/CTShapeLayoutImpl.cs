@@ -146,7 +146,7 @@ public class CTShapeLayoutImpl : global::org.apache.xmlbeans.impl.values.XmlComp
             {
                 target = (global::schemasMicrosoftComOfficeOffice.CTRegroupTable)this.get_store().add_element_user(och);
             }
-            ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctrt);
+            target.set((org.apache.xmlbeans.XmlObject)ctrt);
         }
     }
     
@@ -209,7 +209,7 @@ public class CTShapeLayoutImpl : global::org.apache.xmlbeans.impl.values.XmlComp
             {
                 target = (global::schemasMicrosoftComOfficeOffice.CTRules)this.get_store().add_element_user(oci);
             }
-            ((org.apache.xmlbeans.XmlObject)target).set((org.apache.xmlbeans.XmlObject)ctr);
+            target.set((org.apache.xmlbeans.XmlObject)ctr);
         }
     }
     

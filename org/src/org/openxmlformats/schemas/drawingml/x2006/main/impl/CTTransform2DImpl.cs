@@ -320,7 +320,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
                     stangle = (global::org.openxmlformats.schemas.drawingml.x2006.main.STAngle)this.get_store().add_attribute_user(CTTransform2DImpl._Rot);
 				}
-				((org.apache.xmlbeans.XmlObject)stangle).set((org.apache.xmlbeans.XmlObject)sta);
+				stangle.set((org.apache.xmlbeans.XmlObject)sta);
 			}
 		}
 		

@@ -234,7 +234,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVector)get_store().add_element_user(VectorQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctv);
+			target.set((global::org.apache.xmlbeans.XmlObject)ctv);
 		}
 		finally
 		{
@@ -325,7 +325,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTArray)get_store().add_element_user(ArrayQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cta);
+			target.set((global::org.apache.xmlbeans.XmlObject)cta);
 		}
 		finally
 		{
@@ -624,7 +624,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTEmpty)get_store().add_element_user(EmptyQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cte);
+			target.set((global::org.apache.xmlbeans.XmlObject)cte);
 		}
 		finally
 		{
@@ -711,7 +711,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTNull)get_store().add_element_user(NullQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctn);
+			target.set((global::org.apache.xmlbeans.XmlObject)ctn);
 		}
 		finally
 		{
@@ -2794,7 +2794,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy)get_store().add_element_user(CyQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)stc);
+			target.set((global::org.apache.xmlbeans.XmlObject)stc);
 		}
 		finally
 		{
@@ -2901,7 +2901,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError)get_store().add_element_user(ErrorQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ste);
+			target.set((global::org.apache.xmlbeans.XmlObject)ste);
 		}
 		finally
 		{
@@ -3380,7 +3380,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTVstream)get_store().add_element_user(VstreamQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctv);
+			target.set((global::org.apache.xmlbeans.XmlObject)ctv);
 		}
 		finally
 		{
@@ -3571,7 +3571,7 @@ public CTPropertyImpl(global::org.apache.xmlbeans.SchemaType st) : base(st) {}
 				target = (global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.CTCf)get_store().add_element_user(CfQName);
 			}
 
-			((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctc);
+			target.set((global::org.apache.xmlbeans.XmlObject)ctc);
 		}
 		finally
 		{

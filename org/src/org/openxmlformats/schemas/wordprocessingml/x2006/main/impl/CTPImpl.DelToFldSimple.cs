@@ -321,7 +321,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				if (ctomathPara == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				} else {
-					((global::org.apache.xmlbeans.XmlObject)ctomathPara).set((global::org.apache.xmlbeans.XmlObject)ctomp);
+					ctomathPara.set((global::org.apache.xmlbeans.XmlObject)ctomp);
 				}
 			}
 		}
@@ -412,7 +412,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl {
 				if (ctoMath == null) {
 					throw new global::java.lang.IndexOutOfBoundsException();
 				} else {
-					((global::org.apache.xmlbeans.XmlObject)ctoMath).set((global::org.apache.xmlbeans.XmlObject)ctom);
+					ctoMath.set((global::org.apache.xmlbeans.XmlObject)ctom);
 				}
 			}
 		}
