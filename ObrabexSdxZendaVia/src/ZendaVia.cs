@@ -839,7 +839,6 @@ namespace Obrabex.Sdx.ZendaVia
                     }
                     catch (Obrabex.Sdx.ClientServer.CSLib.ConnectionPointException cpExp)
                     {
-                        // case: 1-7UPC1
                         // if we get these faults it means the server has removed this package from the key
                         // cache because it was a READ restriction and the server was giving up the key for 3rd party
                         // access
@@ -855,7 +854,6 @@ namespace Obrabex.Sdx.ZendaVia
                             }
                         }
 
-                        // case: 1-84YVA
                         // the sender has revoked the package from everyone so remove it from the cache
                         if (cpExp.CPFaultCode == Obrabex.Sdx.ClientServer.CommonData.CPFaultCode.AccessDenied &&
                             cpExp.CPFaultSubCode == Obrabex.Sdx.ClientServer.CommonData.CPFaultSubCode.InappropriateMediaState)
