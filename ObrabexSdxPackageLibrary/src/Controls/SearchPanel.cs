@@ -78,7 +78,7 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
         private bool _expanded = true;
 
         private readonly Timer _timer = new Timer();
-        public bool Hidden
+        public bool Expanded
         {
             get { return _expanded; }
         }
