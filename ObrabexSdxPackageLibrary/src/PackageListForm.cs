@@ -672,8 +672,7 @@ namespace Obrabex.Sdx.PackageLibrary
         private void ToolStripMenuItemRecreate_Click(object sender, EventArgs e)
         {
             var project = new SDXProject();
-            var strColl = new StorageKey(TrayServiceFactory.CreateService().Session.GetUserEntropy().Secret);
-            project.Container.KeyRetrieval = strColl;
+            project.Container.KeyRetrieval = new StorageKey(TrayServiceFactory.CreateService().Session.GetUserEntropy().Secret);
             project.Load(this.GetSelectedItem());
 
             // If the download fails, a warning is shown and no temp file is written.
