@@ -237,7 +237,7 @@ namespace Obrabex.Sdx.PackageLibrary
                         Title = "Sign in required",
                         Content = "To use My Packages you must be signed in to Obrabex Switch",
                         FormStartPosition = FormStartPosition.CenterScreen,
-                        UseCommmandLinks = true
+                        UseCommandLinks = true
                     };
                     errMsg.Buttons.Add(new TaskDialogButton(101, "Sign in now"));
                     errMsg.Buttons.Add(new TaskDialogButton(102, Resources.Cancel));

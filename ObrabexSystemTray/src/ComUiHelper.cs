@@ -162,7 +162,7 @@ namespace Obrabex.SystemTray {
                     dlg.Buttons.Add(new TaskDialogButton(101, "Sign in now"));
                     dlg.Buttons.Add(new TaskDialogButton(102, anonymousSend ? "Disable Switch for this message" : "Sign in to Switch later"));
                     dlg.FormStartPosition = FormStartPosition.CenterScreen;
-                    dlg.UseCommmandLinks = true;
+                    dlg.UseCommandLinks = true;
                     dlg.ShowInTaskbar = true;
                     res = dlg.ShowDialog(parent);
                 }, null);

@@ -45,7 +45,7 @@ public class AccessDeniedExceptionHandler : UiExceptionHandler<AccessDeniedExcep
     {
         SdxTaskDialog messageDialog = CreateTaskDialog();
         messageDialog.Buttons.AddRange(ObrabexTasks.GetButtonsFromSuggestions(Exception.SuggestedActions));
-        messageDialog.UseCommmandLinks = true;
+        messageDialog.UseCommandLinks = true;
 
         // DialogActions receives the mount request so that the suggested-action buttons can act on
         // it.

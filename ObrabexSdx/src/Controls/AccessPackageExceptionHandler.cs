@@ -45,7 +45,7 @@ public class AccessPackageExceptionHandler : UiExceptionHandler<AccessPackageExc
         }
 
         var messageDialog = CreateTaskDialog();
-        messageDialog.UseCommmandLinks = true;
+        messageDialog.UseCommandLinks = true;
         messageDialog.EnableHyperlinks = true;
 
               

@@ -107,7 +107,7 @@ namespace Obrabex.Sdx.ControlsLibrary
                 dlgMsg.Icon = TaskDialogIcon.PackageError;
             }
 
-            dlgMsg.UseCommmandLinks = true;
+            dlgMsg.UseCommandLinks = true;
             dlgMsg.EnableHyperlinks = true;
             // An empty or null media label is replaced with "No Label" so the message never shows
             // a blank name.

@@ -40,7 +40,7 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
 
         public bool ShowInTaskbar { get; set; }
 
-        public bool UseCommmandLinks { get; set; }
+        public bool UseCommandLinks { get; set; }
 
         public bool EnableHyperlinks { get; set; }
 
@@ -68,7 +68,7 @@ namespace Obrabex.Sdx.ControlsLibrary.TaskDialog
                 MainIcon = Icon,
                 CommonButtons = CommonButtons,
                 Buttons = Buttons.ToArray(),
-                UseCommandLinks = UseCommmandLinks,
+                UseCommandLinks = UseCommandLinks,
                 EnableHyperlinks = EnableHyperlinks,
             };
 
