@@ -122,11 +122,7 @@ namespace Obrabex.Sdx.Project.Container
             {
                 if (Directory.Exists(_tempContainerPath))
                 {
-                    foreach (string file in Directory.GetFiles(_tempContainerPath, "*", SearchOption.AllDirectories))
-                    {
-                        File.SetAttributes(file, FileAttributes.Normal);
-                    }
-                    Directory.Delete(_tempContainerPath, true);
+                    DeleteFolder(_tempContainerPath);
                 }
             }
             catch (Exception ex)
@@ -277,11 +273,7 @@ namespace Obrabex.Sdx.Project.Container
                         }
                         else if (Directory.Exists(path))
                         {
-                            foreach (string file in Directory.GetFiles(path, "*", SearchOption.AllDirectories))
-                            {
-                                File.SetAttributes(file, FileAttributes.Normal);
-                            }
-                            Directory.Delete(path, true);
+                            DeleteFolder(path);
                         }
                     }
 
@@ -309,10 +301,7 @@ namespace Obrabex.Sdx.Project.Container
 
             if (node.Parent != null)
             {
-                // A folder named .. would put what it holds beside the destination.
-                if (Path.GetFileName(node.Name) == "..")
-                    throw new Obrabex.Sdx.Container.ContainerCorruptedException("A folder of the container is named ..");
-                destinationFolder = string.Format(@"{0}{1}\", destinationFolder, Path.GetFileName(node.Name));
+                destinationFolder = string.Format(@"{0}{1}\", destinationFolder, FolderName(node));
                 Directory.CreateDirectory(destinationFolder);
                 result = true;
             }
@@ -504,15 +493,38 @@ namespace Obrabex.Sdx.Project.Container
             {
                 if (! string.IsNullOrEmpty(parent.Name))
                 {
-                    if (Path.GetFileName(parent.Name) == "..")
-                        throw new Obrabex.Sdx.Container.ContainerCorruptedException("A folder of the container is named ..");
-                    sb.Append(Path.GetFileName(parent.Name));
+                    sb.Append(FolderName(parent));
                     sb.Append(@"\");
                 }
             }
             return sb.ToString();
         }
         
+        /// <summary>
+        /// Deletes a folder and what it holds, clearing first the read-only attribute that
+        /// extracted files are given.
+        /// </summary>
+        private static void DeleteFolder(string path)
+        {
+            foreach (string file in Directory.GetFiles(path, "*", SearchOption.AllDirectories))
+            {
+                File.SetAttributes(file, FileAttributes.Normal);
+            }
+            Directory.Delete(path, true);
+        }
+
+        /// <summary>
+        /// The last part of a folder node's name. A folder named .. would put what it holds beside
+        /// the destination, so it fails as a damaged container.
+        /// </summary>
+        private static string FolderName(Obrabex.Sdx.Container.INode node)
+        {
+            string name = Path.GetFileName(node.Name);
+            if (name == "..")
+                throw new Obrabex.Sdx.Container.ContainerCorruptedException("A folder of the container is named ..");
+            return name;
+        }
+
         /// <summary>
         /// Gets the temporary container path.
         /// </summary>
