@@ -3,7 +3,6 @@ using Obrabex.Sdx.PackageLibrary.Controls;
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml;
 using System.Xml.Serialization;
@@ -64,43 +63,13 @@ namespace Obrabex.Sdx.PackageLibrary
         static readonly BinaryFormatter _formatter;
         public List<UserFolder> Items { get { return _folders; } }
 
-        private sealed class UserFolderBinder : SerializationBinder
-        {
-            public override Type BindToType(string assemblyName, string typeName)
-            {
-                Type t = Type.GetType(typeName + ", " + assemblyName, false);
-                if (t == null || !IsAllowed(t))
-                    throw new SerializationException("Unexpected type in folders file: " + typeName);
-                return t;
-            }
-
-            private static bool IsAllowed(Type t)
-            {
-                if (t.IsArray)
-                    return IsAllowed(t.GetElementType());
-                if (t.IsGenericType)
-                {
-                    foreach (Type a in t.GetGenericArguments())
-                        if (!IsAllowed(a))
-                            return false;
-                    if (t.GetGenericTypeDefinition() == typeof(Nullable<>))
-                        return true;
-                    if (t.Assembly == typeof(object).Assembly && t.Namespace == "System.Collections.Generic")
-                        return true;
-                }
-                if (t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(Guid) || t == typeof(DateTime) || t == typeof(TimeSpan))
-                    return true;
-                return t.Namespace != null && t.Namespace.StartsWith("Obrabex.", StringComparison.Ordinal);
-            }
-        }
-
         static UserFolderCollection()
         {
             try
             {
                 string dir = Obrabex.Sdx.Common.CommonToolBox.GetUsersProfileFolder(Tools.UserAccountInfo.UserPrincipalName);
                 _folderLocation = System.IO.Path.Combine(dir, "LibraryFolders.xml");
-                _formatter = new BinaryFormatter { Binder = new UserFolderBinder() };
+                _formatter = new BinaryFormatter { Binder = new Obrabex.Common.Utils.ObrabexTypesBinder() };
             }
             catch { }
         }

@@ -45,7 +45,7 @@ namespace Obrabex.Sdx.Project {
 
 		public static SDXProject Load( System.IO.Stream stream, SDXSaveType type ) {
 			System.Runtime.Serialization.Formatters.Binary.BinaryFormatter binaryFormatter =
-				new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { AssemblyFormat = System.Runtime.Serialization.Formatters.FormatterAssemblyStyle.Simple };
+				new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { AssemblyFormat = System.Runtime.Serialization.Formatters.FormatterAssemblyStyle.Simple, Binder = new ObrabexTypesBinder() };
 
 			SDXProject file = null;
 
