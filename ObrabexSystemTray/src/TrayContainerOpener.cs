@@ -54,9 +54,10 @@ namespace Obrabex.SystemTray
             _containerPath = filePath;
             _parentWindow = parent;
 
+            // Reset before the post, so an event left set by an earlier open cannot end this wait.
+            _completeEvent.Reset();
             _async.Post((o) =>
                             {
-                                _completeEvent.Reset();
                                 DoContainerOpen(filePath);
                             }, null);
             // Waits until Exit runs. On the async operation's thread this never returns.

@@ -262,6 +262,35 @@ namespace Obrabex.SystemTray.Tests
         }
 
         [Fact]
+        public void AnOpenerWhoseOpenFailedWaitsForItsNextOpen()
+        {
+            _fx.SignIn();
+            int shown = 0;
+            Timer user = _fx.OnUi(() =>
+                {
+                    var timer = new Timer { Interval = 200 };
+                    timer.Tick += (o, a) =>
+                        {
+                            foreach (Form message in Application.OpenForms.OfType<Obrabex.Sdx.ControlsLibrary.TaskDialog.EmulateTaskDialog>().Where(f => f.Visible).ToArray())
+                            {
+                                shown++;
+                                message.Close();
+                            }
+                        };
+                    timer.Start();
+                    return timer;
+                });
+            string missing = Path.Combine(TrayFixture.BaseDir, "missing.switch");
+            TrayContainerOpener opener = ComUiHelper.GetContainerOpener();
+
+            Assert.Null(opener.OpenContainer(missing, null));
+            Assert.Equal(1, shown);
+            Assert.Null(opener.OpenContainer(missing, null));
+            Assert.Equal(2, shown);
+            _fx.OnUi(() => { user.Dispose(); return 0; });
+        }
+
+        [Fact]
         public void AReconnectAttemptThatThrowsIsMadeAgain()
         {
             int attempts = 0;
