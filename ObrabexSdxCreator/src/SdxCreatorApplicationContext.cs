@@ -432,6 +432,14 @@ namespace Obrabex.Sdx.Creator
                     MainForm = new SDXCompose(webReplyUrl) { Mode = ComposeFormMode.Compose };
                     this.MainForm.Show();
                 }
+                else
+                {
+                    // No form will close the application, so it exits once its message loop runs;
+                    // from the constructor that loop has not started yet.
+                    EventHandler exit = null;
+                    exit = (o, a) => { Application.Idle -= exit; ExitThread(); };
+                    Application.Idle += exit;
+                }
             }
             else
             {

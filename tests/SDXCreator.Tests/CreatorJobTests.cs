@@ -169,6 +169,23 @@ namespace Obrabex.Sdx.Creator.Tests
             }
         }
 
+        [Fact]
+        public void ComposeEndsAfterItsMessageWhenTheReplyAddressCannotBeHad()
+        {
+            _tray.Connection.Setup(c => c.GetWebReplyUrl()).Throws(new System.Net.WebException("The server did not answer."));
+            Dialogs.WhenShown<EmulateTaskDialog>(d => d.Close());
+            SdxCreatorApplicationContext context = Start("/compose");
+            bool ended = true;
+            var user = new System.Windows.Forms.Timer { Interval = 5000 };
+            user.Tick += (o, a) => { ended = false; context.ExitThread(); };
+            user.Start();
+
+            Application.Run(context);
+            user.Dispose();
+            Assert.True(ended);
+            Assert.Null(context.MainForm);
+        }
+
         /// <summary>
         /// A package sealed with a key the server hands out, as the DEM wizard's packager leaves it.
         /// </summary>
