@@ -145,6 +145,35 @@ namespace Obrabex.Sdx.PackageLibrary.Tests
         }
 
         [Fact]
+        public void ASavedDateSearchOpensOnItsDayEastOfUtc()
+        {
+            string zone = Environment.GetEnvironmentVariable("TZ");
+            Environment.SetEnvironmentVariable("TZ", "Asia/Tokyo");
+            TimeZoneInfo.ClearCachedData();
+            try
+            {
+                Open("All");
+                Select("Search");
+                SearchPanel panel = Tray.Field<SearchPanel>(_form, "searchPanel");
+                Tray.Field<ComboBox>(panel, "dateCondition").SelectedIndex = (int)DateCondition.Is;
+                DateTimePicker date = Tray.Field<DateTimePicker>(panel, "dateValue");
+                date.Value = new DateTime(2026, 11, 2);
+                Search(panel);
+                Tray.Field<Button>(panel, "buttonSave").PerformClick();
+                date.Value = new DateTime(2026, 12, 1);
+
+                _form.FolderMenu().SelectItem(_form.FolderMenu().Search.Items.Last());
+                Tray.Pump(() => _form.List().Enabled);
+                Assert.Equal(new DateTime(2026, 11, 2), date.Value.Date);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("TZ", zone);
+                TimeZoneInfo.ClearCachedData();
+            }
+        }
+
+        [Fact]
         public void OutboxStartsPausesAndCancelsTheSelectedTask()
         {
             PackageTaskInfo waiting = Task(StatusSubCode.Started), paused = Task(StatusSubCode.U_Paused);

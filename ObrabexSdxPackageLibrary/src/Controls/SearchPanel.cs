@@ -508,18 +508,19 @@ namespace Obrabex.Sdx.PackageLibrary.Controls
                     dateSearchField.SelectedIndex = (int)(DateSearchField)Enum.Parse(typeof(DateSearchField), c.Name);
                     // The condition comes from the folder, not from the clause. Is and IsAfter
                     // restore NotBefore and IsBefore restores NotAfter, mirroring how
-                    // GetFileDateExpression filled them.
+                    // GetFileDateExpression filled them. It saved local days in UTC, so they are
+                    // shown in local time again.
                     dateCondition.SelectedIndex = (int)m_userFolder.FileDateCondition;
                     switch (m_userFolder.FileDateCondition)
                     {
                         case DateCondition.IsAfter:
-                            dateValue.Value = (c as DateRangeClause).NotBefore;
+                            dateValue.Value = (c as DateRangeClause).NotBefore.ToLocalTime();
                             break;
                         case DateCondition.Is:
-                            dateValue.Value = (c as DateRangeClause).NotBefore;
+                            dateValue.Value = (c as DateRangeClause).NotBefore.ToLocalTime();
                             break;
                         case DateCondition.IsBefore:
-                            dateValue.Value = (c as DateRangeClause).NotAfter;
+                            dateValue.Value = (c as DateRangeClause).NotAfter.ToLocalTime();
                             break;
                     }
                 }
