@@ -176,12 +176,12 @@ namespace Obrabex.Sdx.Creator.Tests
             Dialogs.WhenShown<EmulateTaskDialog>(d => d.Close());
             SdxCreatorApplicationContext context = Start("/compose");
             bool ended = true;
-            var user = new System.Windows.Forms.Timer { Interval = 5000 };
-            user.Tick += (o, a) => { ended = false; context.ExitThread(); };
-            user.Start();
+            var limit = new System.Windows.Forms.Timer { Interval = 5000 };
+            limit.Tick += (o, a) => { ended = false; context.ExitThread(); };
+            limit.Start();
 
             Application.Run(context);
-            user.Dispose();
+            limit.Dispose();
             Assert.True(ended);
             Assert.Null(context.MainForm);
         }
